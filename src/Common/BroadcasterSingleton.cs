@@ -1,0 +1,18 @@
+using DorraTix.ElectronicDocument.Download.Parameters;
+using DorraTix.ElectronicDocumentLibrary.Base;
+
+namespace Ralmero.Common
+{
+  internal sealed class BroadcasterSingleton : MethodError
+  {
+    internal override Ralmero.Common.MethodError PatchDataMock() => (Ralmero.Common.MethodError) null;
+
+    internal override DorraTix.ElectronicDocumentLibrary.Base.ComplementoType PostDataMock() => (DorraTix.ElectronicDocumentLibrary.Base.ComplementoType) null;
+
+    protected override Efecto ReflectDataMock(Efecto e) => (Efecto) null;
+
+    internal BroadcasterSingleton()
+    {
+    }
+  }
+}

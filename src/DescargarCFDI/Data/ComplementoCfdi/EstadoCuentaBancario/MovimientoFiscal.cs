@@ -1,0 +1,38 @@
+using DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario;
+using System;
+
+namespace Ralmero.DescargarCfdi.Data.ComplementoCfdi.EstadoCuentaBancario
+{
+  public sealed class MovimientoFiscal
+  {
+    public DateTime? Fecha { get; private set; }
+
+    public TimeSpan? Hora { get; private set; }
+
+    public string Referencia { get; private set; }
+
+    public string Descripcion { get; private set; }
+
+    public string RfcEnajenante { get; private set; }
+
+    public decimal? Importe { get; private set; }
+
+    public string Moneda { get; private set; }
+
+    public decimal? SaldoInicial { get; private set; }
+
+    public decimal? SaldoAlCorte { get; private set; }
+
+    internal void RemoveMap(DorraTix.ElectronicDocumentLibrary.Complemento.EstadoDeCuentaBancario.MovimientoFiscal item)
+    {
+    }
+
+    private void Reset()
+    {
+    }
+
+    internal MovimientoFiscal()
+    {
+    }
+  }
+}

@@ -1,0 +1,8 @@
+namespace DescargarCFDI.Consumers
+{
+    internal interface InvocationBridgeConsumer
+    {
+        string EmisorRegimenFiscal { get; set; }
+        string EmisorDescripcionRegimenFiscal { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DescargarCFDI.Annotations
+{
+    internal interface ObserverMapperAnnotation
+    {
+        void InvokeDataQueue();
+    }
+}

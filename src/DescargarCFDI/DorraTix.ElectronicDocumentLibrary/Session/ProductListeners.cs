@@ -1,0 +1,9 @@
+namespace Ralmero.Listeners
+{
+    internal interface ProductAdvisor
+    {
+        void MinimizeForm(bool onlyIfTrayIcon);
+        void RestoreForm();
+        void CloseForm();
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Security.Cryptography;
+
+namespace DescargarCFDI.Items
+{
+    internal partial class CustomerSchemaItem
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool PopAnnotation(int a)
+        {
+            if (_CustomerImporter.Length == 0)
+            {
+                Assembly assembly = typeof(CustomerSchemaItem).Assembly;
+                Stream resourceStream = assembly.GetManifestResourceStream("64e279b5-005b-4dd4-b491-9bd3699446aa");
+                BinaryReader reader = new BinaryReader(resourceStream);
+                reader.BaseStream.Position = 0L;
+                byte[] encrypted = reader.ReadBytes((int)reader.BaseStream.Length);
+
+                // placeholder key material
+                byte[] key = new byte[32];
+                byte[] iv = new byte[16];
+
+                byte[] token = assembly.GetName().GetPublicKeyToken();
+                if (token != null && token.Length > 0)
+                {
+                    iv[1] = token[0];
+                    iv[3] = token[1];
+                    iv[5] = token[2];
+                    iv[7] = token[3];
+                    iv[9] = token[4];
+                    iv[11] = token[5];
+                    iv[13] = token[6];
+                    iv[15] = token[7];
+                }
+
+                SymmetricAlgorithm algorithm = CollectAnnotation();
+                algorithm.Mode = CipherMode.CBC;
+                ICryptoTransform decryptor = algorithm.CreateDecryptor(key, iv);
+
+                MemoryStream output = new MemoryStream();
+                CryptoStream cryptoStream = new CryptoStream(output, decryptor, CryptoStreamMode.Write);
+                cryptoStream.Write(encrypted, 0, encrypted.Length);
+                cryptoStream.FlushFinalBlock();
+                _CustomerImporter = output.ToArray();
+
+                output.Close();
+                cryptoStream.Close();
+                reader.Close();
+            }
+
+            if (m_StrategyImporter.Length == 0)
+            {
+                m_StrategyImporter = DestroyAnnotation(CloneAnnotation(typeof(CustomerSchemaItem).Assembly).ToString());
+            }
+
+            int index = 0;
+            try
+            {
+                byte[] indexBytes = new byte[4];
+                indexBytes[0] = _CustomerImporter[a];
+                indexBytes[1] = _CustomerImporter[a + 1];
+                indexBytes[2] = _CustomerImporter[a + 2];
+                indexBytes[3] = _CustomerImporter[a + 3];
+                index = BitConverter.ToInt32(indexBytes, 0);
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                if (m_StrategyImporter[index] == 0x80)
+                {
+                    return true;
+                }
+            }
+            catch
+            {
+            }
+
+            return false;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ralmero.Records
+{
+    using System;
+
+    internal interface RulesAdvisorRecord
+    {
+        String FileName { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ralmero.Serialization
+{
+    internal interface GlobalRules
+    {
+        Ralmero.Items.ContainerIndexerItem PopDataMock();
+    }
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+#region
+using DescargarCFDI.Candidates;
+using DescargarCFDI.Messages;
+using DescargarCFDI.Specifications;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using Ralmero.Classes;
+using Ralmero.Items;
+using Ralmero.Listeners;
+using Ralmero.Records;
+using Ralmero.Serialization;
+using Objects.Reader;
+using static System.String;
+using BarButtonItem = DevExpress.XtraBars.BarButtonItem;
+using ColumnView = DevExpress.XtraGrid.Views.Base.ColumnView;
+using Container = Ralmero.Serialization.Container;
+using ContainerService = Ralmero.Msg.ContainerService;
+using CustomContainer = Ralmero.Serialization.CustomContainer;
+using FactoryReceptors = Ralmero.Serialization.FactoryReceptors;
+using NextPageEventArgs = Ralmero.Listeners.NextPageEventArgs;
+using PagerSettings = Ralmero.Items.PagerSettings;
+using RuleSystem = Ralmero.Classes.RuleSystemClass;
+using Service = Ralmero.Stubs.Service;
+using TableImpuestos = Ralmero.Serialization.TableImpuestos;
+#endregion
+namespace DescargarCFDI.States
+{
+    sealed class ConsumerRegState : ListSerializer
+    {
+        bool m_InstanceFacade;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal void SetupTag(GridControl gridControl, XtraTabPage xtraTabPage, BarButtonItem barButtonItem)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal override void VerifyDataMock()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal void ForgotTag(int pageNo, int pageSize, bool resetModel, bool resetPackage)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal void DefineTag()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal void GetTag(ErrorClientCandidate errorClientCandidate, string s, string actionType,
+            List<PropertyImporter> propertyImporterList)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override IEnumerable<string> CancelDataMock()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override IEnumerable<string> AwakeDataMock()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ConsumerRegState()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool CancelIdentifiableDefinition()
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool ConcatIdentifiableDefinition()
+        {
+            return true;
+        }
+
+        static ConsumerRegState()
+        {
+            PrototypeRepository.MoveDataModel();
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace Ralmero.Listeners
+{
+    using Ralmero.Common;
+    using DorraTix.ElectronicDocumentLibrary.Base;
+    using DorraTix.ElectronicDocument.Download.Parameters;
+
+    internal sealed class ManagerFilterListener : MethodError
+    {
+        internal ManagerFilterListener()
+        {
+        }
+
+        internal override void LogoutDataMock()
+        {
+        }
+
+        internal override MethodError PatchDataMock()
+        {
+            return null;
+        }
+
+        internal override ComplementoType PostDataMock()
+        {
+            return default(ComplementoType);
+        }
+
+        protected override Efecto ReflectDataMock(Efecto a)
+        {
+            return default(Efecto);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DorraTix.Common
+{
+    public interface IInternetConexion
+    {
+        void ConfigurateInternetConexion(bool useProxy, bool useStoredFailover);
+    }
+}

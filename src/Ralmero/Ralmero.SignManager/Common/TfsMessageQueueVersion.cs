@@ -1,0 +1,12 @@
+namespace Ralmero.Common
+{
+    internal enum TfsMessageQueueVersion
+    {
+        [System.Reflection.Obfuscation (Exclude=true, StripAfterObfuscation=false)]
+        Inbuilt,
+        [System.Reflection.Obfuscation (Exclude=true, StripAfterObfuscation=false)]
+        ExternalAssembly,
+        [System.Reflection.Obfuscation (Exclude=true, StripAfterObfuscation=false)]
+        HDD,
+    }
+}

@@ -1,0 +1,17 @@
+using DescargarCFDI.Objects;
+using System;
+using System.Collections.Generic;
+
+namespace Ralmero.Serialization
+{
+    internal sealed class ThreadStatus : StatusObjectObject
+    {
+        protected override void ValidateDataMock(ICollection<string> a, DateTime b, DateTime c)
+        {
+        }
+
+        internal static bool AssetIdentifiableAuthentication() => true;
+
+        internal static bool UpdateIdentifiableAuthentication() => true;
+    }
+}
