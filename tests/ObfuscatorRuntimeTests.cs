@@ -1,6 +1,5 @@
-using System;
-using System.Text;
 using DescargarCFDI.Candidates;
+using DescargarCFDI.Items;
 using Xunit;
 
 namespace DescargarCFDI.Tests
@@ -8,10 +7,29 @@ namespace DescargarCFDI.Tests
     public class ObfuscatorRuntimeTests
     {
         [Fact]
-        public void WriteDataModel_DecodesBase64Utf16()
+        public void ForgotDataModel_ReadsTheFlagsTheStartNeeds()
         {
-            string encoded = Convert.ToBase64String(Encoding.Unicode.GetBytes("es-MX"));
-            Assert.Equal("es-MX", PrototypeRepository.WriteDataModel(encoded));
+            Assert.True(PrototypeRepository.ForgotDataModel(52));
+            Assert.False(PrototypeRepository.ForgotDataModel(624));
+            Assert.False(PrototypeRepository.ForgotDataModel(8));
         }
+
+        [Fact]
+        public void GetDataModel_ReadsCultureMutexAndSeparator()
+        {
+            Assert.Equal("es-MX", PrototypeRepository.GetDataModel(976));
+            Assert.Equal("DescargarCFDI.Instancia", PrototypeRepository.GetDataModel(5600));
+            Assert.Equal(":", PrototypeRepository.GetDataModel(1532));
+            Assert.Equal(string.Empty, PrototypeRepository.GetDataModel(8176));
+        }
+
+        [Fact]
+        public void CustomerSchemaItem_ReadsItsOwnTable()
+        {
+            Assert.False(CustomerSchemaItem.PopAnnotation(612));
+            Assert.Equal("es-MX", CustomerSchemaItem.ViewAnnotation(584));
+            Assert.Equal(":", CustomerSchemaItem.ViewAnnotation(1140));
+        }
+
     }
 }

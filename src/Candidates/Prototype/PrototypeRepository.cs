@@ -81,5 +81,46 @@ namespace DescargarCFDI.Candidates
             }
             return false;
         }
+
+        #region Tabla protegida
+
+        private static byte[] adapterRepository = new byte[0];
+        private static byte[] m_VisitorRepository = new byte[0];
+
+        /// <summary>Gancho del constructor estático: nada que preparar por adelantado.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void MoveDataModel()
+        {
+        }
+
+        /// <summary>Lee la cadena cuyo desplazamiento guarda la ranura <paramref name="a"/> de la tabla.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static string GetDataModel(int a)
+        {
+            ForgotDataModel(a);
+            int offset = BitConverter.ToInt32(adapterRepository, a);
+            int length = BitConverter.ToInt32(adapterRepository, offset);
+            return WriteDataModel(System.Text.Encoding.ASCII.GetString(adapterRepository, offset + 4, length));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static SymmetricAlgorithm InterruptDataModel()
+        {
+            return Aes.Create();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static object ConcatDataModel(Assembly assembly)
+        {
+            return Convert.ToBase64String(adapterRepository);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static byte[] LoginDataModel(string content)
+        {
+            return Convert.FromBase64String(content);
+        }
+
+        #endregion
     }
 }

@@ -83,5 +83,46 @@ namespace DescargarCFDI.Items
 
             return false;
         }
+
+        #region Tabla protegida
+
+        private static byte[] _CustomerImporter = new byte[0];
+        private static byte[] m_StrategyImporter = new byte[0];
+
+        /// <summary>Gancho del constructor estático: nada que preparar por adelantado.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void DefineAnnotation()
+        {
+        }
+
+        /// <summary>Lee la cadena cuyo desplazamiento guarda la ranura <paramref name="a"/> de la tabla.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static string ViewAnnotation(int a)
+        {
+            PopAnnotation(a);
+            int offset = BitConverter.ToInt32(_CustomerImporter, a);
+            int length = BitConverter.ToInt32(_CustomerImporter, offset);
+            return DescargarCFDI.Candidates.PrototypeRepository.WriteDataModel(System.Text.Encoding.ASCII.GetString(_CustomerImporter, offset + 4, length));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static SymmetricAlgorithm CollectAnnotation()
+        {
+            return Aes.Create();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static object CloneAnnotation(Assembly assembly)
+        {
+            return Convert.ToBase64String(_CustomerImporter);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static byte[] DestroyAnnotation(string content)
+        {
+            return Convert.FromBase64String(content);
+        }
+
+        #endregion
     }
 }
