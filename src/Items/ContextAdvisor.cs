@@ -11,14 +11,13 @@ namespace Ralmero.Items
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool FindFilter(string key)
         {
-            return true;
+            return _StateAdvisor.ContainsKey(key);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool TestFilter(string key, out string value)
         {
-            value = null;
-            return true;
+            return _StateAdvisor.TryGetValue(key, out value);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,0 +1,10 @@
+namespace Ralmero.Common
+{
+    /// <summary>
+    /// Versión del estilo visual con que arranca el sistema.
+    /// </summary>
+    internal enum ProgressState
+    {
+        Ver35
+    }
+}
