@@ -3,7 +3,6 @@ using Ralmero.Classes;
 using Ralmero.Common;
 using Ralmero.Describer.Proxies;
 using Ralmero.Records;
-using Microsoft.WindowsAPICodePack.Shell;
 
 namespace DescargarCFDI.Dictionaries
 {

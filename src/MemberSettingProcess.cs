@@ -2,7 +2,6 @@ using DescargarCFDI.Applications.Windows;
 using DescargarCFDI.Candidates;
 using DescargarCFDI.Tasks;
 using Ralmero.Common;
-using Ralmero.DescargarCfdi.OperationsVigenciaServicioReference;
 using Ralmero.Records;
 using DorraTix.ElectronicDocumentCfdi.VerificacionDescarga;
 

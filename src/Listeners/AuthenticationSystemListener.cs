@@ -25,7 +25,6 @@ using DorraTix.ElectronicDocument.Download.Diverse;
 using DorraTix.ElectronicDocument.Download.Periodic;
 using DorraTix.ElectronicDocument.Rename.Complement;
 using DorraTix.Shared;
-using Microsoft.WindowsAPICodePack.Controls.WindowsPresentationFoundation;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

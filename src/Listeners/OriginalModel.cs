@@ -1,4 +1,3 @@
-using Configurador.Structs;
 using DevExpress.XtraEditors;
 using DorraTix.Base.ElectronicDocument.Enums;
 using System.Collections.Generic;

@@ -8,8 +8,6 @@ using Ralmero.Listeners;
 using Ralmero.Properties;
 using Ralmero.Stubs;
 using DorraTix.Resource.Properties;
-using Interceptors;
-using Interfaces;
 using System.Collections.Generic;
 using System.ComponentModel;
 

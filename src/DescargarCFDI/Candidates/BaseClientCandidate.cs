@@ -16,7 +16,6 @@ using Ralmero.Listeners;
 using Ralmero.Records;
 using Ralmero.Serialization;
 using DorraTix.Resource;
-using Objects.Reader;
 using static System.String;
 using BarButtonItem = DevExpress.XtraBars.BarButtonItem;
 using Container = Ralmero.Serialization.Container;

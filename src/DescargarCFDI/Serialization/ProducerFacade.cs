@@ -14,7 +14,6 @@ using Ralmero.Classes;
 using Ralmero.Items;
 using Ralmero.Listeners;
 using Ralmero.Records;
-using Objects.Reader;
 using static System.String;
 using BarButtonItem = DevExpress.XtraBars.BarButtonItem;
 using Container = Ralmero.Serialization.Container;

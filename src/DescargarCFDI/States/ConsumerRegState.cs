@@ -16,7 +16,6 @@ using Ralmero.Items;
 using Ralmero.Listeners;
 using Ralmero.Records;
 using Ralmero.Serialization;
-using Objects.Reader;
 using static System.String;
 using BarButtonItem = DevExpress.XtraBars.BarButtonItem;
 using ColumnView = DevExpress.XtraGrid.Views.Base.ColumnView;

@@ -15,7 +15,6 @@ using Ralmero.Items;
 using Ralmero.Listeners;
 using Ralmero.Records;
 using Ralmero.Serialization;
-using Objects.Reader;
 using static System.String;
 using BarButtonItem = DevExpress.XtraBars.BarButtonItem;
 using Container = Ralmero.Serialization.Container;

@@ -11,7 +11,6 @@ using DevExpress.XtraLayout;
 using Ralmero.Common;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using PAUTA_DESCARGAS.Messages;
 using DescargarCFDI.Messages;
 using Ralmero.Records;
 using DescargarCFDI.Specifications;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors;
 
-using BaseDatos.Secuencia;
-using BaseDatos.Historico;
 using Ralmero.Authentication;
 
 namespace Ralmero.Listeners

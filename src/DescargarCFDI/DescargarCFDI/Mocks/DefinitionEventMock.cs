@@ -10,7 +10,6 @@ using DescargarCFDI.States;
 using DescargarCFDI.Tasks;
 using DescargarCFDI.Utils;
 using Ralmero.Classes;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using DevExpress.XtraGrid.Columns;
 using Devart.Data.SQLite;
 using DevExpress.Utils;

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DorraTix.ElectronicDocument.CfdiData;
 using DorraTix.Shared;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using System.ServiceModel.Configuration;
 using DorraTix.ElectronicDocument.Download;
 using System.Timers;
