@@ -20,6 +20,8 @@ namespace Ralmero.Serialization
     using DescargarCFDI.States;
     using DescargarCFDI.Objects;
     using DescargarCFDI.Producers;
+    using ListSchema = Ralmero.Properties.MappingExpressionProperty;
+    using ResourceIdentifier = System.Threading.Mutex;
 
     /// <summary>
     /// Clase principal del sistema.
@@ -32,7 +34,7 @@ namespace Ralmero.Serialization
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [STAThread]
-        private static void StartObject()
+        private static void Main()
         {
             AccountSerializer configurationSerializer = null;
 

@@ -278,8 +278,9 @@ namespace Ralmero.Properties
         {
         }
 
-        private MappingExpressionProperty()
+        internal MappingExpressionProperty()
         {
+            mainForm = this;
         }
 
         protected override void Dispose(bool disposing)
