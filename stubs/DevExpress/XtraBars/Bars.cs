@@ -75,7 +75,7 @@ namespace DevExpress.XtraBars
     public class BarItemLinkCollection : Collection<BarItemLink>
     {
         readonly ToolStrip owner;
-        internal BarItemLinkCollection(ToolStrip owner) { this.owner = owner; }
+        public BarItemLinkCollection(ToolStrip owner) { this.owner = owner; }
 
         public BarItemLink Add(BarItem item)
         {

@@ -75,7 +75,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
     public abstract class BaseView : Component
     {
         public List<BaseDocument> Documents { get; } = new List<BaseDocument>();
-        public BaseDocument ActiveDocument { get; private set; }
         public event DocumentEventHandler DocumentAdded, DocumentActivated, DocumentClosed;
         public event DocumentCancelEventHandler DocumentClosing;
 
@@ -95,12 +94,10 @@ namespace DevExpress.XtraBars.Docking2010.Views
                 child.FormClosed += (s, e) =>
                 {
                     Documents.Remove(doc);
-                    if (ActiveDocument == doc) ActiveDocument = null;
                     DocumentClosed?.Invoke(this, new DocumentEventArgs(doc));
                 };
                 DocumentAdded?.Invoke(this, new DocumentEventArgs(doc));
             }
-            ActiveDocument = doc;
             DocumentActivated?.Invoke(this, new DocumentEventArgs(doc));
         }
     }
