@@ -1,11 +1,9 @@
 // Sustituto (stand-in) de DevExpress XtraGrid: GridControl aloja un DataGridView y muestra en él las filas
 // de DataSource con las columnas que define su MainView; columnas, menú del grid e identificadores de textos.
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
