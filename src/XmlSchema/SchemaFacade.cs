@@ -5,9 +5,12 @@ using Ralmero.Classes;
 
 namespace Ralmero.Items
 {
-    internal sealed class SchemaFacade : ListSerializer
+    internal sealed class SchemaFacade : ListSerializer, Ralmero.Stubs.AttrManagerStub
     {
         bool m_IssuerFacade;
+        public int XmlAMostrar { get; set; }
+        public int Invalid { get; set; }
+        public int InformacionAMostrar { get; set; }
         #region Properties
         #endregion
 
