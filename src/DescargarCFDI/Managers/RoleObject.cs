@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 
-using Ralmero.Help;
 using Ralmero.Common;
 using Ralmero.Properties;
 using Ralmero.States;

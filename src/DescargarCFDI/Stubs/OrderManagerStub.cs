@@ -6,9 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using Ralmero.Classes;
-using Ralmero.Enum;
 using Ralmero.Items;
-using Ralmero.Resource;
 using Ralmero.Serialization;
 using PropertyGridControl = DevExpress.XtraVerticalGrid.PropertyGridControl;
 

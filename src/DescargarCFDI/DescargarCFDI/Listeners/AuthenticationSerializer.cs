@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Ralmero.Classes;
-using Ralmero.DescargarCfdi.Data.CfdiRecibidos.Horizontal;
-using Ralmero.DescargarCfdi.Data.CfdiRecibidos.Invocables;
 using Ralmero.Records;
 using DevExpress.XtraBars;
 using DescargarCFDI.Candidates;

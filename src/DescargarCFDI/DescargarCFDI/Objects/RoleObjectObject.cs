@@ -8,13 +8,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTab;
 using DescargarCFDI.Candidates;
-using DescargarCFDI.Core.Enumerations;
-using DescargarCFDI.Core.Models;
 using DescargarCFDI.Messages;
-using DescargarCFDI.Utils;
 using Ralmero.Classes;
-using Ralmero.DescargarCfdi.Data.CfdiRecibidos.Horizontal;
-using Ralmero.DescargarCfdi.Data.CfdiRecibidos.Invocables;
 using Ralmero.Records;
 
 namespace DescargarCFDI.Objects

@@ -10,11 +10,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DescargarCFDI.Candidates;
-using DescargarCFDI.Core.Enumerations;
 using DescargarCFDI.Messages;
 using DescargarCFDI.Mocks;
 using DescargarCFDI.Specifications;
-using DescargarCFDI.Utils;
 using Ralmero.Classes;
 using Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Horizontal;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using Ralmero.Contextos;
 using Ralmero.Items;
 using DescargarCFDI.Candidates;
 

@@ -4,7 +4,6 @@ using System.Security;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Ralmero.Contextos;
 using Ralmero.Items;
 using DescargarCFDI.Candidates;
 

@@ -5,9 +5,6 @@ namespace DescargarCFDI.Objects
   using DescargarCFDI.Writers;
   using Ralmero.Common;
   using Ralmero.DescargarCfdi.Data;
-  using Ralmero.DescargarCfdi.NetPac;
-  using Ralmero.DescargarCfdi.Sat;
-  using Ralmero.DescargarCfdi.Utils;
   using DorraTix.ElectronicDocumentLibrary;
 
   internal sealed class InvocationObjectObject

@@ -18,9 +18,6 @@ namespace DescargarCFDI.Writers
   using Ralmero.Common;
   using Ralmero.DescargarCfdi.Data;
   using Ralmero.DescargarCfdi.Data.ComplementoCfdi;
-  using Ralmero.DescargarCfdi.NetPac;
-  using Ralmero.DescargarCfdi.Sat;
-  using Ralmero.DescargarCfdi.Utils;
   using Ralmero.Stubs;
   using DorraTix.ElectronicDocumentLibrary;
   using System.Collections.Generic;
