@@ -85,7 +85,7 @@ namespace DescargarCFDI.Collections
                             }
                         }
 
-                        Application.Run(new MappingExpressionProperty());
+                        Application.Run(new Ralmero.Properties.MappingExpressionProperty());
                         return;
                     }
                 }
