@@ -1,0 +1,155 @@
+// Sustituto (stand-in) de DevExpress.Utils: enumeraciones, apariencia, tooltips, colecciones de imágenes.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public WordWrap WordWrap { get; set; }
+        public StringFormat GetStringFormat()
+        {
+            var f = new StringFormat();
+            f.Alignment = HAlignment == HorzAlignment.Center ? StringAlignment.Center : HAlignment == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near;
+            f.LineAlignment = VAlignment == VertAlignment.Center ? StringAlignment.Center : VAlignment == VertAlignment.Bottom ? StringAlignment.Far : StringAlignment.Near;
+            if (WordWrap == WordWrap.NoWrap) f.FormatFlags |= StringFormatFlags.NoWrap;
+            return f;
+        }
+    }
+
+    public class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseBackColor { get; set; }
+        public bool UseBorderColor { get; set; }
+        public bool UseTextOptions { get; set; }
+        public bool UseImage { get; set; }
+        public bool HighPriority { get; set; }
+    }
+
+    // Guarda los valores de apariencia; cada setter marca la opción Use* correspondiente.
+    public class AppearanceObject
+    {
+        Font font; Color fore, back, back2, border;
+        public event EventHandler Changed;
+        void Raise() => Changed?.Invoke(this, EventArgs.Empty);
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+        public Font Font { get => font ?? Control.DefaultFont; set { font = value; Options.UseFont = value != null; Raise(); } }
+        public Color ForeColor { get => fore; set { fore = value; Options.UseForeColor = !value.IsEmpty; Raise(); } }
+        public Color BackColor { get => back; set { back = value; Options.UseBackColor = !value.IsEmpty; Raise(); } }
+        public Color BackColor2 { get => back2; set { back2 = value; Raise(); } }
+        public Color BorderColor { get => border; set { border = value; Options.UseBorderColor = !value.IsEmpty; Raise(); } }
+        public LinearGradientMode GradientMode { get; set; }
+        public Image Image { get; set; }
+        public void Assign(AppearanceObject a)
+        {
+            font = a.font; fore = a.fore; back = a.back; back2 = a.back2; border = a.border; GradientMode = a.GradientMode; Image = a.Image;
+            TextOptions.HAlignment = a.TextOptions.HAlignment; TextOptions.VAlignment = a.TextOptions.VAlignment; TextOptions.WordWrap = a.TextOptions.WordWrap;
+            Options.UseFont = a.Options.UseFont; Options.UseForeColor = a.Options.UseForeColor; Options.UseBackColor = a.Options.UseBackColor;
+            Options.UseBorderColor = a.Options.UseBorderColor; Options.UseTextOptions = a.Options.UseTextOptions; Raise();
+        }
+        // Aplica a un control WinForms lo que se ha fijado.
+        public void ApplyTo(Control c)
+        {
+            if (Options.UseFont && font != null) c.Font = font;
+            if (Options.UseForeColor) c.ForeColor = fore;
+            if (Options.UseBackColor) c.BackColor = back;
+        }
+    }
+
+    public class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+        public string GetDisplayText(object v)
+        {
+            if (v == null || v is DBNull) return "";
+            if (FormatString.Length > 0 && v is IFormattable f)
+                return FormatString.Contains("{") ? string.Format(FormatString, v) : f.ToString(FormatString, null);
+            return v.ToString();
+        }
+    }
+
+    public class HyperlinkClickEventArgs : EventArgs
+    {
+        public string Link { get; set; }
+        public string Text { get; set; }
+        public MouseEventArgs MouseArgs { get; set; }
+    }
+    public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
+
+    public abstract class BaseToolTipItem { }
+    public class ToolTipItem : BaseToolTipItem
+    {
+        public string Text { get; set; }
+        public Image Image { get; set; }
+        public Svg.SvgImage SvgImage { get; set; }
+    }
+    public class ToolTipTitleItem : ToolTipItem { }
+    public class ToolTipSeparatorItem : BaseToolTipItem { }
+
+    public class ToolTipItemCollection : List<BaseToolTipItem>
+    {
+        public ToolTipItem Add(string text) { var i = new ToolTipItem { Text = text }; Add(i); return i; }
+        public ToolTipTitleItem AddTitle(string text) { var i = new ToolTipTitleItem { Text = text }; Add(i); return i; }
+        public void AddSeparator() => Add(new ToolTipSeparatorItem());
+    }
+
+    public class SuperToolTip
+    {
+        public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
+        public bool AllowHtmlText { get; set; }
+        public int MaxWidth { get; set; }
+        public bool IsEmpty => Items.Count == 0;
+        // Texto plano equivalente: títulos y textos en líneas.
+        public override string ToString()
+        {
+            var parts = new List<string>();
+            foreach (var i in Items) if (i is ToolTipItem t && !string.IsNullOrEmpty(t.Text)) parts.Add(t.Text);
+            return string.Join(Environment.NewLine, parts);
+        }
+    }
+
+    // Controlador de tooltips: envuelve un ToolTip de WinForms.
+    public class ToolTipController : System.ComponentModel.Component
+    {
+        static ToolTipController def;
+        public static ToolTipController DefaultController => def ?? (def = new ToolTipController());
+        readonly ToolTip tip = new ToolTip();
+        public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
+        public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
+        public int ReshowDelay { get => tip.ReshowDelay; set => tip.ReshowDelay = value; }
+        public bool ShowShadow { get; set; } = true;
+        public bool Active { get => tip.Active; set => tip.Active = value; }
+        public ToolTipType ToolTipType { get; set; }
+        public bool AllowHtmlText { get; set; }
+        public ToolTip GetController(Control c) => tip;
+        public void SetToolTip(Control c, string text) => tip.SetToolTip(c, text);
+        public void SetSuperTip(Control c, SuperToolTip s) => tip.SetToolTip(c, s?.ToString());
+        public void SetTitle(Control c, string title) => tip.ToolTipTitle = title;
+        protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
+    }
+
+    public class ImageCollection : System.ComponentModel.Component
+    {
+        public ImageCollection() { }
+        public ImageCollection(System.ComponentModel.IContainer c) { c.Add(this); }
+        public List<Image> Images { get; } = new List<Image>();
+        public Size ImageSize { get; set; } = new Size(16, 16);
+        public void AddImage(Image img) => Images.Add(img);
+    }
+}

@@ -1,0 +1,132 @@
+// Sustituto (stand-in) de DevExpress.XtraEditors.Controls y DevExpress.XtraEditors.Mask:
+// botones de editor, argumentos de eventos, elementos de listas y máscara.
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum ButtonPredefines { Glyph, Ellipsis, Close, Right, Left, Up, Down, OK, Plus, Minus, Undo, Redo, Delete, Search, Clear, Separator, Combo, SpinUp, SpinDown, SpinLeft, SpinRight, DropDown }
+    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+
+    public class EditorButton
+    {
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind, string caption) : this(kind) { Caption = caption; }
+        public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
+        public string Caption { get; set; } = "";
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public string ToolTip { get; set; } = "";
+        public Utils.SuperToolTip SuperTip { get; set; }
+        public Image Image { get; set; }
+        public object Tag { get; set; }
+        public int Index { get; internal set; }
+        // Texto que se pinta en el botón WinForms que lo representa.
+        internal string Glyph => Caption.Length > 0 ? Caption : Kind switch
+        {
+            ButtonPredefines.Ellipsis => "…", ButtonPredefines.Delete => "✕", ButtonPredefines.Close => "✕", ButtonPredefines.Clear => "✕",
+            ButtonPredefines.Plus => "+", ButtonPredefines.Minus => "−", ButtonPredefines.OK => "✓", ButtonPredefines.Search => "🔍",
+            ButtonPredefines.Combo => "▾", ButtonPredefines.DropDown => "▾", ButtonPredefines.Down => "▾", ButtonPredefines.Up => "▴",
+            ButtonPredefines.Left => "◂", ButtonPredefines.Right => "▸", _ => ""
+        };
+    }
+
+    public class EditorButtonCollection : Collection<EditorButton>
+    {
+        public event EventHandler CollectionChanged;
+        protected override void InsertItem(int i, EditorButton b) { base.InsertItem(i, b); Changed(); }
+        protected override void RemoveItem(int i) { base.RemoveItem(i); Changed(); }
+        protected override void SetItem(int i, EditorButton b) { base.SetItem(i, b); Changed(); }
+        protected override void ClearItems() { base.ClearItems(); Changed(); }
+        public void AddRange(EditorButton[] bs) { foreach (var b in bs) Add(b); }
+        void Changed() { for (int i = 0; i < Count; i++) this[i].Index = i; CollectionChanged?.Invoke(this, EventArgs.Empty); }
+    }
+
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
+        public EditorButton Button { get; }
+    }
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    public class ChangingEventArgs : CancelEventArgs
+    {
+        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
+        public object OldValue { get; }
+        public object NewValue { get; set; }
+    }
+    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
+
+    public class ConvertEditValueEventArgs : EventArgs
+    {
+        public ConvertEditValueEventArgs(object value) { Value = value; }
+        public object Value { get; set; }
+        public bool Handled { get; set; }
+    }
+    public delegate void ConvertEditValueEventHandler(object sender, ConvertEditValueEventArgs e);
+
+    public class ComboBoxItemCollection : Collection<object>
+    {
+        public event EventHandler CollectionChanged;
+        int updates;
+        public void BeginUpdate() => updates++;
+        public void EndUpdate() { if (--updates <= 0) { updates = 0; CollectionChanged?.Invoke(this, EventArgs.Empty); } }
+        public void AddRange(object[] items) { BeginUpdate(); foreach (var i in items) Add(i); EndUpdate(); }
+        protected override void InsertItem(int i, object o) { base.InsertItem(i, o); Raise(); }
+        protected override void RemoveItem(int i) { base.RemoveItem(i); Raise(); }
+        protected override void ClearItems() { base.ClearItems(); Raise(); }
+        void Raise() { if (updates == 0) CollectionChanged?.Invoke(this, EventArgs.Empty); }
+    }
+
+    public class ImageComboBoxItem
+    {
+        public ImageComboBoxItem() { }
+        public ImageComboBoxItem(string description, object value) { Description = description; Value = value; }
+        public ImageComboBoxItem(string description, object value, int imageIndex) : this(description, value) { ImageIndex = imageIndex; }
+        public string Description { get; set; }
+        public object Value { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public override string ToString() => Description;
+    }
+
+    public class CheckedListBoxItem
+    {
+        public CheckedListBoxItem() { }
+        public CheckedListBoxItem(object value, string description = null, System.Windows.Forms.CheckState state = System.Windows.Forms.CheckState.Unchecked) { Value = value; Description = description; CheckState = state; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public System.Windows.Forms.CheckState CheckState { get; set; }
+        public override string ToString() => Description ?? Value?.ToString() ?? "";
+    }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan }
+
+    public class MaskProperties
+    {
+        public event EventHandler Changed;
+        string mask = ""; MaskType type;
+        public string EditMask { get => mask; set { mask = value ?? ""; Changed?.Invoke(this, EventArgs.Empty); } }
+        public MaskType MaskType { get => type; set { type = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public bool UseMaskAsDisplayFormat { get; set; }
+        // Valida un texto contra la máscara (RegEx completo; numérico y fecha por conversión).
+        public bool IsMatch(string text)
+        {
+            if (string.IsNullOrEmpty(text) || mask.Length == 0) return true;
+            switch (type)
+            {
+                case MaskType.RegEx: return System.Text.RegularExpressions.Regex.IsMatch(text, "^(?:" + mask + ")$");
+                case MaskType.Numeric: return decimal.TryParse(text, System.Globalization.NumberStyles.Any, null, out _);
+                case MaskType.DateTime: case MaskType.DateTimeAdvancingCaret: return DateTime.TryParse(text, null, System.Globalization.DateTimeStyles.None, out _);
+                default: return true;
+            }
+        }
+    }
+}

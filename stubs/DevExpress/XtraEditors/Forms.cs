@@ -1,0 +1,171 @@
+// Sustituto (stand-in) de DevExpress.XtraEditors (formularios y controles simples): XtraForm -> Form,
+// XtraUserControl -> UserControl, LabelControl -> Label, SimpleButton -> Button, PanelControl -> Panel,
+// SplitContainerControl -> SplitContainer, XtraMessageBox -> MessageBox, WindowsFormsSettings guarda opciones.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum FormBorderEffect { Default, None, Shadow, Glow }
+    public enum ColumnFilterPopupMode { Default, Classic, Excel }
+    public enum FilterCriteriaDisplayStyle { Default, Text, Visual }
+    public enum PopupAnimation { Default, None, Fade, Slide, SystemDefault }
+    public enum FindPanelBehavior { Default, Search, Filter }
+
+    public static class WindowsFormsSettings
+    {
+        public static ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
+        public static DefaultBoolean AllowAutoFilterConditionChange { get; set; } = DefaultBoolean.Default;
+        public static FilterCriteriaDisplayStyle FilterCriteriaDisplayStyle { get; set; }
+        public static PopupAnimation PopupAnimation { get; set; }
+        public static bool FormThickBorder { get; set; }
+        public static FindPanelBehavior FindPanelBehavior { get; set; }
+    }
+
+    public class XtraForm : Form, Skins.ISkinProvider
+    {
+        public XtraForm() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public FormBorderEffect FormBorderEffect { get; set; }
+        string Skins.ISkinProvider.SkinName => LookAndFeel.ActiveSkinName;
+        Skins.XtraForm.FormPainter painter;
+        // Pintor del borde; las subclases lo sustituyen.
+        protected virtual Skins.XtraForm.FormPainter CreateFormBorderPainter() => new Skins.XtraForm.FormPainter(this, this);
+        public Skins.XtraForm.FormPainter FormPainter => painter ?? (painter = CreateFormBorderPainter());
+    }
+
+    public class XtraUserControl : UserControl
+    {
+        public XtraUserControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    // Guarda una apariencia común que se aplica a los controles que la usan.
+    public class StyleController : Component, IStyleController
+    {
+        public StyleController() { }
+        public StyleController(IContainer c) { c.Add(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class LabelControl : Label
+    {
+        LabelAutoSizeMode mode = LabelAutoSizeMode.Default;
+        public LabelControl()
+        {
+            AutoSize = true;
+            Appearance.Changed += (s, e) => ApplyAppearance();
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LabelAutoSizeMode AutoSizeMode { get => mode; set { mode = value; AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; } }
+        public bool AllowHtmlString { get; set; }
+        public IStyleController StyleController { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public event HyperlinkClickEventHandler HyperlinkClick;
+        void ApplyAppearance()
+        {
+            Appearance.ApplyTo(this);
+            if (Appearance.Options.UseTextOptions || Appearance.TextOptions.HAlignment != HorzAlignment.Default || Appearance.TextOptions.VAlignment != VertAlignment.Default)
+            {
+                var h = Appearance.TextOptions.HAlignment; var v = Appearance.TextOptions.VAlignment;
+                int col = h == HorzAlignment.Center ? 1 : h == HorzAlignment.Far ? 2 : 0, row = v == VertAlignment.Center ? 1 : v == VertAlignment.Bottom ? 2 : 0;
+                TextAlign = (ContentAlignment)(1 << (row * 4 + col));
+            }
+        }
+        // Con AllowHtmlString, un clic sobre <href=...> dispara HyperlinkClick con el enlace.
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            if (!AllowHtmlString || HyperlinkClick == null) return;
+            var m = System.Text.RegularExpressions.Regex.Match(Text ?? "", "<href\\s*=\\s*\"?([^>\"]*)\"?>(.*?)</href>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            if (m.Success) HyperlinkClick(this, new HyperlinkClickEventArgs { Link = m.Groups[1].Value, Text = m.Groups[2].Value, MouseArgs = e });
+        }
+        // El texto HTML se muestra sin etiquetas.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (!AllowHtmlString) { base.OnPaint(e); return; }
+            var plain = System.Text.RegularExpressions.Regex.Replace(Text ?? "", "<[^>]+>", "");
+            TextRenderer.DrawText(e.Graphics, plain, Font, ClientRectangle, ForeColor, TextFormatFlags.WordBreak);
+        }
+    }
+
+    public class SimpleButton : Button
+    {
+        BorderStyles style;
+        public SimpleButton() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public BorderStyles ButtonStyle { get => style; set { style = value; FlatStyle = value == BorderStyles.Flat || value == BorderStyles.UltraFlat || value == BorderStyles.HotFlat || value == BorderStyles.NoBorder ? FlatStyle.Flat : FlatStyle.Standard; if (value == BorderStyles.NoBorder) FlatAppearance.BorderSize = 0; } }
+        public bool AutoWidthInLayoutControl { get; set; }
+        public IStyleController StyleController { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
+    }
+
+    public class PanelControl : Panel
+    {
+        BorderStyles border;
+        public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new BorderStyles BorderStyle { get => border; set { border = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle; } }
+    }
+
+    public class SidePanel : Panel { }
+
+    public class SplitContainerControl : SplitContainer
+    {
+        public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
+        public int SplitterPosition { get => SplitterDistance; set => SplitterDistance = value; }
+    }
+
+    public class CheckedListBoxControl : CheckedListBox
+    {
+        public CheckedListBoxControl() { CheckOnClick = true; }
+    }
+
+    public class ProgressBarControl : ProgressBar
+    {
+        public int Position { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+    }
+
+    public class MarqueeProgressBarControl : ProgressBar
+    {
+        public MarqueeProgressBarControl() { Style = ProgressBarStyle.Marquee; MarqueeAnimationSpeed = 100; }
+    }
+
+    public class XtraMessageBoxLoadArgs : CancelEventArgs
+    {
+        public XtraMessageBoxLoadArgs(string text, string caption) { Text = text; Caption = caption; }
+        public string Text { get; }
+        public string Caption { get; }
+    }
+
+    public static class XtraMessageBox
+    {
+        public static bool AllowCustomLookAndFeel { get; set; }
+        // Se dispara antes de mostrar un mensaje; si se cancela no se muestra y devuelve None.
+        public static event EventHandler<XtraMessageBoxLoadArgs> Load;
+        public static DialogResult Show(string text) => Show(null, text, "", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+        public static DialogResult Show(string text, string caption) => Show(null, text, caption, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons b) => Show(null, text, caption, b, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons b, MessageBoxIcon i) => Show(null, text, caption, b, i, MessageBoxDefaultButton.Button1);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons b, MessageBoxIcon i, MessageBoxDefaultButton d) => Show(null, text, caption, b, i, d);
+        public static DialogResult Show(IWin32Window owner, string text) => Show(owner, text, "", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+        public static DialogResult Show(IWin32Window owner, string text, string caption) => Show(owner, text, caption, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons b, MessageBoxIcon i) => Show(owner, text, caption, b, i, MessageBoxDefaultButton.Button1);
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons b, MessageBoxIcon i, MessageBoxDefaultButton d)
+        {
+            var a = new XtraMessageBoxLoadArgs(text, caption);
+            Load?.Invoke(null, a);
+            if (a.Cancel) return DialogResult.None;
+            return owner == null ? MessageBox.Show(text, caption, b, i, d) : MessageBox.Show(owner, text, caption, b, i, d);
+        }
+    }
+}
