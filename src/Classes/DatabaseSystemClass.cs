@@ -16,19 +16,19 @@ namespace Ralmero.Classes
     {
         #region fields
 
-        private readonly global::DescargarCFDI.Tasks.RecordInterceptor _WriterInterceptor;
-        private readonly global::DescargarCFDI.Annotations.ListenerMapperAnnotation dicInterceptor;
-        private readonly RequestInterceptor _ModelInterceptor;
-        private readonly global::DescargarCFDI.Candidates.ConnectionClientCandidate _DatabaseInterceptor;
-        private readonly RequestInterceptor m_PublisherInterceptor;
-        private readonly RequestInterceptor workerInterceptor;
-        private readonly RequestInterceptor _MappingInterceptor;
-        private readonly RequestInterceptor tokenInterceptor;
-        private readonly RequestInterceptor m_QueueInterceptor;
-        private readonly global::DescargarCFDI.Tasks.RecordInterceptor mockInterceptor;
-        private readonly RequestInterceptor m_ObserverInterceptor;
-        private readonly RequestInterceptor _ReaderInterceptor;
-        private readonly RequestInterceptor m_ExpressionInterceptor;
+        private readonly global::DescargarCFDI.Tasks.RecordInterceptor _WriterInterceptor = new global::DescargarCFDI.Tasks.RecordInterceptor("SkinName", null);
+        private readonly global::DescargarCFDI.Annotations.ListenerMapperAnnotation dicInterceptor = new global::DescargarCFDI.Annotations.ListenerMapperAnnotation();
+        private readonly RequestInterceptor _ModelInterceptor = new RequestInterceptor("InsertCode", true);
+        private readonly global::DescargarCFDI.Candidates.ConnectionClientCandidate _DatabaseInterceptor = new global::DescargarCFDI.Candidates.ConnectionClientCandidate();
+        private readonly RequestInterceptor m_PublisherInterceptor = new RequestInterceptor("StopRule", false);
+        private readonly RequestInterceptor workerInterceptor = new RequestInterceptor("ValidateRule", false);
+        private readonly RequestInterceptor _MappingInterceptor = new RequestInterceptor("PushRule", false);
+        private readonly RequestInterceptor tokenInterceptor = new RequestInterceptor("QueryRule", false);
+        private readonly RequestInterceptor m_QueueInterceptor = new RequestInterceptor("VerifyRule", false);
+        private readonly global::DescargarCFDI.Tasks.RecordInterceptor mockInterceptor = new global::DescargarCFDI.Tasks.RecordInterceptor("Novedades", null);
+        private readonly RequestInterceptor m_ObserverInterceptor = new RequestInterceptor("Fiddler", false);
+        private readonly RequestInterceptor _ReaderInterceptor = new RequestInterceptor("StartRule", false);
+        private readonly RequestInterceptor m_ExpressionInterceptor = new RequestInterceptor("SetupRule", false);
 
         #endregion
 
@@ -40,7 +40,7 @@ namespace Ralmero.Classes
         internal global::DescargarCFDI.Tasks.RecordInterceptor SkinName
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get;
+            get { return _WriterInterceptor; }
         }
 
         #endregion
@@ -57,7 +57,7 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::DescargarCFDI.Annotations.ListenerMapperAnnotation InstantiateCode()
         {
-            return null;
+            return dicInterceptor;
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::Ralmero.Common.RequestInterceptor InsertCode()
         {
-            return null;
+            return _ModelInterceptor;
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::DescargarCFDI.Candidates.ConnectionClientCandidate RevertCode()
         {
-            return null;
+            return _DatabaseInterceptor;
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::Ralmero.Common.RequestInterceptor StopRule()
         {
-            return null;
+            return m_PublisherInterceptor;
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::Ralmero.Common.RequestInterceptor ValidateRule()
         {
-            return null;
+            return workerInterceptor;
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::Ralmero.Common.RequestInterceptor PushRule()
         {
-            return null;
+            return _MappingInterceptor;
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::Ralmero.Common.RequestInterceptor QueryRule()
         {
-            return null;
+            return tokenInterceptor;
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::Ralmero.Common.RequestInterceptor VerifyRule()
         {
-            return null;
+            return m_QueueInterceptor;
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace Ralmero.Classes
         internal global::DescargarCFDI.Tasks.RecordInterceptor Novedades
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get;
+            get { return mockInterceptor; }
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace Ralmero.Classes
         internal RequestInterceptor Fiddler
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get;
+            get { return m_ObserverInterceptor; }
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::Ralmero.Common.RequestInterceptor StartRule()
         {
-            return null;
+            return _ReaderInterceptor;
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::Ralmero.Common.RequestInterceptor SetupRule()
         {
-            return null;
+            return m_ExpressionInterceptor;
         }
 
         #endregion
@@ -223,13 +223,13 @@ namespace Ralmero.Classes
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override global::System.Collections.Generic.IEnumerable<SchemaIndexerItem> CompareDataQueue()
         {
-            return null;
+            return new SchemaIndexerItem[] { _DatabaseInterceptor };
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override global::System.Collections.Generic.IEnumerable<IConfig> CheckDataQueue()
         {
-            return null;
+            return new IConfig[] { _WriterInterceptor, dicInterceptor, _ModelInterceptor, m_PublisherInterceptor, workerInterceptor, _MappingInterceptor, tokenInterceptor, m_QueueInterceptor, mockInterceptor, m_ObserverInterceptor, _ReaderInterceptor, m_ExpressionInterceptor };
         }
 
         #region Static Methods

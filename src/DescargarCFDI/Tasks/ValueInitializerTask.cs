@@ -94,7 +94,7 @@ namespace DescargarCFDI.Tasks
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal ValueInitializerTask(string name)
+        internal ValueInitializerTask(string name = null)
         {
         }
 
