@@ -3,6 +3,7 @@
 namespace Ralmero.Common
 {
     using Ralmero.DescargarCfdi.Data;
+    using Cfdi = Ralmero.DescargarCfdi.Data.Cfdi;
     using DorraTix.ElectronicDocumentLibrary.Complemento.TimbreFiscalDigital;
     using Ralmero.Items;
     using DorraTix.ElectronicDocument.Download.Data;

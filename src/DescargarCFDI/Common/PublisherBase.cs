@@ -4,6 +4,8 @@ using Ralmero.DescargarCfdi.Data.Download;
 using DorraTix.ElectronicDocument.Download.Data;
 using System;
 using System.ComponentModel.DataAnnotations;
+using Cfdi = DorraTix.ElectronicDocument.Download.Data.Cfdi;
+using StatusDownload = Ralmero.DescargarCfdi.Data.Download.StatusDownload;
 
 namespace Ralmero.Common
 {

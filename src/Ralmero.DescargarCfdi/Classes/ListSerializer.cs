@@ -15,6 +15,8 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DorraTix.ElectronicDocument.Download;
 using Ralmero.DescargarCfdi;
 using DorraTix.ElectronicDocument.Download.Parameters;
+using Efecto = DorraTix.ElectronicDocument.Download.Data.Efecto;
+using Tipo = DorraTix.ElectronicDocument.Download.Parameters.Tipo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
