@@ -8,7 +8,7 @@ namespace DorraTix.Shared
         public static void Error(string mensaje)
         {
             Reporter.Write("ERROR: " + mensaje);
-            MessageBox.Show(Form.ActiveForm, mensaje, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(Form.ActiveForm, mensaje, System.Windows.Forms.Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 }
