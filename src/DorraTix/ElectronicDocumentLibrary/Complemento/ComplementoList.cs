@@ -29,7 +29,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento
             {
                 case "TimbreFiscalDigital": return new ComplementoNodo(e, new TimbreFiscalDigital.Data(e));
                 case "Nomina": return new ComplementoNodo(e, new Nomina.Data(e));
-                case "Pagos": return new ComplementoNodo(e, new RecepcionPago.Data(e));
+                case "Pagos": return new ComplementoNodo(e, new RecepcionPago.Pagos(e));
                 case "ImpuestosLocales": return new ComplementoNodo(e, new ImpuestosLocales.Data(e));
                 default: return new ComplementoNodo(e, e);
             }

@@ -11,13 +11,12 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago
     public enum FormaPago { }
 
     // Complemento pago20:Pagos (2.0) y pago10:Pagos (1.0).
-    public class Data
+    public class Pagos : List<Pago>
     {
         public string Version { get; set; }
         public Totales Totales { get; set; }
-        public List<Pago> Pagos { get; } = new List<Pago>();
 
-        public Data(XElement e)
+        public Pagos(XElement e)
         {
             Version = e.A("Version");
             XElement t = e.H("Totales");
@@ -31,7 +30,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago
                     TotalTrasladosBaseIVAExento = t.D("TotalTrasladosBaseIVAExento"), MontoTotalPagos = t.D("MontoTotalPagos")
                 };
             foreach (XElement p in e.Hs("Pago"))
-                Pagos.Add(new Pago(p));
+                Add(new Pago(p));
         }
     }
 

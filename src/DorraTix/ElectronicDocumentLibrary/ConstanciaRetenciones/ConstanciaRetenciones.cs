@@ -1,12 +1,39 @@
+using System;
+
 namespace DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones
 {
     public class ConstanciaRetenciones { }
-    public class Data { }
-    public class ComplementoList { }
+    // Datos de la constancia de retenciones: timbre y fecha de expedición.
+    public class Data
+    {
+        public Complemento.TimbreFiscalDigital.Data Stamp { get; set; }
+        public DateTime? EmissionDate { get; set; }
+    }
+
+    public class ComplementoList
+    {
+        // Fecha en que el PAC timbró la constancia.
+        public DateTime? EmittingDatePac { get; set; }
+    }
 }
 namespace DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PlataformasTecnologicas
 {
-    public class Data { }
+    // Complemento plataformas tecnológicas (servicios digitales de intermediación).
+    public class Data
+    {
+        public string Version { get; set; }
+        public string Periodicidad { get; set; }
+        public int? NumeroServicio { get; set; }
+        public decimal? MontoTotalServicioSinIva { get; set; }
+        public decimal? TotalIvaTrasladado { get; set; }
+        public decimal? TotalIvaRetenido { get; set; }
+        public decimal? TotalIsrRetenido { get; set; }
+        public decimal? DiferenciaIvaEntregadoPrestadorServicio { get; set; }
+        public decimal? MontoTotalPorUsoPlataforma { get; set; }
+        public decimal? MontoTotalContribucionGubernamental { get; set; }
+        public DetalleServicio DetalleServicio { get; set; }
+    }
+
     public class DetalleServicio { }
     public class ImpuestosTrasladadosServicio { }
     public class ContribucionGubernamental { }
