@@ -17,8 +17,5 @@ namespace DorraTix.ElectronicDocumentLibrary.Base
     }
 
     // Tipo de complemento de un concepto (ComplementoConcepto).
-    public sealed class ComplementoConceptoType
-    {
-        public string Nombre { get; set; }
-    }
+    public sealed class ComplementoConceptoType { }
 }

@@ -16,7 +16,7 @@ namespace DorraTix.ElectronicDocumentLibrary.Document
         // Datos del comprobante emitido.
         public Data Emision { get; }
 
-        public ElectronicDocument(Data emision) => Emision = emision;
+        ElectronicDocument(Data emision) => Emision = emision;
 
         public static ElectronicDocument LoadFromFile(string path) => Load(XDocument.Load(path));
 
