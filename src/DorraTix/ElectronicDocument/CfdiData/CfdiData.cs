@@ -30,6 +30,9 @@ namespace DorraTix.ElectronicDocument.CfdiData.Extended.RfcExiste
 {
     // Fuente de consulta de RFC por lectura del portal.
     public class ScrapingSource { }
+
+    // Resultado de la consulta de existencia de un RFC.
+    public class Data { }
 }
 
 namespace DorraTix.ElectronicDocument.CfdiData.Extended.Error

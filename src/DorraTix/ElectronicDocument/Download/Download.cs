@@ -5,6 +5,12 @@ namespace DorraTix.ElectronicDocument.Download
 
     // Error devuelto por una operación de descarga.
     public sealed class Error { }
+
+    // Rango de fechas de una consulta.
+    public enum Range { }
+
+    // Estado de cancelación informado por el SAT.
+    public enum StatusCancelacionSat { }
 }
 
 namespace DorraTix.ElectronicDocument.Download.Data

@@ -13,10 +13,4 @@ namespace DorraTix.ElectronicDocument.Download.Resumen
 
     // Una consulta (periodo) dentro del resumen de la descarga.
     public class Consulta { }
-
-    // Rango de fechas de la consulta.
-    public enum Range { }
-
-    // Estado de cancelación informado por el SAT.
-    public enum StatusCancelacionSat { }
 }
