@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Ralmero.Common.SerializerObject;
+using static Ralmero.Common.SerializerObject;
 using Ralmero.Properties;
 using DescargarCFDI.Items;
 

@@ -1,0 +1,2 @@
+// Base común de TestsBroadcasterListener y AdapterRepositoryModel; ninguno usa miembros suyos.
+namespace DescargarCFDI.Serialization { internal abstract class AdapterPropertySerializer { } }

@@ -1,0 +1,2 @@
+// Tipo que el llamador sólo nombra (campo, parámetro o resultado); ningún cuerpo usa miembros suyos.
+namespace Ralmero.Exceptions { internal sealed class PolicyObjectException { } }
