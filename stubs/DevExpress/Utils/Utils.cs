@@ -129,7 +129,7 @@ namespace DevExpress.Utils
     {
         static ToolTipController def;
         public static ToolTipController DefaultController => def ?? (def = new ToolTipController());
-        readonly ToolTip tip = new ToolTip();
+        readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
         public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
         public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
         public int ReshowDelay { get => tip.ReshowDelay; set => tip.ReshowDelay = value; }
@@ -137,7 +137,7 @@ namespace DevExpress.Utils
         public bool Active { get => tip.Active; set => tip.Active = value; }
         public ToolTipType ToolTipType { get; set; }
         public bool AllowHtmlText { get; set; }
-        public ToolTip GetController(Control c) => tip;
+        public System.Windows.Forms.ToolTip GetController(Control c) => tip;
         public void SetToolTip(Control c, string text) => tip.SetToolTip(c, text);
         public void SetSuperTip(Control c, SuperToolTip s) => tip.SetToolTip(c, s?.ToString());
         public void SetTitle(Control c, string title) => tip.ToolTipTitle = title;

@@ -1,0 +1,121 @@
+// Sustituto (stand-in) de DevExpress.XtraSplashScreen y DevExpress.XtraWaitForm: SplashScreen/WaitForm -> Form,
+// mostrados por SplashScreenManager en un hilo de interfaz propio (como el original) y cerrados con CloseForm.
+using System;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraSplashScreen
+{
+    public enum ParentFormState { Locked, Unlocked }
+
+    public class SplashScreen : XtraEditors.XtraForm
+    {
+        public SplashScreen() { FormBorderStyle = FormBorderStyle.None; StartPosition = FormStartPosition.CenterScreen; ShowInTaskbar = false; }
+    }
+
+    public class OverlayWindowCustomDrawContext
+    {
+        public OverlayWindowCustomDrawContext(Graphics g, Rectangle bounds) { Graphics = g; Bounds = bounds; }
+        public Graphics Graphics { get; }
+        public Rectangle Bounds { get; }
+        public bool Handled { get; set; }
+    }
+
+    // Pinta sobre una capa; las subclases redefinen Draw.
+    public abstract class OverlayWindowPainterBase
+    {
+        protected abstract void Draw(OverlayWindowCustomDrawContext context);
+        public void Paint(Graphics g, Rectangle bounds) => Draw(new OverlayWindowCustomDrawContext(g, bounds));
+    }
+
+    public class SplashScreenManager : IDisposable
+    {
+        public static SplashScreenManager Default { get; private set; }
+        readonly Form parent;
+        readonly Type formType;
+        readonly ParentFormState parentState;
+        Form form;
+        Thread thread;
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) : this(parentForm, splashFormType, useFadeIn, useFadeOut, ParentFormState.Unlocked) { }
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, ParentFormState parentState)
+        {
+            parent = parentForm; formType = splashFormType; this.parentState = parentState;
+        }
+        public SplashScreenManager(Type splashFormType, bool useFadeIn, bool useFadeOut, ParentFormState parentState) : this(Form.ActiveForm, splashFormType, useFadeIn, useFadeOut, parentState) { }
+        public bool IsSplashFormVisible => form != null && !form.IsDisposed;
+        public Form SplashForm => form;
+        public static void ShowForm(Type type) => ShowForm(null, type, false, false);
+        public static void ShowForm(Type type, bool useFadeIn, bool useFadeOut) => ShowForm(null, type, useFadeIn, useFadeOut);
+        public static void ShowForm(Form parent, Type type, bool useFadeIn, bool useFadeOut)
+        {
+            CloseForm();
+            Default = new SplashScreenManager(parent, type, useFadeIn, useFadeOut);
+            Default.ShowWaitForm();
+        }
+        public static void CloseForm() => CloseForm(false);
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed)
+        {
+            if (Default == null) { if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("Splash form is not shown"); return; }
+            var d = Default; Default = null; d.CloseWaitForm();
+        }
+        // Crea el formulario en un hilo STA con su propio bucle de mensajes y espera a que esté visible.
+        public void ShowWaitForm()
+        {
+            if (IsSplashFormVisible) return;
+            using (var ready = new ManualResetEvent(false))
+            {
+                thread = new Thread(() =>
+                {
+                    form = (Form)Activator.CreateInstance(formType, true);
+                    if (parent != null) { form.StartPosition = FormStartPosition.Manual; form.Location = new Point(parent.Left + (parent.Width - form.Width) / 2, parent.Top + (parent.Height - form.Height) / 2); }
+                    form.Shown += (s, e) => ready.Set();
+                    form.FormClosed += (s, e) => ready.Set();
+                    Application.Run(form);
+                }) { IsBackground = true };
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                ready.WaitOne(10000);
+            }
+            if (parent != null && parentState == ParentFormState.Locked) parent.Enabled = false;
+        }
+        public void CloseWaitForm()
+        {
+            var f = form; form = null;
+            if (f != null && !f.IsDisposed) { try { f.Invoke((Action)f.Close); } catch (InvalidOperationException) { } }
+            thread?.Join(5000); thread = null;
+            if (parent != null && parentState == ParentFormState.Locked && !parent.IsDisposed) parent.Enabled = true;
+        }
+        void OnForm(Action<XtraWaitForm.WaitForm> a) { var f = form; if (f is XtraWaitForm.WaitForm w && !w.IsDisposed) w.Invoke(a, w); }
+        public void SetWaitFormCaption(string caption) => OnForm(w => w.SetCaption(caption));
+        public void SetWaitFormDescription(string description) => OnForm(w => w.SetDescription(description));
+        public void Dispose() { if (Default == this) Default = null; CloseWaitForm(); }
+    }
+}
+
+namespace DevExpress.XtraWaitForm
+{
+    // Panel de espera: título, descripción y barra en marquesina.
+    public class ProgressPanel : Panel
+    {
+        readonly Label caption = new Label { Dock = DockStyle.Top, Height = 20, Font = new Font(Control.DefaultFont, FontStyle.Bold) };
+        readonly Label description = new Label { Dock = DockStyle.Top, Height = 18 };
+        readonly ProgressBar bar = new ProgressBar { Dock = DockStyle.Bottom, Style = ProgressBarStyle.Marquee, Height = 12 };
+        public ProgressPanel() { Controls.Add(bar); Controls.Add(description); Controls.Add(caption); Caption = "Loading"; Description = "Please Wait..."; }
+        public string Caption { get => caption.Text; set => caption.Text = value; }
+        public string Description { get => description.Text; set => description.Text = value; }
+        public bool ShowDescription { get => description.Visible; set => description.Visible = value; }
+        public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
+    }
+
+    public class WaitForm : XtraSplashScreen.SplashScreen
+    {
+        public virtual void SetCaption(string caption) { foreach (var p in Panels()) p.Caption = caption; }
+        public virtual void SetDescription(string description) { foreach (var p in Panels()) p.Description = description; }
+        System.Collections.Generic.IEnumerable<ProgressPanel> Panels()
+        {
+            var stack = new System.Collections.Generic.Stack<Control>(); stack.Push(this);
+            while (stack.Count > 0) { var c = stack.Pop(); if (c is ProgressPanel p) yield return p; foreach (Control k in c.Controls) stack.Push(k); }
+        }
+    }
+}
