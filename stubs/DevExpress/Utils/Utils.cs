@@ -137,7 +137,6 @@ namespace DevExpress.Utils
         public bool Active { get => tip.Active; set => tip.Active = value; }
         public ToolTipType ToolTipType { get; set; }
         public bool AllowHtmlText { get; set; }
-        public System.Windows.Forms.ToolTip GetController(Control c) => tip;
         public void SetToolTip(Control c, string text) => tip.SetToolTip(c, text);
         public void SetSuperTip(Control c, SuperToolTip s) => tip.SetToolTip(c, s?.ToString());
         public void SetTitle(Control c, string title) => tip.ToolTipTitle = title;
