@@ -171,3 +171,33 @@ namespace DevExpress.XtraEditors
         }
     }
 }
+
+namespace DevExpress.XtraEditors
+{
+    public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual }
+
+    // Regla de formato por valor: la rejilla aplica Appearance a las celdas que cumplen la condición.
+    public class FormatConditionRuleValue
+    {
+        public FormatCondition Condition { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool IsFit(object value)
+        {
+            int c(object v) => value is IComparable a && v != null ? a.CompareTo(Convert.ChangeType(v, value.GetType())) : string.Compare(value?.ToString(), v?.ToString(), StringComparison.Ordinal);
+            switch (Condition)
+            {
+                case FormatCondition.Equal: return c(Value1) == 0;
+                case FormatCondition.NotEqual: return c(Value1) != 0;
+                case FormatCondition.Less: return c(Value1) < 0;
+                case FormatCondition.Greater: return c(Value1) > 0;
+                case FormatCondition.LessOrEqual: return c(Value1) <= 0;
+                case FormatCondition.GreaterOrEqual: return c(Value1) >= 0;
+                case FormatCondition.Between: return c(Value1) >= 0 && c(Value2) <= 0;
+                case FormatCondition.NotBetween: return c(Value1) < 0 || c(Value2) > 0;
+                default: return false;
+            }
+        }
+    }
+}
