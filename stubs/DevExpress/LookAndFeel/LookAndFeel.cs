@@ -10,13 +10,12 @@ namespace DevExpress.LookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         string skin = "DevExpress Style", palette = "";
-        public event EventHandler StyleChanged;
+        public string ActiveSvgPaletteName => Active.palette;
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
         UserLookAndFeel Active => UseDefaultLookAndFeel && this != Default ? Default : this;
         public string SkinName { get => Active.skin; set => SetSkinStyle(value); }
         public string ActiveSkinName => Active.skin;
-        public string ActiveSvgPaletteName => Active.palette;
         public void SetSkinStyle(string skinName) => SetSkinStyle(skinName, "");
         public void SetSkinStyle(string skinName, string paletteName)
         {
@@ -24,7 +23,6 @@ namespace DevExpress.LookAndFeel
             if (name == null) return;
             if (this != Default) UseDefaultLookAndFeel = false;
             skin = name; palette = paletteName ?? "";
-            StyleChanged?.Invoke(this, EventArgs.Empty);
             if (this == Default) LookAndFeelHelper.ForceDefaultLookAndFeelChanged();
         }
     }
@@ -33,7 +31,6 @@ namespace DevExpress.LookAndFeel
     {
         public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(System.ComponentModel.IContainer c) { c.Add(this); }
-        public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
     }
 
     public static class LookAndFeelHelper
@@ -72,7 +69,6 @@ namespace DevExpress.Skins.XtraForm
         public Control Owner { get; }
         public ISkinProvider Provider { get; }
         protected virtual bool IsDrawCaption => true;
-        public bool DrawCaption => IsDrawCaption;
     }
 }
 

@@ -14,11 +14,8 @@ namespace DevExpress.Utils.Menu
         public DXMenuItem(string caption, EventHandler click, Image image) : this(caption, click) { Image = image; }
         public string Caption { get; set; }
         public Image Image { get; set; }
-        public Svg.SvgImage SvgImage { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public bool BeginGroup { get; set; }
-        public object Tag { get; set; }
         public event EventHandler Click;
         public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
         internal virtual ToolStripItem ToToolStrip()
@@ -49,14 +46,10 @@ namespace DevExpress.Utils.Menu
     {
         public DXPopupMenu() { }
         public string MenuCaption { get => Caption; set => Caption = value; }
-        public ContextMenuStrip CreateStrip()
+        ContextMenuStrip CreateStrip()
         {
             var m = new ContextMenuStrip();
-            foreach (var i in Items)
-            {
-                if (i.BeginGroup && m.Items.Count > 0) m.Items.Add(new ToolStripSeparator());
-                m.Items.Add(i.ToToolStrip());
-            }
+            foreach (var i in Items) m.Items.Add(i.ToToolStrip());
             return m;
         }
         public void ShowPopup(Control c, Point p) => CreateStrip().Show(c, p);

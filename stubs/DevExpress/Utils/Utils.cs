@@ -10,7 +10,6 @@ namespace DevExpress.Utils
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum WordWrap { Default, Wrap, NoWrap }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum ToolTipType { Default, Standard, SuperTip, Flyout }
 
@@ -18,15 +17,6 @@ namespace DevExpress.Utils
     {
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
-        public WordWrap WordWrap { get; set; }
-        public StringFormat GetStringFormat()
-        {
-            var f = new StringFormat();
-            f.Alignment = HAlignment == HorzAlignment.Center ? StringAlignment.Center : HAlignment == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near;
-            f.LineAlignment = VAlignment == VertAlignment.Center ? StringAlignment.Center : VAlignment == VertAlignment.Bottom ? StringAlignment.Far : StringAlignment.Near;
-            if (WordWrap == WordWrap.NoWrap) f.FormatFlags |= StringFormatFlags.NoWrap;
-            return f;
-        }
     }
 
     public class AppearanceOptions
@@ -43,7 +33,7 @@ namespace DevExpress.Utils
     // Guarda los valores de apariencia; cada setter marca la opción Use* correspondiente.
     public class AppearanceObject
     {
-        Font font; Color fore, back, back2, border;
+        Font font; Color fore, back, border;
         public event EventHandler Changed;
         void Raise() => Changed?.Invoke(this, EventArgs.Empty);
         public AppearanceOptions Options { get; } = new AppearanceOptions();
@@ -51,14 +41,13 @@ namespace DevExpress.Utils
         public Font Font { get => font ?? Control.DefaultFont; set { font = value; Options.UseFont = value != null; Raise(); } }
         public Color ForeColor { get => fore; set { fore = value; Options.UseForeColor = !value.IsEmpty; Raise(); } }
         public Color BackColor { get => back; set { back = value; Options.UseBackColor = !value.IsEmpty; Raise(); } }
-        public Color BackColor2 { get => back2; set { back2 = value; Raise(); } }
         public Color BorderColor { get => border; set { border = value; Options.UseBorderColor = !value.IsEmpty; Raise(); } }
         public LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
         public void Assign(AppearanceObject a)
         {
-            font = a.font; fore = a.fore; back = a.back; back2 = a.back2; border = a.border; GradientMode = a.GradientMode; Image = a.Image;
-            TextOptions.HAlignment = a.TextOptions.HAlignment; TextOptions.VAlignment = a.TextOptions.VAlignment; TextOptions.WordWrap = a.TextOptions.WordWrap;
+            font = a.font; fore = a.fore; back = a.back; border = a.border; GradientMode = a.GradientMode; Image = a.Image;
+            TextOptions.HAlignment = a.TextOptions.HAlignment; TextOptions.VAlignment = a.TextOptions.VAlignment;
             Options.UseFont = a.Options.UseFont; Options.UseForeColor = a.Options.UseForeColor; Options.UseBackColor = a.Options.UseBackColor;
             Options.UseBorderColor = a.Options.UseBorderColor; Options.UseTextOptions = a.Options.UseTextOptions; Raise();
         }
@@ -102,18 +91,11 @@ namespace DevExpress.Utils
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : BaseToolTipItem { }
 
-    public class ToolTipItemCollection : List<BaseToolTipItem>
-    {
-        public ToolTipItem Add(string text) { var i = new ToolTipItem { Text = text }; Add(i); return i; }
-        public ToolTipTitleItem AddTitle(string text) { var i = new ToolTipTitleItem { Text = text }; Add(i); return i; }
-        public void AddSeparator() => Add(new ToolTipSeparatorItem());
-    }
+    public class ToolTipItemCollection : List<BaseToolTipItem> { }
 
     public class SuperToolTip
     {
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
-        public bool AllowHtmlText { get; set; }
-        public int MaxWidth { get; set; }
         public bool IsEmpty => Items.Count == 0;
         // Texto plano equivalente: títulos y textos en líneas.
         public override string ToString()
@@ -132,23 +114,8 @@ namespace DevExpress.Utils
         readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
         public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
         public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
-        public int ReshowDelay { get => tip.ReshowDelay; set => tip.ReshowDelay = value; }
         public bool ShowShadow { get; set; } = true;
-        public bool Active { get => tip.Active; set => tip.Active = value; }
-        public ToolTipType ToolTipType { get; set; }
-        public bool AllowHtmlText { get; set; }
         public void SetToolTip(Control c, string text) => tip.SetToolTip(c, text);
-        public void SetSuperTip(Control c, SuperToolTip s) => tip.SetToolTip(c, s?.ToString());
-        public void SetTitle(Control c, string title) => tip.ToolTipTitle = title;
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
-    }
-
-    public class ImageCollection : System.ComponentModel.Component
-    {
-        public ImageCollection() { }
-        public ImageCollection(System.ComponentModel.IContainer c) { c.Add(this); }
-        public List<Image> Images { get; } = new List<Image>();
-        public Size ImageSize { get; set; } = new Size(16, 16);
-        public void AddImage(Image img) => Images.Add(img);
     }
 }

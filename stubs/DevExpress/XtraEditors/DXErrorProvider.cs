@@ -23,19 +23,18 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
     public abstract class ValidationRule : ValidationRuleBase
     {
-        public bool CaseSensitive { get; set; }
-        // Compara dos valores: numéricos/fechas por orden, textos según CaseSensitive.
+        // Compara dos valores: numéricos/fechas por orden, textos sin distinguir mayúsculas.
         protected int Compare(object a, object b)
         {
-            if (a is string sa && b is string sb) return string.Compare(sa, sb, !CaseSensitive);
+            if (a is string sa && b is string sb) return string.Compare(sa, sb, true);
             if (a is IComparable ca && b != null)
             {
                 try { return ca.CompareTo(Convert.ChangeType(b, a.GetType())); } catch (Exception) { }
             }
-            return string.Compare(a?.ToString(), b?.ToString(), !CaseSensitive);
+            return string.Compare(a?.ToString(), b?.ToString(), true);
         }
         protected static bool IsBlank(object v) => v == null || v is DBNull || (v is string s && s.Trim().Length == 0);
-        protected string Text(object v) => CaseSensitive ? v?.ToString() ?? "" : (v?.ToString() ?? "").ToLowerInvariant();
+        protected static string Text(object v) => (v?.ToString() ?? "").ToLowerInvariant();
     }
 
     public class ConditionValidationRule : ValidationRule
@@ -100,14 +99,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
     }
 
-    public class ValidationFailedEventArgs : EventArgs
-    {
-        public ValidationFailedEventArgs(Control c, string text) { InvalidControl = c; ErrorText = text; }
-        public Control InvalidControl { get; }
-        public string ErrorText { get; set; }
-    }
-    public delegate void ValidationFailedEventHandler(object sender, ValidationFailedEventArgs e);
-
     // Una regla por control (SetValidationRule la reemplaza; null la quita). Validate() evalúa todas,
     // muestra el icono de error en los inválidos y devuelve false si alguna falla.
     public class DXValidationProvider : Component
@@ -118,8 +109,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer c) { c.Add(this); }
         public ValidationMode ValidationMode { get; set; } = ValidationMode.Default;
-        public event ValidationFailedEventHandler ValidationFailed;
-        public event EventHandler ValidationSucceeded;
         public void SetValidationRule(Control control, ValidationRuleBase rule)
         {
             if (control == null) return;
@@ -128,7 +117,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             rules[control] = rule;
             if (!had) control.Validating += OnControlValidating;
         }
-        public ValidationRuleBase GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var r) ? r : null;
+        ValidationRuleBase GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var r) ? r : null;
         void OnControlValidating(object sender, CancelEventArgs e)
         {
             if (ValidationMode == ValidationMode.Auto) Validate((Control)sender);
@@ -147,13 +136,11 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (rule.Validate(control, ValueOf(control)))
             {
                 RemoveControlError(control);
-                ValidationSucceeded?.Invoke(this, EventArgs.Empty);
                 return true;
             }
             if (!invalid.Contains(control)) invalid.Add(control);
             icons.SetError(control, rule.ErrorText);
             if (control is BaseEdit be) be.ErrorText = rule.ErrorText;
-            ValidationFailed?.Invoke(this, new ValidationFailedEventArgs(control, rule.ErrorText));
             return false;
         }
         public IList<Control> GetInvalidControls() => invalid.ToList();

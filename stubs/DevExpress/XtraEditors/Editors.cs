@@ -30,7 +30,6 @@ namespace DevExpress.XtraEditors
     {
         string toolTip = ""; SuperToolTip superTip;
         public string ToolTip { get => toolTip; set { toolTip = value ?? ""; ApplyTip(); } }
-        public string ToolTipTitle { get; set; } = "";
         public SuperToolTip SuperTip { get => superTip; set { superTip = value; ApplyTip(); } }
         public ToolTipController ToolTipController { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
@@ -70,16 +69,13 @@ namespace DevExpress.XtraEditors
         }
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
-        public bool IsModified { get; set; }
         public string ErrorText { get; set; } = "";
         public bool ReadOnly { get => props.ReadOnly; set => props.ReadOnly = value; }
-        public bool IsEditorActive => ContainsFocus;
         public virtual object EditValue
         {
             get => editValue;
             set { if (!Equals(editValue, value)) { editValue = value; ShowValue(); OnEditValueChanged(); } }
         }
-        public string EditText => props.GetDisplayText(editValue);
         public override string Text { get => Inner != null ? Inner.Text : base.Text; set { if (Inner != null) Inner.Text = value; else base.Text = value; } }
         // El usuario cambió el control interno: pasa por EditValueChanging (cancelable) y fija el valor.
         protected void ValueFromUser(object value)
@@ -90,7 +86,7 @@ namespace DevExpress.XtraEditors
             props.RaiseEditValueChanging(this, a);
             EditValueChanging?.Invoke(this, a);
             if (a.Cancel) { ShowValue(); return; }
-            editValue = a.NewValue; IsModified = true;
+            editValue = a.NewValue;
             if (!Equals(a.NewValue, value)) ShowValue();
             OnEditValueChanged();
         }
@@ -109,9 +105,6 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Inner != null && Inner.CanFocus && props.AllowFocused) Inner.Focus(); }
         public virtual void SelectAll() { }
-        public virtual void Reset() => EditValue = null;
-        public bool DoValidate() => Validate();
-        protected new bool Validate() { var a = new CancelEventArgs(); OnValidating(a); if (!a.Cancel) OnValidated(EventArgs.Empty); return !a.Cancel; }
     }
 
     public class TextEdit : BaseEdit
@@ -132,20 +125,14 @@ namespace DevExpress.XtraEditors
         public int SelectionLength { get => Box.SelectionLength; set => Box.SelectionLength = value; }
         public string SelectedText { get => Box.SelectedText; set => Box.SelectedText = value; }
         public override void SelectAll() => Box.SelectAll();
-        public void Select(int start, int length) => Box.Select(start, length);
         public void Clear() => EditValue = null;
-        public void Cut() => Box.Cut();
-        public void Copy() => Box.Copy();
-        public void Paste() => Box.Paste();
         protected override void ApplyProperties()
         {
             var p = Properties;
             Box.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
             Box.CharacterCasing = p.CharacterCasing;
             Box.PasswordChar = p.PasswordChar;
-            Box.UseSystemPasswordChar = p.UseSystemPasswordChar;
             Box.ReadOnly = p.ReadOnly;
-            Box.TextAlign = p.TextAlignment == HorzAlignment.Center ? HorizontalAlignment.Center : p.TextAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
             base.ApplyProperties();
         }
         protected override void OnValidating(CancelEventArgs e)
@@ -160,8 +147,6 @@ namespace DevExpress.XtraEditors
         public MemoEdit() { Box.Multiline = true; Box.AcceptsReturn = true; Box.ScrollBars = ScrollBars.Vertical; Height = 96; }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
-        public string[] Lines { get => Box.Lines; set => Text = string.Join(Environment.NewLine, value); }
-        protected override void ApplyProperties() { Box.ScrollBars = Properties.ScrollBars; Box.WordWrap = Properties.WordWrap; base.ApplyProperties(); }
     }
 
     // Caja de texto con botones a la derecha (uno por EditorButton de Properties.Buttons).
@@ -217,18 +202,16 @@ namespace DevExpress.XtraEditors
         protected virtual void OnPopupClosed(ToolStripDropDownCloseReason reason) { }
         public void ShowPopup()
         {
-            if (IsPopupOpen || Properties.ReadOnly || !Properties.RaiseQueryPopUp(this)) return;
+            if (IsPopupOpen || Properties.ReadOnly) return;
             var c = CreatePopupControl();
             if (c == null) return;
-            if (!Properties.PopupFormSize.IsEmpty) c.Size = Properties.PopupFormSize;
-            drop = new ToolStripDropDown { AutoClose = Properties.CloseOnOuterMouseClick, Padding = Padding.Empty };
+            drop = new ToolStripDropDown { Padding = Padding.Empty };
             drop.Items.Add(new ToolStripControlHost(c) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = c.Size });
             drop.Closed += (s, e) => { OnPopupClosed(e.CloseReason); Properties.RaiseClosed(this); Closed?.Invoke(this, EventArgs.Empty); };
             drop.Show(this, new Point(0, Height));
             Properties.RaisePopup(this); Popup?.Invoke(this, EventArgs.Empty);
         }
         public void ClosePopup() { if (IsPopupOpen) drop.Close(ToolStripDropDownCloseReason.CloseCalled); }
-        public void CancelPopup() => ClosePopup();
         protected override void OnButtonClick(EditorButton b)
         {
             base.OnButtonClick(b);
@@ -265,9 +248,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
         public int SelectedIndex { get => Properties.Items.IndexOf(EditValue); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
-        public object SelectedItem { get => SelectedIndex >= 0 ? EditValue : null; set => EditValue = value; }
-        public event EventHandler SelectedIndexChanged;
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); }
         protected override object TextToValue(string text)
         {
             foreach (var i in Properties.Items) if (Properties.GetDisplayText(i) == text) return i;
@@ -277,7 +257,7 @@ namespace DevExpress.XtraEditors
         {
             list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None, Width = Width };
             foreach (var i in Properties.Items) list.Items.Add(Properties.GetDisplayText(i));
-            list.Height = Math.Max(1, Math.Min(Properties.Items.Count, Properties.DropDownRows)) * list.ItemHeight + 4;
+            list.Height = Math.Max(1, Math.Min(Properties.Items.Count, 7)) * list.ItemHeight + 4;
             list.SelectedIndex = SelectedIndex;
             list.Click += (s, e) => { if (list.SelectedIndex >= 0) ValueFromUser(Properties.Items[list.SelectedIndex]); ClosePopup(); };
             return list;
@@ -289,13 +269,6 @@ namespace DevExpress.XtraEditors
             if (e.KeyCode == Keys.Down) { ValueFromUser(Properties.Items[Math.Min(SelectedIndex + 1, Properties.Items.Count - 1)]); e.Handled = true; }
             else if (e.KeyCode == Keys.Up) { ValueFromUser(Properties.Items[Math.Max(SelectedIndex - 1, 0)]); e.Handled = true; }
         }
-    }
-
-    public class ImageComboBoxEdit : ComboBoxEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemImageComboBox();
-        public new RepositoryItemImageComboBox Properties => (RepositoryItemImageComboBox)base.Properties;
-        public override object EditValue { get => base.EditValue is ImageComboBoxItem i ? i.Value : base.EditValue; set => base.EditValue = value; }
     }
 
     // Combo de casillas: EditValue es el texto con los valores marcados separados por SeparatorChar.
@@ -315,9 +288,6 @@ namespace DevExpress.XtraEditors
             var vals = new HashSet<string>((base.EditValue?.ToString() ?? "").Split(Properties.SeparatorChar).Select(x => x.Trim()).Where(x => x.Length > 0));
             foreach (var o in Properties.Items) if (o is CheckedListBoxItem c) c.CheckState = vals.Contains(c.Value?.ToString()) ? CheckState.Checked : CheckState.Unchecked;
         }
-        public void CheckAll() => SetAll(CheckState.Checked);
-        public void SetEditValue(object v) => EditValue = v;
-        void SetAll(CheckState s) { foreach (var o in Properties.Items) if (o is CheckedListBoxItem c) c.CheckState = s; FromChecks(); }
         void FromChecks() => ValueFromUser(string.Join(Sep, Properties.Items.OfType<CheckedListBoxItem>().Where(c => c.CheckState == CheckState.Checked).Select(c => c.Value?.ToString())));
         protected override object TextToValue(string text) => text;
         protected override void UpdateDisplay()
@@ -344,8 +314,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
         IList Rows => Properties.DataSource is IListSource ls ? ls.GetList() : Properties.DataSource as IList ?? (Properties.DataSource as IEnumerable)?.Cast<object>().ToList() ?? new List<object>();
-        public object GetSelectedDataRow() { foreach (var r in Rows) if (Equals(RepositoryItemLookUpEdit.Member(r, Properties.ValueMember), EditValue)) return r; return null; }
-        public int ItemIndex { get { int i = 0; foreach (var r in Rows) { if (Equals(RepositoryItemLookUpEdit.Member(r, Properties.ValueMember), EditValue)) return i; i++; } return -1; } set => EditValue = value >= 0 && value < Rows.Count ? RepositoryItemLookUpEdit.Member(Rows[value], Properties.ValueMember) : null; }
+        int ItemIndex { get { int i = 0; foreach (var r in Rows) { if (Equals(RepositoryItemLookUpEdit.Member(r, Properties.ValueMember), EditValue)) return i; i++; } return -1; } set => EditValue = value >= 0 && value < Rows.Count ? RepositoryItemLookUpEdit.Member(Rows[value], Properties.ValueMember) : null; }
         protected override object TextToValue(string text)
         {
             foreach (var r in Rows) if (RepositoryItemLookUpEdit.Member(r, Properties.DisplayMember)?.ToString() == text) return RepositoryItemLookUpEdit.Member(r, Properties.ValueMember);
@@ -405,7 +374,7 @@ namespace DevExpress.XtraEditors
         protected override object TextToValue(string text) => decimal.TryParse(text, System.Globalization.NumberStyles.Any, null, out var d) ? (object)d : string.IsNullOrWhiteSpace(text) ? null : EditValue;
         protected override Control CreatePopupControl()
         {
-            var n = new NumericUpDown { DecimalPlaces = Math.Min(Properties.Precision, 10), Minimum = decimal.MinValue, Maximum = decimal.MaxValue, Value = Value, Width = Width };
+            var n = new NumericUpDown { DecimalPlaces = 6, Minimum = decimal.MinValue, Maximum = decimal.MaxValue, Value = Value, Width = Width };
             n.ValueChanged += (s, e) => ValueFromUser(n.Value);
             return n;
         }
@@ -416,24 +385,22 @@ namespace DevExpress.XtraEditors
         readonly CheckBox box = new CheckBox();
         public CheckEdit()
         {
-            box.CheckStateChanged += (s, e) => ValueFromUser(box.CheckState == CheckState.Checked ? Properties.ValueChecked : box.CheckState == CheckState.Unchecked ? Properties.ValueUnchecked : Properties.ValueGrayed);
+            box.CheckedChanged += (s, e) => ValueFromUser(box.Checked ? Properties.ValueChecked : Properties.ValueUnchecked);
             SetInner(box);
             base.EditValue = false;
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
         public bool Checked { get => Equals(EditValue, Properties.ValueChecked); set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
-        public CheckState CheckState { get => box.CheckState; set => box.CheckState = value; }
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); CheckedChanged?.Invoke(this, EventArgs.Empty); CheckStateChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); CheckedChanged?.Invoke(this, EventArgs.Empty); }
         protected override void UpdateDisplay()
         {
-            box.CheckState = Equals(EditValue, Properties.ValueChecked) ? CheckState.Checked : Properties.AllowGrayed && Equals(EditValue, Properties.ValueGrayed) ? CheckState.Indeterminate : CheckState.Unchecked;
+            box.Checked = Equals(EditValue, Properties.ValueChecked);
         }
         protected override void ApplyProperties()
         {
-            box.Text = Properties.Caption; box.AutoCheck = !Properties.ReadOnly; box.ThreeState = Properties.AllowGrayed;
+            box.Text = Properties.Caption; box.AutoCheck = !Properties.ReadOnly;
             base.ApplyProperties();
         }
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
@@ -441,7 +408,7 @@ namespace DevExpress.XtraEditors
 
     public class PictureEdit : BaseEdit
     {
-        readonly PictureBox pic = new PictureBox();
+        readonly PictureBox pic = new PictureBox { SizeMode = PictureBoxSizeMode.Zoom };
         public PictureEdit()
         {
             SetInner(pic);
@@ -451,12 +418,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)base.Properties;
         public Image Image { get => EditValue as Image; set => EditValue = value; }
         protected override void UpdateDisplay() => pic.Image = EditValue as Image ?? (EditValue is byte[] b && b.Length > 0 ? Image.FromStream(new System.IO.MemoryStream(b)) : null);
-        protected override void ApplyProperties()
-        {
-            var m = Properties.SizeMode;
-            pic.SizeMode = m == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : m == PictureSizeMode.Zoom || m == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Normal;
-            base.ApplyProperties();
-        }
         ContextMenuStrip Menu()
         {
             var m = new ContextMenuStrip();

@@ -106,7 +106,6 @@ namespace DevExpress.XtraEditors
         public bool AutoWidthInLayoutControl { get; set; }
         public IStyleController StyleController { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
     }
 
     public class PanelControl : Panel, ISupportInitialize

@@ -31,18 +31,11 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         public object Tag { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
         public bool ReadOnly { get => readOnly; set { readOnly = value; OnPropertiesChanged(); } }
         public bool AllowFocused { get => allowFocused; set { allowFocused = value; OnPropertiesChanged(); } }
-        public bool AutoHeight { get; set; } = true;
         public string NullText { get => nullText; set { nullText = value ?? ""; OnPropertiesChanged(); } }
-        public BorderStyles BorderStyle { get; set; }
         public string XlsxFormatString { get; set; } = "";
-        public bool IsLoading => updates > 0;
         public void BeginInit() => updates++;
         public void EndInit() { if (--updates <= 0) { updates = 0; OnPropertiesChanged(); } }
         public void BeginUpdate() => BeginInit();
@@ -68,8 +61,6 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get => maxLength; set { maxLength = value; OnPropertiesChanged(); } }
         public CharacterCasing CharacterCasing { get => casing; set { casing = value; OnPropertiesChanged(); } }
         public char PasswordChar { get => pwd; set { pwd = value; OnPropertiesChanged(); } }
-        public bool UseSystemPasswordChar { get; set; }
-        public HorzAlignment TextAlignment { get; set; }
         public override string GetDisplayText(object value)
         {
             if (Mask.UseMaskAsDisplayFormat && Mask.EditMask.Length > 0 && value is IFormattable f && Mask.MaskType != MaskType.RegEx)
@@ -78,11 +69,6 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
-    {
-        public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
-        public bool WordWrap { get; set; } = true;
-    }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
@@ -104,12 +90,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         protected override ButtonPredefines DefaultButtonKind => ButtonPredefines.Combo;
-        public Size PopupFormSize { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; } = true;
         public event EventHandler Popup;
         public event EventHandler Closed;
-        public event CancelEventHandler QueryPopUp;
-        internal bool RaiseQueryPopUp(object sender) { var a = new CancelEventArgs(); QueryPopUp?.Invoke(sender, a); return !a.Cancel; }
         internal void RaisePopup(object sender) => Popup?.Invoke(sender, EventArgs.Empty);
         internal void RaiseClosed(object sender) => Closed?.Invoke(sender, EventArgs.Empty);
     }
@@ -117,20 +99,16 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
-        public bool ShowPopupCloseButton { get; set; } = true;
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public int DropDownRows { get; set; } = 7;
-        public bool Sorted { get; set; }
     }
 
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
-        public ImageList SmallImages { get; set; }
         public ImageComboBoxItem FindItem(object value)
         {
             foreach (var o in Items) if (o is ImageComboBoxItem i && Equals(i.Value, value)) return i;
@@ -147,7 +125,6 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get; set; }
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";
-        public bool SelectAllItemVisible { get; set; } = true;
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
@@ -157,7 +134,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";
         // Busca la fila cuyo ValueMember vale 'value' y devuelve su DisplayMember.
-        public object GetDisplayValueByKeyValue(object value)
+        object DisplayOf(object value)
         {
             if (source is IEnumerable rows && !(source is string))
                 foreach (var r in rows)
@@ -170,7 +147,7 @@ namespace DevExpress.XtraEditors.Repository
             var p = TypeDescriptor.GetProperties(row).Find(name, true);
             return p?.GetValue(row);
         }
-        public override string GetDisplayText(object value) => GetDisplayValueByKeyValue(value)?.ToString() ?? base.GetDisplayText(value);
+        public override string GetDisplayText(object value) => DisplayOf(value)?.ToString() ?? base.GetDisplayText(value);
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
@@ -194,6 +171,8 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
+
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
         protected override ButtonPredefines DefaultButtonKind => ButtonPredefines.SpinUp;
@@ -205,10 +184,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemCalcEdit : RepositoryItemPopupBase
-    {
-        public int Precision { get; set; } = 6;
-    }
+    public class RepositoryItemCalcEdit : RepositoryItemPopupBase { }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
@@ -216,14 +192,10 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get => caption; set { caption = value ?? ""; OnPropertiesChanged(); } }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
-        PictureSizeMode mode;
-        public PictureSizeMode SizeMode { get => mode; set { mode = value; OnPropertiesChanged(); } }
         public bool ShowMenu { get; set; } = true;
         public override string GetDisplayText(object value) => "";
     }
@@ -232,6 +204,5 @@ namespace DevExpress.XtraEditors.Repository
     {
         public int Minimum { get; set; }
         public int Maximum { get; set; } = 10;
-        public int Middle { get; set; } = 5;
     }
 }

@@ -10,6 +10,5 @@ namespace DevExpress.XtraEditors.ViewInfo
         public BaseListBoxViewInfo(ListBox list) { this.list = list; }
         public int ItemHeight => list.ItemHeight;
         public int GetItemIndex(Point p) => list.IndexFromPoint(p);
-        public Rectangle GetItemRectangle(int index) => list.GetItemRectangle(index);
     }
 }

@@ -71,15 +71,11 @@ namespace DevExpress.XtraLayout
     {
         Control control;
         Label caption;
-        public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControl owner, Control control) { Control = control; owner.Root.AddItem(this); }
         public Control Control
         {
             get => control;
             set { control = value; if (Owner != null) Attach(Owner); Changed(); }
         }
-        public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
         internal override void Attach(LayoutControl owner)
         {
             if (control != null && control.Parent != owner) owner.Controls.Add(control);
@@ -145,8 +141,6 @@ namespace DevExpress.XtraLayout
         public Utils.Padding Padding { get => padding; set { padding = value; Changed(); } }
         public bool GroupBordersVisible { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
-        public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
-        public BaseLayoutItem AddItem(BaseLayoutItem item) { Items.Add(item); return item; }
         internal override void Attach(LayoutControl owner) { foreach (var i in Items) i.Attach(owner); }
         // Con bordes, el título ocupa una franja arriba; el contenido empieza tras el relleno.
         int CaptionHeight => GroupBordersVisible && TextVisible && Parent != null ? 20 : 0;
@@ -173,12 +167,6 @@ namespace DevExpress.XtraLayout
         public Collection<LayoutGroup> TabPages { get; } = new Collection<LayoutGroup>();
         public int SelectedTabPageIndex { get => selected; set { selected = value; Changed(); } }
         public LayoutGroup SelectedTabPage { get => selected >= 0 && selected < TabPages.Count ? TabPages[selected] : null; set => SelectedTabPageIndex = TabPages.IndexOf(value); }
-        public LayoutControlGroup AddTabPage(string text)
-        {
-            var g = new LayoutControlGroup { Text = text };
-            TabPages.Add(g); Items.Add(g);
-            return g;
-        }
         internal override void Arrange(Point origin, bool hidden)
         {
             var o = new Point(origin.X + Location.X, origin.Y + Location.Y + 22);
@@ -195,7 +183,6 @@ namespace DevExpress.XtraLayout
         public LayoutControl() { Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, TextVisible = false }; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool EnableDragWithMouseLeftButton { get; set; }
-        public bool AllowCustomizationMenu { get; set; } = true;
         public LayoutControlGroup Root { get => root; set { root = value; value?.SetOwner(this); PerformLayout(); } }
         // Todos los elementos del árbol, como la colección Items del original.
         public ReadOnlyItems Items => new ReadOnlyItems(All(root).ToList());
@@ -206,8 +193,6 @@ namespace DevExpress.XtraLayout
         }
         public void BeginInit() => updates++;
         public void EndInit() { if (--updates <= 0) { updates = 0; PerformLayout(); } }
-        public void BeginUpdate() => BeginInit();
-        public void EndUpdate() => EndInit();
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);

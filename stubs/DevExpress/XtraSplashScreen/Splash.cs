@@ -43,8 +43,7 @@ namespace DevExpress.XtraSplashScreen
             parent = parentForm; formType = splashFormType; this.parentState = parentState;
         }
         public SplashScreenManager(Type splashFormType, bool useFadeIn, bool useFadeOut, ParentFormState parentState) : this(Form.ActiveForm, splashFormType, useFadeIn, useFadeOut, parentState) { }
-        public bool IsSplashFormVisible => form != null && !form.IsDisposed;
-        public Form SplashForm => form;
+        bool IsSplashFormVisible => form != null && !form.IsDisposed;
         public static void ShowForm(Type type) => ShowForm(null, type, false, false);
         public static void ShowForm(Type type, bool useFadeIn, bool useFadeOut) => ShowForm(null, type, useFadeIn, useFadeOut);
         public static void ShowForm(Form parent, Type type, bool useFadeIn, bool useFadeOut)
@@ -88,7 +87,6 @@ namespace DevExpress.XtraSplashScreen
         }
         void OnForm(Action<XtraWaitForm.WaitForm> a) { var f = form; if (f is XtraWaitForm.WaitForm w && !w.IsDisposed) w.Invoke(a, w); }
         public void SetWaitFormCaption(string caption) => OnForm(w => w.SetCaption(caption));
-        public void SetWaitFormDescription(string description) => OnForm(w => w.SetDescription(description));
         public void Dispose() { if (Default == this) Default = null; CloseWaitForm(); }
     }
 }
@@ -104,7 +102,6 @@ namespace DevExpress.XtraWaitForm
         public ProgressPanel() { Controls.Add(bar); Controls.Add(description); Controls.Add(caption); Caption = "Loading"; Description = "Please Wait..."; }
         public string Caption { get => caption.Text; set => caption.Text = value; }
         public string Description { get => description.Text; set => description.Text = value; }
-        public bool ShowDescription { get => description.Visible; set => description.Visible = value; }
         public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
     }
 

@@ -27,7 +27,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage() { }
         public XtraTabPage(string text) : base(text) { }
         public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
         public bool PageVisible
         {
             get => home == null;
