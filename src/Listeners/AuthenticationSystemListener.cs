@@ -247,7 +247,7 @@ namespace Ralmero.Listeners
                                 break;
                         }
                     }
-                    catch (Exception ex)
+                    catch (System.Exception ex)
                     {
                         RalmeroMessage.ShowException(ex, ex.Message,
                             userLayout: UserLookAndFeel.Default);

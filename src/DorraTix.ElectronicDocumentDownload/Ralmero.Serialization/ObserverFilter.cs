@@ -132,7 +132,7 @@ namespace Ralmero.Serialization
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static void ForgotObject(Exception argument)
+        private static void ForgotObject(System.Exception argument)
         {
         }
 
