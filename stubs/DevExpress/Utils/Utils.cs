@@ -11,7 +11,6 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
 
     public class TextOptions
     {
