@@ -5,6 +5,8 @@ namespace Ralmero.Classes
 {
     internal static partial class TagSystemClass
     {
+        internal enum StoreLocation { }
+
         private static readonly int[] _SingletonCollection;
         private static readonly int[] _TestsCollection;
         private static readonly bool[] paramsCollection;
