@@ -1,7 +1,6 @@
 using DescargarCFDI.Candidates;
 using Ralmero.Classes;
 using Ralmero.Common;
-using Ralmero.Describer.Proxies;
 using Ralmero.Records;
 
 namespace DescargarCFDI.Dictionaries

@@ -1,4 +1,3 @@
-using DescargarCFDI.Applications.Windows;
 using DescargarCFDI.Candidates;
 using DescargarCFDI.Dictionaries;
 using Ralmero.Common;

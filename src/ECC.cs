@@ -1,13 +1,11 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using Ralmero.DescargarCfdi.Database;
 using Ralmero.DescargarCfdi;
 using Ralmero.DescargarCfdi.Data;
 using Ralmero.DescargarCfdi.Data.ComplementoCfdi;
 
 using DescargarCFDI.Candidates;
-using Ralmero.DescargarCfdi.Helper;
 using DescargarCFDI.Mocks;
 using DescargarCFDI.Messages;
 

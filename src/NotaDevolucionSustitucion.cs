@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 
-using DescargarCFDI.Views;
 using Ralmero.DescargarCfdi;
 using Ralmero.DescargarCfdi.Data;
-using Ralmero.DescargarCfdi.Database;
-using Ralmero.DescargarCfdi.Helper;
 
 using System.ComponentModel;
 using Ralmero.DescargarCfdi.Data.ComplementoCfdi;

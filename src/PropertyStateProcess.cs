@@ -1,7 +1,6 @@
 using DescargarCFDI.Annotations;
 using DescargarCFDI.Candidates;
 using Ralmero.Common;
-using Ralmero.Describer.Proxies;
 using DorraTix.ElectronicDocument.CfdiData.Schema33;
 using System.Data.SqlClient;
 

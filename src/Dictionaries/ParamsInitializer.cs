@@ -1,14 +1,10 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using DescargarCFDI.Common;
 using DescargarCFDI.Dictionaries;
-using DescargarCFDI.Independent;
-using DescargarCFDI.Locale;
 using DescargarCFDI.Messages;
 using DescargarCFDI.Objects;
 using Ralmero.Stubs;
-using DescargarCFDI.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

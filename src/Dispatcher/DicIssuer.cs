@@ -5,7 +5,6 @@ using DorraTix.Base;
 using DorraTix.Shared;
 using System.Windows.Forms;
 using Ralmero.DescargarCfdi.Data;
-using Ralmero.Authentication.ManagerInterpreter;
 using DescargarCFDI.Objects;
 using DescargarCFDI.Items;
 

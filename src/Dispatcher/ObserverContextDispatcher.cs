@@ -5,7 +5,6 @@ using DorraTix.Shared;
 using System.Windows.Forms;
 using Ralmero.DescargarCfdi;
 using Ralmero.DescargarCfdi.Data;
-using DescargarCFDI.Xml;
 using DescargarCFDI.Items;
 
 namespace DescargarCFDI.Dispatcher

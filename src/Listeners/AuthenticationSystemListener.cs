@@ -1,8 +1,5 @@
 using DescargarCFDI.Candidates;
 using Ralmero.Classes;
-using DescargarCFDI.Common;
-using DescargarCFDI.Data.Catalog;
-using DescargarCFDI.Data.Commands;
 using Ralmero.DescargarCfdi.Data;
 using DescargarCFDI.Mocks;
 using DescargarCFDI.Properties;

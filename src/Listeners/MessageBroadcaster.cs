@@ -9,7 +9,7 @@ namespace Ralmero.Listeners
     {
         private static readonly Dictionary<string, string> m_MapperBroadcaster;
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static MessageBroadcaster()
         {
             DescargarCFDI.Items.CustomerSchemaItem.DefineAnnotation();
@@ -27,14 +27,14 @@ namespace Ralmero.Listeners
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool ReadContext(string key) { return true; }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool ListContext(string key, out string value) { value = default; return true; }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool FillProc() { return true; }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool InvokeProc() { return true; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool ReadContext(string key) { return true; }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool ListContext(string key, out string value) { value = default; return true; }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool FillProc() { return true; }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool InvokeProc() { return true; }
 
         [System.Serializable]
         private sealed class StructParamsService
         {
             public static readonly StructParamsService Instance;
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             static StructParamsService()
             {
                 DescargarCFDI.Items.CustomerSchemaItem.DefineAnnotation();
@@ -42,7 +42,7 @@ namespace Ralmero.Listeners
                 Instance = new StructParamsService();
             }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            public StructParamsService() { }            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal bool GetProduct(string value) { return true; }            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool InterruptMultipartSingleton() { return true; }            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool CloneMultipartSingleton() { return true; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            public StructParamsService() { }            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal bool GetProduct(string value) { return true; }            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool InterruptMultipartSingleton() { return true; }            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool CloneMultipartSingleton() { return true; }
         }
     }
 }

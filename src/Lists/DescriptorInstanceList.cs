@@ -15,10 +15,10 @@ namespace DescargarCFDI.Lists
             DescargarCFDI.Items.CustomerSchemaItem.DefineAnnotation();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        public DescriptorInstanceList() { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        public DescriptorInstanceList() { }
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal void RunContext(DateTime? date, bool flag, string text) { }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private void CountContext(object sender, RunWorkerCompletedEventArgs e) { }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private void DisableContext(object sender, DoWorkEventArgs e) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal void RunContext(DateTime? date, bool flag, string text) { }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private void CountContext(object sender, RunWorkerCompletedEventArgs e) { }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private void DisableContext(object sender, DoWorkEventArgs e) { }
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool SetProc() { return true; }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool DefineProc() { return true; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool SetProc() { return true; }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool DefineProc() { return true; }
     }
 }

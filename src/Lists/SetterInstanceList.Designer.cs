@@ -30,14 +30,14 @@ namespace DescargarCFDI.Lists {
         
         private bool visitorBroadcaster;
         
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static SetterInstanceList() {
             DescargarCFDI.Items.CustomerSchemaItem.DefineAnnotation();
             Ralmero.Properties.CreatorImporter.SLV0fFIsptsZtjvFft17();
             m_ParserBroadcaster = new SetterInstanceList();
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private SetterInstanceList() {
             
         }
@@ -45,26 +45,26 @@ namespace DescargarCFDI.Lists {
         [DllImport("wininet.dll", EntryPoint = "InternetGetConnectedState")]
         private static extern bool RegisterContext(out int flags, int reserved);
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]        internal static SetterInstanceList CloneContext() { return null; }
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]        internal bool LogoutContext() { return true; }
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]        private void AddContext(bool value) { }
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        public void Dispose() {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        public void Dispose() {
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal void EnableContext(InitializerBroadcaster initializer, string title, string subtitle, string version, string identifier) {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal void EnableContext(InitializerBroadcaster initializer, string title, string subtitle, string version, string identifier) {
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal bool UpdateContext() { return true; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal bool UpdateContext() { return true; }
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private void ViewContext(bool enabled) { }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private void ViewContext(bool enabled) { }
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private bool AwakeContext() { return true; }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private void SearchContext(object sender, EventArgs e) { }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private void DefineContext() { }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool RateProc() { return true; }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool InterruptProc() { return true; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private bool AwakeContext() { return true; }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private void SearchContext(object sender, EventArgs e) { }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        private void DefineContext() { }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool RateProc() { return true; }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool InterruptProc() { return true; }
 
         private class PrinterAlgo
         {
@@ -78,31 +78,31 @@ namespace DescargarCFDI.Lists {
                 DescargarCFDI.Items.CustomerSchemaItem.DefineAnnotation();
             }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]            internal string InstantiateProduct() { return null; }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]            internal void ReadProduct(string value) { }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]            internal string CollectProduct() { return null; }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]            internal void CreateProduct(string value) { }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]            internal string EnableProduct() { return null; }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]            internal void UpdateProduct(string value) { }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]            internal string RegisterProduct() { return null; }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]            internal void AwakeProduct(string value) { }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static PrinterAlgo SelectProduct() { return null; }            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            private PrinterAlgo() { }            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool ExcludeMultipartSingleton() { return true; }            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool DefineMultipartSingleton() { return true; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static PrinterAlgo SelectProduct() { return null; }            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            private PrinterAlgo() { }            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool ExcludeMultipartSingleton() { return true; }            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool DefineMultipartSingleton() { return true; }
         }
         
         [System.Serializable]
@@ -113,7 +113,7 @@ namespace DescargarCFDI.Lists {
             
             public static Func<Network, bool> NetworkFilter;
             
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             static TestsInstanceStructBuilder()
             {
                 DescargarCFDI.Items.CustomerSchemaItem.DefineAnnotation();
@@ -121,10 +121,10 @@ namespace DescargarCFDI.Lists {
                 Instance = new TestsInstanceStructBuilder();
             }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public TestsInstanceStructBuilder() { }
 
-            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal bool DefineProduct(Network network) { return true; }            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool SetMultipartSingleton() { return true; }            [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool CollectMultipartSingleton() { return true; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal bool DefineProduct(Network network) { return true; }            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool SetMultipartSingleton() { return true; }            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]            internal static bool CollectMultipartSingleton() { return true; }
         }
     }
 }

@@ -1,9 +1,6 @@
-using DescargarCFDI.Records;
 using DevExpress.Skins;
 using DevExpress.Skins.XtraForm;
 using DevExpress.XtraEditors;
-using DescargarCFDI.Data.Catalog;
-using DescargarCFDI.Measures;
 using DorraTix.ElectronicDocument.Download.Parameters;
 using DorraTix.Shared;
 using System;

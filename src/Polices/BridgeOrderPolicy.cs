@@ -1,6 +1,5 @@
 using System;
 using Ralmero;
-using Ralmero.Enums;
 using Ralmero.States;
 using DorraTix.Shared.Logging;
 using DorraTix.ElectronicDocument.Download.Data;

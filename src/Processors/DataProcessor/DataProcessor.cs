@@ -1,14 +1,8 @@
 using DescargarCFDI.Candidates;
-using DescargarCFDI.Graphics.Candidates.Results;
 using DescargarCFDI.Messages;
 using DescargarCFDI.Specifications;
-using Ralmero.Common.ExceptionTypes;
-using Ralmero.Common.News;
-using Ralmero.Common.Queries;
-using Ralmero.Common.Wrappers;
 using Ralmero.Items;
 using Ralmero.Listeners;
-using Ralmero.Types;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;

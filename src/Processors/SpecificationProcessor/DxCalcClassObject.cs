@@ -5,12 +5,7 @@ using DEVEXPRESS_RIBBON = DevExpress.XtraBars.Ribbon;
 using DEVEXPRESS_XTRAEDITORS = DevExpress.XtraEditors;
 using DescargarCFDI.Candidates;
 using Ralmero.Common;
-using DescargarCFDI.Graphics.Candidates.Results;
 using Ralmero.Listeners;
-using Ralmero.Common.ExceptionTypes;
-using Ralmero.Common.Queries;
-using Ralmero.Common.Wrappers;
-using Ralmero.Types;
 using DescargarCFDI.Messages;
 using System.Runtime.CompilerServices;
 

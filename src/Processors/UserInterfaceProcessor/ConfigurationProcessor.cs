@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Ralmero.Common;
-using Ralmero.Common.News;
 
 namespace DescargarCFDI.Annotations
 {

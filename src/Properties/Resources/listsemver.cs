@@ -13,7 +13,6 @@ namespace Ralmero.Exceptions
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
-    using Ralmero.Catalogos;
     using Ralmero.Properties;
 
     using global::DescargarCFDI.Infrastructure;

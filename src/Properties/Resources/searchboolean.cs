@@ -15,14 +15,11 @@ namespace Ralmero.Authentication
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
-    using DescargarCFDI.Infrastructure;
     using DescargarCFDI.Items;
     using DescargarCFDI.Services;
     using DescargarCFDI.Wrappers;
 
-    using Ralmero.Catalogos;
     using Ralmero.DescargarCfdi;
-    using Ralmero.Details;
     using Ralmero.Properties;
 
     using DorraTix.ElectronicDocumentLibrary.Complemento.Nomina;

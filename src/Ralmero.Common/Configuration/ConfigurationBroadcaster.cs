@@ -10,6 +10,6 @@ namespace Ralmero.Common
             DescargarCFDI.Items.CustomerSchemaItem.DefineAnnotation();
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static Mutex PopContext(string name) { return default; }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool QueryProc() { return true; }        [System.Runtime.CompilerServices.MethodImpl(value: System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool AddProc() { return true; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static Mutex PopContext(string name) { return default; }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool QueryProc() { return true; }        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]        internal static bool AddProc() { return true; }
     }
 }

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Ralmero.Basic;
 using DorraTix.ElectronicDocument.Download.Util;
 
 namespace Ralmero.Common

@@ -1,6 +1,5 @@
 using Ralmero.Common;
 using DorraTix.ElectronicDocumentLibrary;
-using Ralmero.Classes.Bases;
 using Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Horizontal;
 using DescargarCFDI.Dispatcher;
 namespace Ralmero.Classes

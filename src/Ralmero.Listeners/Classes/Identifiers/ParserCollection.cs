@@ -1,6 +1,5 @@
 using DorraTix.ElectronicDocumentLibrary;
 using Ralmero.Common;
-using Ralmero.Classes.Bases;
 using Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Horizontal;
 using DescargarCFDI.Dispatcher;
 namespace Ralmero.Classes

@@ -23,8 +23,6 @@ using DorraTix.Base.Scheduler;
 using DorraTix.Base.Tasks;
 using Ralmero.DescargarCfdi.Data;
 using DescargarCFDI.Candidates;
-using DescargarCFDI.Concrete.Commands;
-using DescargarCFDI.Concrete.Generics;
 using DescargarCFDI.Dispatcher;
 using DescargarCFDI.Messages;
 using DescargarCFDI.Objects;
@@ -37,9 +35,6 @@ using DorraTix.Base.Reports.Designers;
 using DorraTix.ElectronicDocument.Reports;
 using DorraTix.ElectronicDocument.Rename;
 using DorraTix.Shared.Test;
-using Ralmero.Catalogo;
-using Ralmero.Dispatcher;
-using DescargarCFDI.Data;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraState;
 using DorraTix.Base.Descargas;
@@ -51,8 +46,6 @@ using DorraTix.Shared;
 namespace Ralmero.Listeners
 {
    using DescargarCFDI.Candidates;
-   using DescargarCFDI.Concrete.Commands;
-   using DescargarCFDI.Concrete.Generics;
    using DescargarCFDI.Dispatcher;
    using DescargarCFDI.Messages;
    using DescargarCFDI.Objects;
