@@ -3,7 +3,6 @@ using DorraTix.Base.ElectronicDocument.Enums;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using static DescargarCFDI.Structs.EnumStructure;
 
 namespace Ralmero.Listeners
 {

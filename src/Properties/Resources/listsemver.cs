@@ -15,7 +15,6 @@ namespace Ralmero.Exceptions
 
     using Ralmero.Properties;
 
-    using global::DescargarCFDI.Infrastructure;
     using global::DescargarCFDI.Items;
 
     using DorraTix.ElectronicDocument.CfdiData;

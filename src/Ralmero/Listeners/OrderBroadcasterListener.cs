@@ -1,0 +1,7 @@
+namespace Ralmero.Listeners
+{
+    /// <summary>
+    /// Escucha de las órdenes difundidas.
+    /// </summary>
+    internal sealed class OrderBroadcasterListener { }
+}
