@@ -73,7 +73,7 @@ namespace DescargarCFDI.Producers {
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static System.Drawing.Image VisitProperty(RibbonImageSize imageSize) {
+		internal static System.Drawing.Image VisitProperty(DevExpress.XtraBars.Ribbon.RibbonImageSize imageSize) {
 			return null;
 		}
 		
