@@ -1,0 +1,7 @@
+namespace DescargarCFDI.Consumers
+{
+    /// <summary>
+    /// Consumidor del puente de lectura.
+    /// </summary>
+    internal sealed class GetterBridgeConsumer { }
+}

@@ -1,0 +1,7 @@
+namespace DescargarCFDI.Polices
+{
+    /// <summary>
+    /// Reglas de ordenamiento de los esquemas a cargar.
+    /// </summary>
+    internal sealed class AdapterOrderPolicy { }
+}

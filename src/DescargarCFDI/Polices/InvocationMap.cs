@@ -1,0 +1,7 @@
+namespace DescargarCFDI.Polices
+{
+    /// <summary>
+    /// Mapa de invocaciones del contenedor.
+    /// </summary>
+    internal sealed class InvocationMap { }
+}

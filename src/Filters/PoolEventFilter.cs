@@ -1,0 +1,7 @@
+namespace DescargarCFDI.Filters
+{
+    /// <summary>
+    /// Filtro de la adenda.
+    /// </summary>
+    internal sealed class PoolEventFilter { }
+}

@@ -1,0 +1,7 @@
+namespace DescargarCFDI.Dictionaries
+{
+    /// <summary>
+    /// Opciones de inserción masiva.
+    /// </summary>
+    internal enum BulkInsertOptionKind { }
+}

@@ -1,0 +1,7 @@
+namespace DescargarCFDI.Dictionaries
+{
+    /// <summary>
+    /// Marcas de archivos especiales.
+    /// </summary>
+    internal enum SpecialFileFlags { }
+}

@@ -1,0 +1,7 @@
+namespace DescargarCFDI.Objects
+{
+    internal static partial class ExporterContainerObject
+    {
+        internal enum ModelRelationshipCardinalityStyle { ContentPath }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ralmero.Common
+{
+    /// <summary>
+    /// Interceptor de la política de roles.
+    /// </summary>
+    internal sealed class RoleInterceptor { }
+}

@@ -1,0 +1,7 @@
+namespace Ralmero.Classes
+{
+    /// <summary>
+    /// Formato del comprobante.
+    /// </summary>
+    internal sealed class WorkerSystemClass { }
+}

@@ -1,0 +1,7 @@
+namespace Ralmero.Exceptions
+{
+    /// <summary>
+    /// Estado del ayudante que se difunde al intérprete.
+    /// </summary>
+    internal sealed class HelperBroadcasterState { }
+}
