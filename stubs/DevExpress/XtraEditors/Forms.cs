@@ -106,11 +106,12 @@ namespace DevExpress.XtraEditors
         public bool AutoWidthInLayoutControl { get; set; }
         public IStyleController StyleController { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() => SuspendLayout();
+        public void EndInit() => ResumeLayout();
         BorderStyles border;
         public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -166,6 +167,36 @@ namespace DevExpress.XtraEditors
             Load?.Invoke(null, a);
             if (a.Cancel) return DialogResult.None;
             return owner == null ? MessageBox.Show(text, caption, b, i, d) : MessageBox.Show(owner, text, caption, b, i, d);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual }
+
+    // Regla de formato por valor: la rejilla aplica Appearance a las celdas que cumplen la condición.
+    public class FormatConditionRuleValue
+    {
+        public FormatCondition Condition { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool IsFit(object value)
+        {
+            int c(object v) => value is IComparable a && v != null ? a.CompareTo(Convert.ChangeType(v, value.GetType())) : string.Compare(value?.ToString(), v?.ToString(), StringComparison.Ordinal);
+            switch (Condition)
+            {
+                case FormatCondition.Equal: return c(Value1) == 0;
+                case FormatCondition.NotEqual: return c(Value1) != 0;
+                case FormatCondition.Less: return c(Value1) < 0;
+                case FormatCondition.Greater: return c(Value1) > 0;
+                case FormatCondition.LessOrEqual: return c(Value1) <= 0;
+                case FormatCondition.GreaterOrEqual: return c(Value1) >= 0;
+                case FormatCondition.Between: return c(Value1) >= 0 && c(Value2) <= 0;
+                case FormatCondition.NotBetween: return c(Value1) < 0 || c(Value2) > 0;
+                default: return false;
+            }
         }
     }
 }
