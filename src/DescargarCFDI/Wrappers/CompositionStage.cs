@@ -1,2 +1,0 @@
-// Tipo que el llamador sólo nombra (campo, parámetro o resultado); ningún cuerpo usa miembros suyos.
-namespace DescargarCFDI.Wrappers { internal sealed class CompositionStage { } }
