@@ -13,10 +13,8 @@ namespace Ralmero.Exceptions
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
-    using Ralmero.Catalogos;
     using Ralmero.Properties;
 
-    using global::DescargarCFDI.Infrastructure;
     using global::DescargarCFDI.Items;
 
     using DorraTix.ElectronicDocument.CfdiData;
