@@ -41,8 +41,10 @@ namespace DescargarCFDI.Tests
         {
             MethodInfo factory = type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
                 .FirstOrDefault(m => m.ReturnType == type && m.GetParameters().Length == 0);
-            ConstructorInfo constructor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-            Control screen = (Control)(factory != null ? factory.Invoke(null, null) : constructor.Invoke(null));
+            ConstructorInfo constructor = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                .OrderBy(c => c.GetParameters().Length).First();
+            object[] arguments = constructor.GetParameters().Select(p => Argument(p.ParameterType)).ToArray();
+            Control screen = (Control)(factory != null ? factory.Invoke(null, null) : constructor.Invoke(arguments));
             Form form = screen as Form ?? new Form();
 
             if (form != screen)
@@ -60,6 +62,19 @@ namespace DescargarCFDI.Tests
 
             form.Close();
             form.Dispose();
+        }
+
+        // Un argumento para el constructor: una instancia vacía del tipo cuando tiene constructor sin parámetros.
+        private static object Argument(Type type)
+        {
+            if (type.IsValueType)
+            {
+                return Activator.CreateInstance(type);
+            }
+
+            return !type.IsAbstract && type != typeof(string) && type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
+                ? Activator.CreateInstance(type, true)
+                : null;
         }
     }
 }
