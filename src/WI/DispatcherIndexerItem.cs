@@ -1,4 +1,4 @@
-using Ralmero.Items.PageSystem;
+using static Ralmero.Items.PageSystem;
 using System.Runtime.CompilerServices;
 using DescargarCFDI.Candidates;
 

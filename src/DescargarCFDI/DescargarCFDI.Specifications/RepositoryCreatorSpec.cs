@@ -2,7 +2,7 @@ namespace DescargarCFDI.Specifications
 {
     using System;
     using System.Runtime.CompilerServices;
-    using Ralmero.Items.PageSystem;
+    using static Ralmero.Items.PageSystem;
     using Ralmero.Records;
     using DevExpress.XtraBars.Docking2010;
     using DescargarCFDI.Candidates;

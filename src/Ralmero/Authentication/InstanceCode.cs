@@ -165,7 +165,7 @@ namespace Ralmero.Authentication
 
         public string FolioSustitucion { get; private set; }
 
-        public Download.StatusDownload StatusDownload { get; set; }
+        public DescargarCfdi.Data.Download.StatusDownload StatusDownload { get; set; }
 
         public string ErrorDownload { get; set; }
 

@@ -6,7 +6,7 @@ using Ralmero.Records;
 using Ralmero.Serialization;
 
 namespace DescargarCFDI.Dictionaries {
-    internal sealed class AlgoFilterDic : VisitorContainer {
+    internal sealed class DispatcherFilterDic : VisitorContainer {
         private readonly DescargarCFDI.Messages.ReponseContainer m_ValContainer;
 
         internal override bool Execute(Cfdi data) => true;
@@ -17,7 +17,7 @@ namespace DescargarCFDI.Dictionaries {
         }
         private bool PopDataCreator(IEnumerable<DescargarCFDI.Structs.ListInitializerStruct> _Value) => true;
 
-        internal AlgoFilterDic() { }
+        internal DispatcherFilterDic() { }
 
         internal static bool ResetIdentifiableProducer() => true;
         internal static bool InitIdentifiableProducer() => true;

@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Polices
+{
+    internal sealed class BroadcasterStub
+    {
+    }
+}

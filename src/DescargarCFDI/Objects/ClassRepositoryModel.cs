@@ -1,0 +1,8 @@
+namespace DescargarCFDI.Models
+{
+    /// <summary>Modelo con su origen de datos.</summary>
+    internal sealed class ClassRepositoryModel
+    {
+        internal object dataSourceObject;
+    }
+}

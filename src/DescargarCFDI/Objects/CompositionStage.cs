@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Wrappers
+{
+    internal sealed class CompositionStage
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ralmero.Authentication
+{
+    internal enum SpecialFolderOption
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ralmero.Common
+{
+    internal enum CalculatedMemberNumberFormat
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ralmero.Classes
+{
+    internal enum ContextDefinition
+    {
+    }
+}

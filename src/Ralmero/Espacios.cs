@@ -1,0 +1,10 @@
+// Espacios de nombres del programa que se importan pero de los que no se usa ningún tipo.
+namespace Ralmero.AppService { }
+namespace Ralmero.Common.Dao { }
+namespace Ralmero.DescargarCfdi.Business { }
+namespace Ralmero.Errores.Layout { }
+namespace Ralmero.Errores.Export { }
+namespace Ralmero.Models.RespuestaProveedorCertificarService { }
+namespace Ralmero.OperationsGenerarRelacionPagoSample { }
+namespace DescargarCFDI.Tools { }
+namespace DescargarCFDI.Descargas { }

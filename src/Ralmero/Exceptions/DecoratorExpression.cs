@@ -1,0 +1,6 @@
+namespace Ralmero.Common
+{
+    internal sealed class DecoratorExpression
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ralmero.Listeners
+{
+    internal enum PopUnitReason
+    {
+    }
+}

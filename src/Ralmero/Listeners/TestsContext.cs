@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Definitions
+{
+    internal sealed class TestsContext
+    {
+    }
+}

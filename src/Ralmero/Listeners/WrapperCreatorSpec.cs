@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Specifications
+{
+    internal sealed class WrapperCreatorSpec
+    {
+    }
+}

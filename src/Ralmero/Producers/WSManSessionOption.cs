@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Producers
+{
+    internal enum WSManSessionOption
+    {
+    }
+}

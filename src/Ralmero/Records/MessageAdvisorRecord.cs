@@ -1,0 +1,6 @@
+namespace Ralmero.Records
+{
+    internal sealed class MessageAdvisorRecord
+    {
+    }
+}

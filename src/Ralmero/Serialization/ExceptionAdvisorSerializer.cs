@@ -1,0 +1,6 @@
+namespace Ralmero.Serialization
+{
+    internal sealed class ExceptionAdvisorSerializer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ralmero.States
+{
+    internal sealed class DatabaseBroadcasterState
+    {
+    }
+}

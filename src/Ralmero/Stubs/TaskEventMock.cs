@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Mocks
+{
+    internal sealed class TaskEventMock
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Tasks
+{
+    internal sealed class FilterRegTask
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace DescargarCFDI.Collections
+{
+    internal abstract class CallbackTaskCollection
+    {
+        protected abstract string ViewRef();
+    }
+}

@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Services
+{
+    internal enum MAX
+    {
+    }
+}

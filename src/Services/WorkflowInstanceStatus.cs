@@ -1,0 +1,8 @@
+namespace DescargarCFDI.Services
+{
+    internal enum WorkflowInstanceStatus
+    {
+        None,
+        All
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ralmero.Common
+{
+    internal enum AceType
+    {
+        All
+    }
+}

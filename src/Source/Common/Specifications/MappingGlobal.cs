@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Annotations
+{
+    internal sealed class MappingGlobal
+    {
+    }
+}

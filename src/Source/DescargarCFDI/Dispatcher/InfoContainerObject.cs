@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Objects
+{
+    internal sealed class InfoContainerObject
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Structs
+{
+    internal sealed class IdentifierIndexer
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ralmero.Listeners
+{
+    /// <summary>Resultado (volumen) de una operación de proceso.</summary>
+    internal sealed class HRESULT
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Messages
+{
+    internal sealed class PublisherCreatorMessage
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ralmero.Stubs
+{
+    internal enum TraversalDirection
+    {
+    }
+}

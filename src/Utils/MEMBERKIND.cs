@@ -1,0 +1,6 @@
+namespace Ralmero.Properties
+{
+    internal enum MEMBERKIND
+    {
+    }
+}

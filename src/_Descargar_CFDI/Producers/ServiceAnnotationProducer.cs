@@ -1,0 +1,6 @@
+namespace DescargarCFDI.Producers
+{
+    internal sealed class ServiceAnnotationProducer
+    {
+    }
+}

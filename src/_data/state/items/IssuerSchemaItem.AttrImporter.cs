@@ -1,0 +1,9 @@
+namespace DescargarCFDI.Items
+{
+    internal sealed partial class IssuerSchemaItem
+    {
+        internal sealed class AttrImporter
+        {
+        }
+    }
+}

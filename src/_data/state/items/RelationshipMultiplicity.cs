@@ -1,0 +1,6 @@
+namespace Ralmero.States
+{
+    internal enum RelationshipMultiplicity
+    {
+    }
+}

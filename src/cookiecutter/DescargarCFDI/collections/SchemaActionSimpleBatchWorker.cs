@@ -1,0 +1,6 @@
+namespace Ralmero.TestCloud
+{
+    internal sealed class SchemaActionSimpleBatchWorker
+    {
+    }
+}

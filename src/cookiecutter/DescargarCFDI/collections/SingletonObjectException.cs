@@ -1,0 +1,6 @@
+namespace Ralmero.Exceptions
+{
+    internal sealed class SingletonObjectException : System.Exception
+    {
+    }
+}
