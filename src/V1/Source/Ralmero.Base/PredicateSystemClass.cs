@@ -1,9 +1,9 @@
 namespace Ralmero.Classes
 {
-	internal static partial class DotNetFramework
+	internal static partial class PredicateSystemClass
 	{
 		#region Métodos (Estaticos)
-		internal static bool EsCompatible(DotNetFramework.TargetDotNetFrameworkVersion actual, DotNetFramework.TargetDotNetFrameworkVersion requerida)
+		internal static bool EsCompatible(TargetDotNetFrameworkVersion actual, TargetDotNetFrameworkVersion requerida)
 		{
 			return true;
 		}
