@@ -40,11 +40,13 @@ namespace DescargarCFDI.Tests
         private static void Open(Type type)
         {
             MethodInfo factory = type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                .FirstOrDefault(m => m.ReturnType == type && m.GetParameters().Length == 0);
+                .FirstOrDefault(m => m.ReturnType == type);
             ConstructorInfo constructor = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                 .OrderBy(c => c.GetParameters().Length).First();
             object[] arguments = constructor.GetParameters().Select(p => Argument(p.ParameterType)).ToArray();
-            Control screen = (Control)(factory != null ? factory.Invoke(null, null) : constructor.Invoke(arguments));
+            Control screen = (Control)(factory != null
+                ? factory.Invoke(null, factory.GetParameters().Select(p => Argument(p.ParameterType)).ToArray())
+                : constructor.Invoke(arguments));
             Form form = screen as Form ?? new Form();
 
             if (form != screen)
@@ -64,7 +66,7 @@ namespace DescargarCFDI.Tests
             form.Dispose();
         }
 
-        // Un argumento para el constructor: una instancia vacía del tipo cuando tiene constructor sin parámetros.
+        // Un argumento para el constructor: una instancia vacía de los tipos del programa y de los controles; null para los demás.
         private static object Argument(Type type)
         {
             if (type.IsValueType)
@@ -72,7 +74,8 @@ namespace DescargarCFDI.Tests
                 return Activator.CreateInstance(type);
             }
 
-            return !type.IsAbstract && type != typeof(string) && type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
+            bool own = type.Assembly == typeof(Ralmero.Items.ContextAdvisor).Assembly || typeof(Control).IsAssignableFrom(type);
+            return own && !type.IsAbstract && type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
                 ? Activator.CreateInstance(type, true)
                 : null;
         }
