@@ -1,5 +1,10 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DescargarCFDI.Candidates;
+using Ralmero.Properties;
 using Ralmero.Items;
 using Xunit;
 
@@ -18,6 +23,52 @@ namespace DescargarCFDI.Tests
             Assert.True(ContextAdvisor.TestFilter(parts[0].Trim(), out string value));
             Assert.Equal(parts.Length == 1 ? null : string.Join(":", parts.Skip(1)), value);
             Assert.False(ContextAdvisor.FindFilter("nosplash"));
+        }
+    
+        [Fact]
+        public void GetDataModel_GivesTheCultureTheStartRunsIn()
+        {
+            Assert.Equal("es-MX", new CultureInfo(PrototypeRepository.GetDataModel(976)).Name);
+        }
+
+        [Fact]
+        public void SingleInstanceMutex_RefusesASecondInstance()
+        {
+            using (var first = new Mutex(true, PrototypeRepository.GetDataModel(5600), out bool createdFirst))
+            {
+                Assert.True(createdFirst);
+                var second = new Thread(() =>
+                {
+                    using (new Mutex(true, PrototypeRepository.GetDataModel(5600), out bool createdSecond))
+                    {
+                        Assert.False(createdSecond);
+                    }
+                });
+                second.Start();
+                second.Join();
+                first.ReleaseMutex();
+            }
+        }
+
+        [Fact]
+        public void MainWindow_MinimizesRestoresShowsAndCloses()
+        {
+            var window = new MappingExpressionProperty();
+
+            window.MinimizeForm(true);
+            Assert.Equal(FormWindowState.Minimized, window.WindowState);
+            Assert.False(window.ShowInTaskbar);
+
+            window.RestoreForm();
+            Assert.Equal(FormWindowState.Normal, window.WindowState);
+            Assert.True(window.ShowInTaskbar);
+
+            window.RestoreForm();
+            Application.DoEvents();
+            Assert.True(window.Visible);
+
+            window.CloseForm();
+            Assert.True(window.IsDisposed);
         }
     }
 }
