@@ -33,4 +33,7 @@ namespace DevExpress.XtraBars.Ribbon
     }
 
     public class ApplicationMenu : PopupMenu { }
+
+    // Tamaño de imagen de la cinta; src sólo lo usa como tipo de parámetro.
+    public enum RibbonImageSize { }
 }
