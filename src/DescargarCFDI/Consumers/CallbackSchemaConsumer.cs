@@ -1,0 +1,10 @@
+namespace DescargarCFDI.Consumers
+{
+    /// <summary>
+    /// Resultado de la forma ClientTaskCollection.
+    /// </summary>
+    internal sealed class CallbackSchemaConsumer
+    {
+        internal enum StubImplementationStatus { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DescargarCFDI.States
+{
+    /// <summary>
+    /// Expresion de filtro que AlgoRegState convierte a texto.
+    /// </summary>
+    internal sealed class ExpressionSystem { }
+}

@@ -1,0 +1,7 @@
+namespace Ralmero.Properties
+{
+    /// <summary>
+    /// Propiedades de la forma que lo contiene (ClientTaskCollection, CustomerExpressionProperty).
+    /// </summary>
+    internal sealed class AttributeExpressionProperty { }
+}
