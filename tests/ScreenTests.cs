@@ -40,9 +40,13 @@ namespace DescargarCFDI.Tests
         private static void Open(Type type)
         {
             MethodInfo factory = type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                .FirstOrDefault(m => m.ReturnType == type && m.GetParameters().Length == 0);
-            ConstructorInfo constructor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-            Control screen = (Control)(factory != null ? factory.Invoke(null, null) : constructor.Invoke(null));
+                .FirstOrDefault(m => m.ReturnType == type);
+            ConstructorInfo constructor = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                .OrderBy(c => c.GetParameters().Length).First();
+            object[] arguments = constructor.GetParameters().Select(p => Argument(p.ParameterType)).ToArray();
+            Control screen = (Control)(factory != null
+                ? factory.Invoke(null, factory.GetParameters().Select(p => Argument(p.ParameterType)).ToArray())
+                : constructor.Invoke(arguments));
             Form form = screen as Form ?? new Form();
 
             if (form != screen)
@@ -60,6 +64,20 @@ namespace DescargarCFDI.Tests
 
             form.Close();
             form.Dispose();
+        }
+
+        // Un argumento para el constructor: una instancia vacía de los tipos del programa y de los controles; null para los demás.
+        private static object Argument(Type type)
+        {
+            if (type.IsValueType)
+            {
+                return Activator.CreateInstance(type);
+            }
+
+            bool own = type.Assembly == typeof(Ralmero.Items.ContextAdvisor).Assembly || typeof(Control).IsAssignableFrom(type);
+            return own && !type.IsAbstract && type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
+                ? Activator.CreateInstance(type, true)
+                : null;
         }
     }
 }
