@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 
 namespace Ralmero.Common
 {
-    sealed class IdentifierProcess:DescargarCFDI.Consumers.DecoratorBridgeConsumer
+    sealed partial class IdentifierProcess:DescargarCFDI.Consumers.DecoratorBridgeConsumer
     {
         private IdentifierProcess.VsRemoveFileFlags m_PrinterProcess;
         private DorraTix.ElectronicDocument.Download.Parameters.Efecto callbackProcess;

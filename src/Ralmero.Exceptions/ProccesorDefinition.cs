@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace Ralmero.Exceptions
@@ -15,6 +16,8 @@ namespace Ralmero.Exceptions
         internal virtual void CallGlobal(bool keepState, bool reload, GridView view = null) { }
 
         protected virtual void DeleteGlobal() { }
+
+        protected virtual void ConcatGlobal(CustomSummaryEventArgs e, bool clean = true, GridView gridPts = null) { }
 
         protected virtual IEnumerable<string> StartGlobal() { yield break; }
 

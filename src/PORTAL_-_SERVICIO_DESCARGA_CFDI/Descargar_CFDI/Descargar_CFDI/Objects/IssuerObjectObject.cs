@@ -39,7 +39,7 @@ namespace DescargarCFDI.Objects
         {
             get
             {
-                return null;
+                return default;
             }
             set
             {

@@ -1,0 +1,8 @@
+namespace Ralmero.Common
+{
+    partial class IdentifierProcess
+    {
+        /// <summary>Banderas del proceso (Ver, FilterAdvisorSerializer, ContextFilterDic).</summary>
+        internal enum VsRemoveFileFlags { }
+    }
+}
