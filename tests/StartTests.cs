@@ -70,5 +70,16 @@ namespace DescargarCFDI.Tests
             window.CloseForm();
             Assert.True(window.IsDisposed);
         }
+    
+        [Fact]
+        public void Start_IsObserverFilterMainAndEndsWithTheLicenceRefusal()
+        {
+            var main = typeof(Ralmero.Items.ContextAdvisor).Assembly.EntryPoint;
+            Assert.Equal("Ralmero.Serialization.ObserverFilter", main.DeclaringType.FullName);
+
+            var error = Assert.Throws<System.Reflection.TargetInvocationException>(() => main.Invoke(null, null));
+            var refusal = Assert.IsType<System.ComponentModel.LicenseException>(Assert.IsType<TypeInitializationException>(error.InnerException).InnerException);
+            Assert.Equal(typeof(DescargarCFDI.Annotations.PrinterMapperAnnotation), refusal.LicensedType);
+        }
     }
 }
