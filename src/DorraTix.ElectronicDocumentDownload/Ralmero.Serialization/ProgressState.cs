@@ -1,4 +1,4 @@
-namespace Ralmero.Common
+namespace DescargarCFDI.Objects
 {
     /// <summary>
     /// Versión del estilo visual con que arranca el sistema.
