@@ -126,11 +126,11 @@ namespace Ralmero.Serialization
             RfcEmisorSat = cfdiSat.RfcEmisor;
             RfcReceptorSat = cfdiSat.RfcReceptor;
             SubTotalSat = cfdiSat.SubTotal.IsMajorThan(0) ? cfdiSat.SubTotal : (decimal?)null;
-            TotalSat = cfdiSat.Total;
-            FechaEmisionSat = cfdiSat.FechaEmision;
-            HoraEmisionSat = cfdiSat.HoraEmision;
-            FechaCertificacionSat = cfdiSat.FechaCertificado.GetValueOrDefault();
-            HoraCertificacionSat = cfdiSat.HoraCertificado.GetValueOrDefault();
+            TotalSat = cfdiSat.Total.GetValueOrDefault();
+            FechaEmisionSat = cfdiSat.FechaEmision.GetValueOrDefault();
+            HoraEmisionSat = cfdiSat.HoraEmision.GetValueOrDefault();
+            FechaCertificacionSat = cfdiSat.FechaCertificacion.GetValueOrDefault();
+            HoraCertificacionSat = cfdiSat.HoraCertificacion.GetValueOrDefault();
             EfectoSat = cfdiSat.Efecto;
             DescuentoSat = cfdiSat.Descuento.IsMajorThan(0) ? cfdiSat.Descuento : (decimal?)null;
 
@@ -139,11 +139,11 @@ namespace Ralmero.Serialization
             RfcEmisorEmpresa = cfdiEmpresa.RfcEmisor;
             RfcReceptorEmpresa = cfdiEmpresa.RfcReceptor;
             SubTotalEmpresa = cfdiEmpresa.SubTotal.IsMajorThan(0) ? cfdiEmpresa.SubTotal : (decimal?)null;
-            TotalEmpresa = cfdiEmpresa.Total;
-            FechaEmisionEmpresa = cfdiEmpresa.FechaEmision;
-            HoraEmisionEmpresa = cfdiEmpresa.HoraEmision;
-            FechaCertificacionEmpresa = cfdiEmpresa.FechaCertificado.GetValueOrDefault();
-            HoraCertificacionEmpresa = cfdiEmpresa.HoraCertificado.GetValueOrDefault();
+            TotalEmpresa = cfdiEmpresa.Total.GetValueOrDefault();
+            FechaEmisionEmpresa = cfdiEmpresa.FechaEmision.GetValueOrDefault();
+            HoraEmisionEmpresa = cfdiEmpresa.HoraEmision.GetValueOrDefault();
+            FechaCertificacionEmpresa = cfdiEmpresa.FechaCertificacion.GetValueOrDefault();
+            HoraCertificacionEmpresa = cfdiEmpresa.HoraCertificacion.GetValueOrDefault();
             EfectoEmpresa = cfdiEmpresa.Efecto;
             DescuentoEmpresa = cfdiEmpresa.Descuento.IsMajorThan(0) ? cfdiEmpresa.Descuento : (decimal?)null;
         }
