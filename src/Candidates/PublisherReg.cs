@@ -21,7 +21,6 @@ using DescargarCFDI.Requests;
 using DescargarCFDI.Rfc;
 using DescargarCFDI.Singletons;
 using DescargarCFDI.Stubs;
-using DescargarCFDI.Utils;
 using Ralmero.Items;
 using System;
 using System.ComponentModel;

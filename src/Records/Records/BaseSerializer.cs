@@ -7,10 +7,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraRichEdit.Commands;
 using DescargarCFDI.Candidates;
-using DescargarCFDI.Core.Constants;
-using DescargarCFDI.Core.Enumerations;
-using DescargarCFDI.Core.Models;
-using DescargarCFDI.Utils;
 using DorraTix.Shared;
 using Ralmero.Classes;
 using Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Horizontal;
@@ -109,6 +105,10 @@ namespace Ralmero.Records
         }
 
         private void GetInvocation(int rSerializer, string authOwnedCandidate)
+        {
+        }
+
+        protected BaseSerializer()
         {
         }
 

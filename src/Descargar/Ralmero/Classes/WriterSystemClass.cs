@@ -15,7 +15,6 @@ using Ralmero.DescargarCfdi.Data.ComplementoCfdi;
 using Ralmero.Common;
 using Ralmero.Items;
 using Ralmero.Stubs;
-using Ralmero.Utils;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;

@@ -5,8 +5,6 @@ using DorraTix.Shared;
 using Ralmero.Records;
 using Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Horizontal;
 using DescargarCFDI.Candidates;
-using DescargarCFDI.Core.Models;
-using DescargarCFDI.Utils;
 using System.Windows.Forms;
 
 namespace Ralmero.Classes

@@ -58,19 +58,19 @@ namespace Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Horizontal
 
         public TimeSpan? HoraCertificacion { get; private set; }
 
-        public Status Status { get; private set; } = null;
+        public Status? Status { get; private set; } = null;
 
         public DateTime? FechaCancelacion { get; private set; }
 
         public TimeSpan? HoraCancelacion { get; private set; }
 
-        public MotivoCancelacion MotivoCancelacion { get; private set; } = null;
+        public MotivoCancelacion? MotivoCancelacion { get; private set; } = null;
 
         public string FolioSustitucion { get; private set; }
 
-        public StatusCancelacion StatusCancelacion { get; private set; } = null;
+        public StatusCancelacion? StatusCancelacion { get; private set; } = null;
 
-        public StatusProcesoCancelacion StatusProcesoCancelacion { get; private set; } = null;
+        public StatusProcesoCancelacion? StatusProcesoCancelacion { get; private set; } = null;
 
         public decimal? SalarioBaseCotizacionAportacion { get; private set; }
 

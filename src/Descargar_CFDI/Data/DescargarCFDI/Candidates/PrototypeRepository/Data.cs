@@ -118,13 +118,13 @@ namespace Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Vertical
             private set { }
         }
 
-        public Status Status
+        public Status? Status
         {
             get { return ( null ); }
             private set { }
         }
 
-        public Status StatusScreen
+        public Status? StatusScreen
         {
             get { return ( null ); }
             private set { }
@@ -142,7 +142,7 @@ namespace Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Vertical
             private set { }
         }
 
-        public MotivoCancelacion MotivoCancelacion
+        public MotivoCancelacion? MotivoCancelacion
         {
             get { return ( null ); }
             private set { }
@@ -154,13 +154,13 @@ namespace Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Vertical
             private set { }
         }
 
-        public StatusCancelacion StatusCancelacion
+        public StatusCancelacion? StatusCancelacion
         {
             get { return ( null ); }
             private set { }
         }
 
-        public StatusProcesoCancelacion StatusProcesoCancelacion
+        public StatusProcesoCancelacion? StatusProcesoCancelacion
         {
             get { return ( null ); }
             private set { }
