@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DescargarCFDI.Candidates;
 using DescargarCFDI.Dictionaries;
-using DescargarCFDI.Extensions;
 using DescargarCFDI.States;
 using DescargarCFDI.Tasks;
 using Ralmero.Classes;

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using DescargarCFDI.Candidates;
-using DescargarCFDI.Extensions;
 using DorraTix.Resource;
 using DorraTix.Shared;
 using Ralmero.Classes;
