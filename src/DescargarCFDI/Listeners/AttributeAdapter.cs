@@ -18,7 +18,7 @@ namespace DescargarCFDI.Managers
 
         public int StatusRule { get; private set; }
 
-        public string Version { get; private set; }
+        public int? Version { get; private set; }
 
         public string VersionComplemento { get; private set; }
 
@@ -44,9 +44,15 @@ namespace DescargarCFDI.Managers
 
         public decimal? RetencionIsr { get; private set; }
 
+        public decimal? IsrRetenido { get; private set; }
+
+        public decimal? IsrReintegro { get; private set; }
+
         public decimal? ReintegroIsr { get; private set; }
 
         public decimal? SubsidioAlEmpleo { get; private set; }
+
+        public decimal? SubsidioCausado { get; private set; }
 
         public DateTime FechaInicialPago { get; private set; }
 

@@ -61,7 +61,7 @@ namespace DescargarCFDI.Objects
         {
             switch (estado)
             {
-                case Status.Comprobantes:
+                case default(Status): // aún sin estado: comprobante nuevo
                     this.NewUtils(1);
                     break;
 
