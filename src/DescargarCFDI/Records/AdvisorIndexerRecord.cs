@@ -1,5 +1,6 @@
 using DorraTix.ElectronicDocument.Download;
 using DorraTix.ElectronicDocument.Download.Parameters;
+using Resumen = DorraTix.ElectronicDocument.Download.Resumen;
 using System;
 
 namespace Ralmero.Records
