@@ -1,6 +1,8 @@
 using System;
 using DorraTix.ElectronicDocumentLibrary.Complemento;
 using DorraTix.ElectronicDocumentLibrary.Document;
+using Nomina = DorraTix.ElectronicDocumentLibrary.Complemento.Nomina;
+using TimbreFiscalDigital = DorraTix.ElectronicDocumentLibrary.Complemento.TimbreFiscalDigital;
 using DorraTix.Base;
 using DescargarCFDI.Consumers;
 using DescargarCFDI.Managers;
