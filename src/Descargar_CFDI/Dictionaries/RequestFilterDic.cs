@@ -1,0 +1,5 @@
+namespace DescargarCFDI.Dictionaries
+{
+    // Diccionario de filtros que guarda el diálogo AttributeRole
+    internal sealed class RequestFilterDic { }
+}
