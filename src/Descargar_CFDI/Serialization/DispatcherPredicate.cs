@@ -2,7 +2,6 @@ using DescargarCFDI;
 using DescargarCFDI.Dispatcher;
 using DescargarCFDI.Messages;
 using DescargarCFDI.Objects;
-using DescargarCFDI.Producers.ExceptionTemplate;
 using Ralmero.Classes;
 using Ralmero.Common;
 using Ralmero.DescargarCfdi.Data;
