@@ -61,6 +61,10 @@ namespace DescargarCFDI.Specifications
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        protected ConnectionFacade()
+        {
+        }
+
         internal ConnectionFacade(BandedGridView ivaBandedGridView, BandedGridView totalBandedGridView)
         {
         }
