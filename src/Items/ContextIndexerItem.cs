@@ -4,6 +4,7 @@ using DevExpress.XtraBars.ToolbarForm;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
+using DescargarCFDI.Common;
 using DescargarCFDI.Dictionaries;
 using DescargarCFDI.Filters;
 using DescargarCFDI.Objects;
@@ -144,6 +145,14 @@ namespace Ralmero.Items
         }
 
         protected override void Dispose(bool disposing)
+        {
+        }
+
+        private void _CheckerInitializer()
+        {
+        }
+
+        private void _BrokerInitializer()
         {
         }
 

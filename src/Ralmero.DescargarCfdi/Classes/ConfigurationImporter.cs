@@ -42,6 +42,8 @@ namespace Ralmero.Common
         }
 
 
+        internal ConfigurationImporter() : this(null, null, null, null, null) { }
+
         #region Propiedades etc...
         protected readonly ButtonEdit m_EventImporter;
         protected readonly DateEdit _AnnotationImporter;

@@ -17,8 +17,6 @@ namespace DescargarCFDI.Filters
             DescargarCFDI.Candidates.PrototypeRepository.MoveDataModel();
         }
 
-        internal ModelEventFilter() : base(null, null, null, null, null) { }
-
 
         internal override bool Validate()
         {
