@@ -9,7 +9,7 @@ namespace DescargarCFDI.Items {
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static Ralmero.DescargarCfdi.Data.Download.StatusDownload ViewRegistry(DorraTix.ElectronicDocument.Download.Data.StatusDownload a) {
-			return null;
+			return default;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static string RegisterRegistry(DorraTix.ElectronicDocument.Download.Error a) {

@@ -26,6 +26,10 @@ namespace Ralmero.Listeners
             PrototypeRepository.MoveDataModel();
         }
 
+        private ThreadSystemListener(int a) : base(a)
+        {
+        }
+
         /// <summary>Obtiene el consecutivo del RFC</summary>
         public int? NumeroRfc { get; private set; }
 
