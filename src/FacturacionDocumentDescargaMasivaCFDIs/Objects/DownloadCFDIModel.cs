@@ -6,7 +6,7 @@ namespace DescargarCFDI.Objects
 	/// <summary>
 	/// Request del resolver descarga de xml SAT
 	/// </summary>
-	internal class CreatorResolver : DevExpress.XtraEditors.XtraForm
+	internal partial class CreatorResolver : DevExpress.XtraEditors.XtraForm
     {
 		private readonly Ralmero.Classes.EventSystemClass clientResolver;
 		private System.Collections.Generic.List<DescargarCFDI.Messages.PropertyImporter> poolResolver;
@@ -73,9 +73,10 @@ namespace DescargarCFDI.Objects
 
 		private CreatorResolver(Ralmero.Items.ParamsIndexerItem item)
 		{
+			InitializeComponent();
 			clientResolver = new Ralmero.Classes.EventSystemClass("Selecciona el archivo XML cfdiCSV", top: true);
 			clientResolver.BottomParameter(ref m_TokenResolver, item.TokenParameter.Text.Trim());
-			clientResolver.BottomParameter(ref _MappingResolver, item.RecordParameter.EditValue.Trim());
+			clientResolver.BottomParameter(ref _MappingResolver, Convert.ToString(item.RecordParameter.EditValue).Trim());
 			clientResolver.BottomParameter(ref m_ModelResolver, item.ConnectionParameter.Text.Trim());
 
 			m_TokenResolver.Text = item.DescripterMethod;
