@@ -7,6 +7,7 @@ using DorraTix.ElectronicDocumentLibrary.Document;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
+using Data = DorraTix.ElectronicDocumentLibrary.Complemento.Nomina.Data;
 
 namespace DescargarCFDI.Serialization
 {

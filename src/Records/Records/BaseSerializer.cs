@@ -10,7 +10,6 @@ using DescargarCFDI.Candidates;
 using DescargarCFDI.Core.Constants;
 using DescargarCFDI.Core.Enumerations;
 using DescargarCFDI.Core.Models;
-using DescargarCFDI.Utils;
 using DorraTix.Shared;
 using Ralmero.Classes;
 using Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Horizontal;

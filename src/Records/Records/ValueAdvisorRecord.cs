@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DescargarCFDI.Candidates;
 using DescargarCFDI.Core.Enumerations;
-using DescargarCFDI.Utils;
 using Ralmero.Classes;
 using Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Horizontal;
 

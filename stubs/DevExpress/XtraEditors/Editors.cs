@@ -427,4 +427,7 @@ namespace DevExpress.XtraEditors
             return m;
         }
     }
+
+    // Pulsación de un botón del navegador de una rejilla (los manejadores sólo reciben el aviso).
+    public class NavigatorButtonClickEventArgs : EventArgs { }
 }

@@ -36,7 +36,6 @@ using DorraTix.Base.Scheduler.Synchronization;
 using Ralmero.Catalogo;
 using Ralmero.Dispatcher;
 using System.Drawing;
-using DescargarCFDI.Data;
 using DescargarCFDI.Descargas;
 using DevExpress.XtraPdfViewer.Localization;
 using DevExpress.XtraRichEdit;
