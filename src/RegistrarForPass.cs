@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Ralmero.DescargarCfdi;
 using Ralmero.DescargarCfdi.Data;
 using Ralmero.DescargarCfdi.Data.ComplementoCfdi;
+using Data = Ralmero.DescargarCfdi.Data.ComplementoCfdi.RegistroFiscal.Data;
 
 using System.ComponentModel;
 using DescargarCFDI.Candidates;

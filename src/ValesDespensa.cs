@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 using Ralmero.DescargarCfdi;
 using Ralmero.DescargarCfdi.Data.ComplementoCfdi;
+using Data = Ralmero.DescargarCfdi.Data.ComplementoCfdi.ValesDespensa.Data;
 
 using DescargarCFDI.Candidates;
 using DescargarCFDI.Mocks;

@@ -2,6 +2,7 @@ using DescargarCFDI.Candidates;
 using System.Collections.Generic;
 using Ralmero.DescargarCfdi;
 using Ralmero.DescargarCfdi.Data.ComplementoCfdi;
+using Data = Ralmero.DescargarCfdi.Data.ComplementoCfdi.Aerolineas.Data;
 using DescargarCFDI.Messages;
 using System.ComponentModel;
 

@@ -27,7 +27,7 @@ namespace DescargarCFDI.Tasks
         [global::System.Runtime.CompilerServices.SpecialName]
         internal global::DorraTix.ElectronicDocument.Download.Parameters.FileToProcess LogoutCode()
         {
-            return null;
+            return default;
         }
 
         /// <summary>

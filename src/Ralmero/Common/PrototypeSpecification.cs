@@ -5,6 +5,9 @@ namespace Ralmero.Common
 {
     internal static partial class BridgeSpecification
     {
+        // Texto de la regla de validación (lo fijan los constructores de las reglas).
+        internal static void ConfigInfo(this PrototypeSpecification rule, string value) => rule.ErrorText = value;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void FillInfo(QueryFormatOptions option, Control owner = null)
         {

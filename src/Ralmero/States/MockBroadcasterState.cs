@@ -17,6 +17,9 @@ namespace Ralmero.States
         {
         }
 
+        // Fábrica que usa SchemaInstanceStructBuilder; ningún llamador lee lo que indica el argumento.
+        internal static MockBroadcasterState DeliveryValue(bool value) => new MockBroadcasterState(new MessageAttrStrategy());
+
         protected override void CustomizeRef()
         {
         }

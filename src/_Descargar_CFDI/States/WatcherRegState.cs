@@ -11,6 +11,9 @@ namespace DescargarCFDI.States
         {
             Decorator = decorator;
         }
+
+        // Nombre de la clase de decorador con la que se marcó el registro.
+        protected string ConfigurationClass() => Decorator.ToString();
     }
 }
 

@@ -6,6 +6,10 @@ namespace Ralmero.Serialization
 {
     internal sealed class ThreadStatus : StatusObjectObject
     {
+        internal ThreadStatus(string directory) : base(directory)
+        {
+        }
+
         protected override void ValidateDataMock(ICollection<string> a, DateTime b, DateTime c)
         {
         }

@@ -66,6 +66,12 @@ namespace DescargarCFDI.Objects
         {
         }
 
+        internal StatusObjectObject()
+        {
+        }
+
+        protected StatusObjectObject(string directory) => _directory = directory;
+
         internal static bool CalcIdentifiableAuthentication()
         {
             return true;

@@ -28,6 +28,7 @@ namespace Ralmero.Common
         internal bool QueryDataConfiguration(List<Ralmero.DescargarCfdi.Data.PercepcionesDeducciones.Horizontal.Data> aHelper, bool bVersion) { return true; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal InvocationCollection(TagSystemClass.StoreLocation aIndexr) { }
+        protected InvocationCollection() { }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool InstantiateIdentifiableInterpreter() { return true; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -16,7 +16,7 @@ namespace DescargarCFDI.Items
 
         internal Ralmero.States.RelationshipMultiplicity SelectStatus()
         {
-            return null;
+            return default;
         }
         private void InstantiateStatus(Ralmero.States.RelationshipMultiplicity status)
         {
