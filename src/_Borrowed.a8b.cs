@@ -1,0 +1,2 @@
+// BORROWED, delete when merged
+namespace Ralmero.Records { internal sealed class CollectionAdvisorRecord { } }
