@@ -1,2 +1,0 @@
-// BORROWED, delete when merged
-namespace Ralmero.Records { internal sealed class CollectionAdvisorRecord { } }
