@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Ralmero.Classes; 
-using Ralmero.DescargarCfdi.Managers;
 using Ralmero.Common;
 using Ralmero.Items;
 using System.Collections.Generic;
@@ -46,6 +45,12 @@ namespace DescargarCFDI.Candidates
         static TestClientCandidate()
         {
             PrototypeRepository.MoveDataModel();
+        }
+
+        private TestClientCandidate(ErrorClientCandidate error, string message)
+        {
+            InitializeComponent();
+            m_ErrorOrder.Text = message;
         }
 
         internal static void InsertMock(ErrorClientCandidate error, string message, List<PropertyImporter> items)
