@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 
-using DescargarCFDI.Views;
 using Ralmero.DescargarCfdi;
 using Ralmero.DescargarCfdi.Data;
 using Ralmero.DescargarCfdi.Data.ComplementoCfdi;
-using Ralmero.DescargarCfdi.Database;
-using Ralmero.DescargarCfdi.Helper;
 
 using System.ComponentModel;
 using DescargarCFDI.Candidates;

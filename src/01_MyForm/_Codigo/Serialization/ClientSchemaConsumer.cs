@@ -1,6 +1,5 @@
 using DevExpress.XtraLayout;
 
-using Ralmero.Container;
 using Ralmero.Properties;
 using Ralmero.Authentication;
 

@@ -7,7 +7,6 @@ using DorraTix.ElectronicDocumentLibrary.DataTime;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocument.CfdiCatalogo.EstadoPais;
 
-using Ralmero.Container;
 
 using ConstanteCatalogoOption = DorraTix.ElectronicDocument.Download.Parameters.Constante;
 using EmisorOption = DorraTix.ElectronicDocument.Download.Parameters.Emisor;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using DorraTix.ElectronicDocumentLibrary.DataTime;
 using DorraTix.ElectronicDocumentLibrary.Document;
 
-using Ralmero.Container;
 
 namespace Ralmero.Strategies
 {
