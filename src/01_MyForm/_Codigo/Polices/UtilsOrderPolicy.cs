@@ -20,7 +20,6 @@ using BackgroundWorkerOption = System.ComponentModel.BackgroundWorker;
 using IntegradorOption = DorraTix.ElectronicDocument.Download.Parameters.Integrador;
 using LibroOption = DorraTix.ElectronicDocument.Download.LogicaNegocios.Libro;
 using MetodoOption = DorraTix.ElectronicDocument.CfdiData.Enums.Metodo;
-using PruebaOption = DescargarCFDI.Pools.ProbeItem;
 
 namespace DescargarCFDI.Polices
 {
