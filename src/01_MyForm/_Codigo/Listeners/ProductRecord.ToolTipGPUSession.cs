@@ -1,0 +1,8 @@
+namespace Ralmero.Listeners
+{
+    partial class ProductRecord
+    {
+        // Resultado de InitWorker; ningún llamador nombra sus valores.
+        protected internal enum ToolTipGPUSession { }
+    }
+}
