@@ -87,6 +87,10 @@ namespace Ralmero.DescargarCfdi.Data.ConvertirExcelConstancia
         public Premios Premios { get; private set; }
         public SectorFinanciero SectorFinanciero { get; private set; }
         public PlataformasTecnologicas.Data PlataformasTecnologicas { get; private set; }
+        // Filtros de DatabaseAdvisorSerializer.MapRepository (constancias aptas para enviar).
+        public bool AptoParaEnvarConstancia { get; set; }
+        public bool ExistenciaHistorica { get; set; }
+        public object Data_ServiceProvider { get; set; }
 
         protected override void SetFakeData()
         {
