@@ -1,5 +1,4 @@
 using Ralmero.Common;
-using Ralmero.Functions;
 
 namespace Ralmero.Items
 {

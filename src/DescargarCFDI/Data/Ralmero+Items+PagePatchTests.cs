@@ -1,8 +1,6 @@
 using System;
 
-using Ralmero.Forms;
 using Ralmero.Common;
-using Ralmero.Functions;
 
 using DorraTix.ElectronicDocument.Download;
 using DorraTix.ElectronicDocument.Download.Document;
