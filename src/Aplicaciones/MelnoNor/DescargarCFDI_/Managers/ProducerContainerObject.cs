@@ -1,0 +1,5 @@
+namespace DescargarCFDI.Objects
+{
+    // Tipo que QueueConnectionManager sólo nombra (campo).
+    internal sealed class ProducerContainerObject { }
+}
