@@ -1,0 +1,5 @@
+namespace Ralmero.Properties
+{
+    // Tipo que SingletonTaskCollection sólo nombra (campo).
+    internal sealed class StatusExpressionProperty { }
+}
