@@ -30,7 +30,7 @@ using DescargarCFDI.Definitions;
 
 namespace Ralmero.Strategies
 {
-	internal class PropertySystem : DevExpress.XtraEditors.XtraUserControl, WrapperIterator, ThreadTokenWrapper
+	internal partial class PropertySystem : DevExpress.XtraEditors.XtraUserControl, WrapperIterator, ThreadTokenWrapper
 	{
 		private readonly IssuerTaskDef schemaSystem;
 		private readonly PoolDefinition _ConnectionSystem;
@@ -283,7 +283,7 @@ namespace Ralmero.Strategies
 			this.candidateSystem = new List<BridgeOrderPolicy>();
 			this.iteratorSystem = new HelperDefinition();
 			this.requestSystem = new ListParamsService(this.systemSystem);
-			this.baseSystem = new ListParamsService(this.customerSystem);
+			this.baseSystem = new ListParamsService((GridView)this.customerSystem.MainView);
 			this.dicSystem = new List<ValRecord>();
 			this._StatusSystem.Visible = false;
 			this._StateSystem.Visible = false;
@@ -509,6 +509,7 @@ namespace Ralmero.Strategies
 
 		private void InsertModel()
 		{
+			InitializeComponent();
 		}
 
 		internal static bool EnableMultipartException()
