@@ -15,7 +15,7 @@ namespace Ralmero.Common
         {
         }
 
-        private static DescargarCfdi.Data.Download.StatusDownload DefineHelper(StatusDownload statusDownload) => null;
+        private static DescargarCfdi.Data.Download.StatusDownload DefineHelper(StatusDownload statusDownload) => default;
 
         private static string GetHelper(Error error) => null;
 
