@@ -43,7 +43,7 @@ namespace Ralmero.Properties
             _ValStub = new ReadOnlyDictionary<string, StatusCancelacion>(
                 new Dictionary<string, StatusCancelacion>()
                 {
-                    {"Cancelable", StatusCancelacion.NoCancelable},
+                    {"No cancelable", StatusCancelacion.NoCancelable},
                     {"Cancelable sin aceptación", StatusCancelacion.CancelableSinAceptacion},
                     {"Cancelable con aceptación", StatusCancelacion.CancelableConAceptacion},
                     {"En proceso", StatusCancelacion.EnProceso},
