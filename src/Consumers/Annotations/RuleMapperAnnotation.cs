@@ -3,16 +3,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraVerticalGrid;
 using DescargarCFDI.Writers;
-using Ralmero.Processes;
 using DescargarCFDI.Candidates;
 using Ralmero.Listeners;
-using Ralmero.Constants;
 using Ralmero.Items;
-using Ralmero.Zips;
-using Ralmero.Deserializers;
-using Ralmero.Strings;
-using Ralmero.Templates;
-using Ralmero.Serializers;
 
 namespace DescargarCFDI.Annotations
 {

@@ -231,6 +231,24 @@ namespace Ralmero.Common
             }
         }
 
+        #region Amos
+        private readonly bool m_AmosImporter;
+
+        /// <summary>Guía de archivos de facturas para un editor con botón; con <paramref name="varios"/> se eligen varios.</summary>
+        internal ConfigurationImporter(bool varios) : this(null, null, null, null, null) => m_AmosImporter = varios;
+
+        /// <summary>El botón del editor abre la búsqueda de facturas y deja en el texto los archivos elegidos.</summary>
+        internal void SendToCmb(ButtonEdit cmb)
+        {
+            cmb.ButtonClick += (s, e) =>
+            {
+                using var fileToOpen = new OpenFileDialog { Filter = string.Format(@"Facturas (*.{0}) | *.{0}", SatUtils.GetExtension(cmb.Text)), Multiselect = m_AmosImporter };
+                if (fileToOpen.ShowDialog() == DialogResult.OK)
+                    cmb.Text = string.Join(";", fileToOpen.FileNames);
+            };
+        }
+        #endregion
+
         internal static bool ManageIdentifiableVisitor()
         {
             return true;

@@ -193,6 +193,23 @@ namespace DevExpress.XtraLayout
         }
         public void BeginInit() => updates++;
         public void EndInit() { if (--updates <= 0) { updates = 0; PerformLayout(); } }
+        // Restaura de un XML (<Item Name X Y Width Height Visibility/>) el rectángulo y la visibilidad de los elementos por Name.
+        public void RestoreLayoutFromXml(string xmlFile)
+        {
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(xmlFile);
+            BeginInit();
+            foreach (System.Xml.XmlElement e in doc.GetElementsByTagName("Item"))
+            {
+                var i = Items.FindByName(e.GetAttribute("Name"));
+                if (i == null) continue;
+                int.TryParse(e.GetAttribute("X"), out int x); int.TryParse(e.GetAttribute("Y"), out int y);
+                int.TryParse(e.GetAttribute("Width"), out int w); int.TryParse(e.GetAttribute("Height"), out int h);
+                i.Location = new Point(x, y); i.Size = new Size(w, h);
+                if (Enum.TryParse(e.GetAttribute("Visibility"), out LayoutVisibility v)) i.Visibility = v;
+            }
+            EndInit();
+        }
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);

@@ -1,16 +1,11 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Ralmero.Resource;
 using Ralmero.Classes;
-using DescargarCFDI.Operators;
-using Ralmero.Catalogs;
-using DescargarCFDI.Resource;
 using DescargarCFDI.Objects;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Ralmero.Common;
 using DevExpress.XtraEditors.Mask;
-using Ralmero.ConfigManager;
 
 
 
