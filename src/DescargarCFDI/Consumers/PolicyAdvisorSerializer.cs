@@ -1,0 +1,7 @@
+namespace DescargarCFDI.Consumers
+{
+    /// <summary>Serializador que recibe CallbackBridgeConsumer.InstantiateComparator.</summary>
+    internal sealed class PolicyAdvisorSerializer
+    {
+    }
+}
