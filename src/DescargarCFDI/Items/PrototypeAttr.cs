@@ -15,6 +15,11 @@ namespace Ralmero.Items
 
         private Office m_Current;
 
+        internal PrototypeAttr() { }
+
+        /// <summary>La forma de descarga lo crea junto a su lista de destinos; el catálogo no depende de ella.</summary>
+        internal PrototypeAttr(RulesIndexerItem destinos) { }
+
         /// <summary>Pone en el editor la clave del método de pago (PUE, PPD).</summary>
         internal void SendToCmb(Control cmb, Office value)
         {

@@ -13,7 +13,7 @@ namespace DescargarCFDI.Filters
     /// <summary>
     /// Request descarga de xml del SAT
     /// </summary>
-    internal class AnnotationEventFilter : DevExpress.XtraBars.ToolbarForm.ToolbarForm
+    internal partial class AnnotationEventFilter : DevExpress.XtraBars.ToolbarForm.ToolbarForm
     {
         private readonly Ralmero.Items.RulesIndexerItem factoryMethod;
         private readonly Ralmero.Items.PrototypeAttr _FacadeMethod;
@@ -118,6 +118,7 @@ namespace DescargarCFDI.Filters
         
         private AnnotationEventFilter()
         {
+            InitializeComponent();
             m_TemplateMethod.EditValue = "sat_frd";
             m_BroadcasterMethod.EditValue = "-";
             m_ConnectionMethod.EditValue = DateTime.Now;

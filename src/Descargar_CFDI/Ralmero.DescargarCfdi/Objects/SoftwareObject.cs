@@ -18,6 +18,9 @@ namespace DescargarCFDI.Objects
         private readonly string _directory;
         private readonly bool _filter;
 
+        /// <summary>Catálogo de filtros que comparten las formas de descarga.</summary>
+        internal static StatusObjectObject Challenger { get; } = new StatusObjectObject();
+
         private void AwakeField()
         {
         }
