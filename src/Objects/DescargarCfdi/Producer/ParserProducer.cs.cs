@@ -12,6 +12,11 @@ namespace DescargarCFDI.Objects
         #region Propiedades
 
         /// <summary>
+        /// Identificador del registro en la base (lo busca la página de reimpresión)
+        /// </summary>
+        internal int ReponseTollCode => Id;
+
+        /// <summary>
         /// CURP del Emisor
         /// </summary>
         public string CurpEmisor { get; private set; }
