@@ -169,6 +169,11 @@ namespace Ralmero.Records
             }
         }
 
+        /// <summary>Última ejecución del monitor sobre la consulta.</summary>
+        internal Ralmero.Listeners.WatcherAdvisorRecord Watcher { get; private set; }
+
+        internal void UpdateEventArgs(Ralmero.Listeners.WatcherAdvisorRecord execution) => Watcher = execution;
+
         internal AdvisorIndexerRecord(Resumen.Consulta consulta)
         {
         }

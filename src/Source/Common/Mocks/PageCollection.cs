@@ -37,6 +37,14 @@ namespace DescargarCFDI.Mocks
         {
         }
 
+        // Pone el esquema de colores mientras el monitor trabaja con las rutas; devuelve el anterior.
+        static internal MainWindowColorScheme UserList(MainWindowColorScheme scheme, object paths)
+        {
+            var previous = _SystemGlobal;
+            _SystemGlobal = scheme;
+            return previous;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         static internal void ComputeDataConfiguration(MainWindowColorScheme scheme, out bool changed) {
             changed = false;
