@@ -2,6 +2,7 @@ namespace Ralmero.DescargarCfdi
 {
     public enum MotivoCancelacion
     {
+        NA = 0,
         Ninguno = 1,
         ComprobanteEmitidoConErroresConRelacion = 2,
         ComprobanteEmitidoConErroresSinRelacion = 3,

@@ -4,6 +4,7 @@ using Ralmero.DescargarCfdi.Data;
 using System.ComponentModel.DataAnnotations;
 using Files = DorraTix.ElectronicDocument.Download.ConstanciaRetenciones.Data.Files;
 using Ralmero.DescargarCfdi;
+using Ralmero.DescargarCfdi.Helpers;
 
 namespace Ralmero.Serialization
 {

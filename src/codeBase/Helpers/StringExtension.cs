@@ -24,6 +24,12 @@ namespace Ralmero.DescargarCfdi.Helpers
             return null;
         }
 
+        // "CIUDAD DE MÉXICO" -> "Ciudad De México"
+        public static string ToTitleCase(this string a)
+        {
+            return System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(a.ToLower());
+        }
+
         internal static bool CustomizeIdentifiableAttribute() => true;
 
         internal static bool RegisterIdentifiableAttribute() => true;

@@ -14,7 +14,14 @@ namespace DorraTix.ElectronicDocument.Download.ConstanciaRetenciones.Resumen
 namespace DorraTix.ElectronicDocument.Download.ConstanciaRetenciones.Data
 {
     // Constancia de retenciones encontrada en la consulta.
-    public class Constancia { }
+    public class Constancia
+    {
+        // Archivos descargados de la constancia (null mientras no se descargan).
+        public Files Files { get; set; }
+        // Número del proveedor (origen de la descarga) que encontró la constancia.
+        public int Proveedor { get; set; }
+        public int ToNumeroProveedor() => Proveedor;
+    }
 
     // Complemento presente en la constancia descargada.
     public enum Complemento { }
@@ -25,6 +32,35 @@ namespace DorraTix.ElectronicDocument.Download.ConstanciaRetenciones.Data
         public Metadata Metadata { get; set; }
         public Datos Datos { get; set; }
         public Complemento Complemento { get; set; }
+        public Totales Total { get; set; }
+        public Impuestos Impuesto { get; set; }
+    }
+
+    // Totales de la constancia.
+    public class Totales
+    {
+        public decimal? TotalOperacion { get; set; }
+        public decimal? TotalGravado { get; set; }
+        public decimal? TotalExcento { get; set; }
+        public decimal? TotalRetenido { get; set; }
+        public decimal? TotalUtilidad { get; set; }
+        public decimal? TotalIsrsPeriodo { get; set; }
+    }
+
+    // Impuestos retenidos (uno por tipo; null si no se retuvo).
+    public class Impuestos
+    {
+        public ImpuestoRetenido Isr { get; set; }
+        public ImpuestoRetenido Iva { get; set; }
+        public ImpuestoRetenido Ieps { get; set; }
+    }
+
+    public class ImpuestoRetenido
+    {
+        public string Clave { get; set; }
+        public decimal? ImporteBase { get; set; }
+        public decimal? ImporteMonto { get; set; }
+        public string TipoPago { get; set; }
     }
 
     public class Metadata
