@@ -54,6 +54,9 @@ namespace DescargarCFDI.Managers
 
         public decimal? SubsidioCausado { get; private set; }
 
+        // Renglón visible en la cuadrícula (IteratorAdapter.ForgotUtils lo oculta).
+        public bool Visible { get; set; } = true;
+
         public DateTime FechaInicialPago { get; private set; }
 
         public DateTime FechaFinalPago { get; private set; }

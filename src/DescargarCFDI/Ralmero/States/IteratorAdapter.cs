@@ -24,6 +24,7 @@ namespace Ralmero.States
         public decimal? TotalPercepciones { get; private set; }
         public decimal? TotalDeducciones { get; private set; }
         public decimal? TotalOtrosPagos { get; private set; }
+        public System.Collections.Generic.List<AttributeAdapter> Nodos { get; } = new System.Collections.Generic.List<AttributeAdapter>();
 
         internal IteratorAdapter PrepareUtils(Data documento, TimbreFiscalDigital.Data timbre, Nomina.Data nomina, int indice)
         {
