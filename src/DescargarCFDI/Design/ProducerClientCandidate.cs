@@ -1,6 +1,6 @@
 namespace DescargarCFDI.Candidates
 {
-    internal class ProducerClientCandidate : DevExpress.XtraEditors.XtraUserControl, DescargarCFDI.Objects.ValObjectObject, Ralmero.Classes.ClassParameter
+    internal partial class ProducerClientCandidate : DevExpress.XtraEditors.XtraUserControl, DescargarCFDI.Objects.ValObjectObject, Ralmero.Classes.ClassParameter
     {
         private readonly Ralmero.Common.StateFacade m_ValueVal;
         private readonly System.Collections.Generic.List<Ralmero.DescargarCfdi.Data.ComplementoCfdi.Data> pageVal = new System.Collections.Generic.List<Ralmero.DescargarCfdi.Data.ComplementoCfdi.Data>();
@@ -136,8 +136,9 @@ namespace DescargarCFDI.Candidates
         internal ProducerClientCandidate()
         {
             this.m_ThreadVal = new System.ComponentModel.Container();
+            this.InitializeComponent();
             this.m_MessageVal = new DescargarCFDI.Objects.ParserObjectObject(true);
-            this.accountVal = new DescargarCFDI.Filters.MockRecord();
+            this.accountVal = new DescargarCFDI.Filters.MockRecord(this.propertyInterpreter);
         }
 
         protected override void Dispose(bool disposing)
