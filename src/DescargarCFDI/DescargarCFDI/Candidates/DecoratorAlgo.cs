@@ -1,8 +1,7 @@
 using Ralmero.Common;
 using Ralmero.DescargarCfdi;
 using Ralmero.DescargarCfdi.Data;
-using Ralmero.DescargarCfdi.Rule;
-using Ralmero.DescargarCfdi.Unificado;
+using DescargarCFDI.Dispatcher;
 using DorraTix.ElectronicDocument.CfdiCatalogo.Enum;
 using DorraTix.ElectronicDocumentLibrary.Complemento.Nomina;
 using DorraTix.ElectronicDocumentLibrary.Node;
