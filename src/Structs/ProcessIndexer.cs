@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using DorraTix.ElectronicDocument.Download.Parameters;
 using DescargarCFDI.Items;
+using DescargarCFDI.Lists;
 using Ralmero.Listeners;
 namespace DescargarCFDI.Structs {
 	internal static class ProcessIndexer {
