@@ -62,7 +62,7 @@ namespace Ralmero.Stubs
     partial class StrategyManagerStub : XtraUserControl, ValObjectObject, ClassParameter
     {
         Color schemaAnnotation = Color.FromArgb(71, 71, 71);
-        readonly ExceptionAdvisorSerializer _ContextAnnotation;
+        readonly ExceptionAdvisorSerializer _ContextAnnotation = new ExceptionAdvisorSerializer();
         readonly List<FilterRegTask> stateAnnotation;
         readonly List<PropertyImporter> m_RoleAnnotation;
         readonly ComposerConfigurationDispatcher m_IteratorAnnotation;
