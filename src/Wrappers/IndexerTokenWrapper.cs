@@ -10,12 +10,15 @@ class IndexerTokenWrapper{
 
 #region Properties
 internal readonly System.Nullable<decimal> m_WriterState;
+// Clave del régimen del empleado (c_TipoRegimen) del recibo de nómina.
+internal readonly string RegimenEmpleado;
 #endregion
 
 #region ClassConstructors
 //============================================================================== Constructores de Clase
 internal IndexerTokenWrapper(ElectronicDocument a,DorraTix.ElectronicDocumentLibrary.Complemento.Nomina.Data b){
 m_WriterState=a.Emision.Impuestos.Traslados.Sum(_=>_.Importe);
+RegimenEmpleado=b.Receptor.TipoRegimen is TipoRegimen r?((int)r).ToString():null;
 }
 
 static IndexerTokenWrapper(){
