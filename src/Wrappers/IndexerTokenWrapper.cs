@@ -12,6 +12,9 @@ class IndexerTokenWrapper{
 internal readonly System.Nullable<decimal> m_WriterState;
 // Clave del régimen del empleado (c_TipoRegimen) del recibo de nómina.
 internal readonly string RegimenEmpleado;
+// Empresa del recibo: su clave en la aplicación y el nombre del emisor (el patrón).
+internal readonly string EmpresaClave;
+internal readonly string EmpresaDescripcion;
 #endregion
 
 #region ClassConstructors
@@ -19,6 +22,8 @@ internal readonly string RegimenEmpleado;
 internal IndexerTokenWrapper(ElectronicDocument a,DorraTix.ElectronicDocumentLibrary.Complemento.Nomina.Data b){
 m_WriterState=a.Emision.Impuestos.Traslados.Sum(_=>_.Importe);
 RegimenEmpleado=b.Receptor.TipoRegimen is TipoRegimen r?((int)r).ToString():null;
+EmpresaClave=b.Receptor.Id.ToString();
+EmpresaDescripcion=a.Emision.Comprobante.Emisor.Nombre;
 }
 
 static IndexerTokenWrapper(){
