@@ -29,6 +29,15 @@ namespace DescargarCFDI.Services
         }
         #endregion
 
+        // Solo los renglones activos cuentan en el desglose (IdentifierObjectAuth.RevertAdapter).
+        public RuleStateType State { get; set; }
+
+        // Clave SAT del concepto del renglón, según su tipo (c_TipoPercepcion, c_TipoDeduccion, c_TipoOtroPago).
+        public int? TipoPercepcion { get; set; }
+        public int? TipoDeduccion { get; set; }
+        public int? TipoOtroPago { get; set; }
+        public string Clave { get; set; }
+
         #region Campos
 
         private int m_ServiceState;
@@ -333,4 +342,10 @@ namespace DescargarCFDI.Services
 
 		#endregion
 	}
+
+    internal enum RuleStateType
+    {
+        Active,
+        Inactive,
+    }
 }
