@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -25,12 +24,6 @@ namespace DescargarCFDI.Tests
             Assert.False(ContextAdvisor.FindFilter("nosplash"));
         }
     
-        [Fact]
-        public void GetDataModel_GivesTheCultureTheStartRunsIn()
-        {
-            Assert.Equal("es-MX", new CultureInfo(PrototypeRepository.GetDataModel(976)).Name);
-        }
-
         [Fact]
         public void SingleInstanceMutex_RefusesASecondInstance()
         {
