@@ -342,6 +342,8 @@ namespace DevExpress.XtraEditors
             get => EditValue is DateTime d ? d : EditValue is string s && DateTime.TryParse(s, out var p) ? p : Properties.NullDate;
             set => EditValue = value;
         }
+        public event EventHandler DateTimeChanged;
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
         protected override object TextToValue(string text) => DateTime.TryParse(text, out var d) ? (object)d : string.IsNullOrWhiteSpace(text) ? null : EditValue;
         protected override void UpdateDisplay() => Box.Text = EditValue is DateTime d && d == Properties.NullDate ? Properties.NullText : Properties.GetDisplayText(EditValue);
         protected override Control CreatePopupControl()
