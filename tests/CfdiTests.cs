@@ -1,3 +1,5 @@
+using DescargarCFDI.Structs;
+using DorraTix.ElectronicDocumentLibrary.Complemento.RecepcionPago;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using Xunit;
 
@@ -5,32 +7,45 @@ namespace DescargarCFDI.Tests
 {
     public class CfdiTests
     {
-        private const string Cfdi40 =
-            "<cfdi:Comprobante xmlns:cfdi=\"http://www.sat.gob.mx/cfd/4\" xmlns:tfd=\"http://www.sat.gob.mx/TimbreFiscalDigital\" xmlns:implocal=\"http://www.sat.gob.mx/implocal\"" +
-            " Version=\"4.0\" Serie=\"A\" Folio=\"17\" Fecha=\"2024-05-02T10:00:00\" SubTotal=\"1000.00\" Total=\"1210.00\" Moneda=\"MXN\" TipoDeComprobante=\"I\" Exportacion=\"01\" LugarExpedicion=\"06000\">" +
+        private const string Pago20 =
+            "<cfdi:Comprobante xmlns:cfdi=\"http://www.sat.gob.mx/cfd/4\" xmlns:tfd=\"http://www.sat.gob.mx/TimbreFiscalDigital\" xmlns:pago20=\"http://www.sat.gob.mx/Pagos20\"" +
+            " Version=\"4.0\" Serie=\"P\" Folio=\"8\" Fecha=\"2024-06-03T09:00:00\" SubTotal=\"0\" Total=\"0\" Moneda=\"XXX\" TipoDeComprobante=\"P\" Exportacion=\"01\" LugarExpedicion=\"06000\">" +
             "<cfdi:Emisor Rfc=\"EKU9003173C9\" Nombre=\"ESCUELA KEMPER URGATE\" RegimenFiscal=\"601\"/>" +
-            "<cfdi:Receptor Rfc=\"XAXX010101000\" Nombre=\"PUBLICO EN GENERAL\" DomicilioFiscalReceptor=\"06000\" RegimenFiscalReceptor=\"616\" UsoCFDI=\"S01\"/>" +
-            "<cfdi:Conceptos><cfdi:Concepto ClaveProdServ=\"84111506\" Cantidad=\"1\" ClaveUnidad=\"ACT\" Descripcion=\"Servicio\" ValorUnitario=\"1000.00\" Importe=\"1000.00\" ObjetoImp=\"02\">" +
-            "<cfdi:Impuestos><cfdi:Traslados><cfdi:Traslado Base=\"1000.00\" Impuesto=\"002\" TipoFactor=\"Tasa\" TasaOCuota=\"0.160000\" Importe=\"160.00\"/></cfdi:Traslados></cfdi:Impuestos>" +
-            "</cfdi:Concepto></cfdi:Conceptos>" +
-            "<cfdi:Impuestos TotalImpuestosTrasladados=\"160.00\"><cfdi:Traslados><cfdi:Traslado Base=\"1000.00\" Impuesto=\"002\" TipoFactor=\"Tasa\" TasaOCuota=\"0.160000\" Importe=\"160.00\"/></cfdi:Traslados></cfdi:Impuestos>" +
+            "<cfdi:Receptor Rfc=\"URE180429TM6\" Nombre=\"UNIVERSIDAD ROBOTICA ESPAÑOLA\" DomicilioFiscalReceptor=\"65000\" RegimenFiscalReceptor=\"601\" UsoCFDI=\"CP01\"/>" +
+            "<cfdi:Conceptos><cfdi:Concepto ClaveProdServ=\"84111506\" Cantidad=\"1\" ClaveUnidad=\"ACT\" Descripcion=\"Pago\" ValorUnitario=\"0\" Importe=\"0\" ObjetoImp=\"01\"/></cfdi:Conceptos>" +
             "<cfdi:Complemento>" +
-            "<implocal:ImpuestosLocales version=\"1.0\" TotaldeRetenciones=\"0.00\" TotaldeTraslados=\"50.00\"><implocal:TrasladosLocales ImpLocTrasladado=\"ISH\" TasadeTraslado=\"5.00\" Importe=\"50.00\"/></implocal:ImpuestosLocales>" +
-            "<tfd:TimbreFiscalDigital Version=\"1.1\" UUID=\"6F1E2D3C-4B5A-4978-8695-A4B3C2D1E0F9\" FechaTimbrado=\"2024-05-02T10:01:00\" RfcProvCertif=\"SAT970701NN3\" NoCertificadoSAT=\"00001000000504465028\"/>" +
+            "<pago20:Pagos Version=\"2.0\"><pago20:Totales TotalTrasladosBaseIVA16=\"1000.00\" TotalTrasladosImpuestoIVA16=\"160.00\" MontoTotalPagos=\"1160.00\"/>" +
+            "<pago20:Pago FechaPago=\"2024-06-01T12:30:00\" FormaDePagoP=\"03\" MonedaP=\"MXN\" TipoCambioP=\"1\" Monto=\"1160.00\" CtaBeneficiario=\"0123456789\">" +
+            "<pago20:DoctoRelacionado IdDocumento=\"6F1E2D3C-4B5A-4978-8695-A4B3C2D1E0F9\" Folio=\"17\" MonedaDR=\"MXN\" EquivalenciaDR=\"1\" NumParcialidad=\"1\" ImpSaldoAnt=\"1160.00\" ImpPagado=\"1160.00\" ImpSaldoInsoluto=\"0.00\" ObjetoImpDR=\"02\"/>" +
+            "<pago20:ImpuestosP><pago20:TrasladosP><pago20:TrasladoP BaseP=\"1000.00\" ImpuestoP=\"002\" TipoFactorP=\"Tasa\" TasaOCuotaP=\"0.160000\" ImporteP=\"160.00\"/></pago20:TrasladosP></pago20:ImpuestosP>" +
+            "</pago20:Pago></pago20:Pagos>" +
+            "<tfd:TimbreFiscalDigital Version=\"1.1\" UUID=\"0A1B2C3D-4E5F-4A6B-8C7D-9E0F1A2B3C4D\" FechaTimbrado=\"2024-06-03T09:01:00\" RfcProvCertif=\"SAT970701NN3\" NoCertificadoSAT=\"00001000000504465028\"/>" +
             "</cfdi:Complemento></cfdi:Comprobante>";
 
         [Fact]
-        public void LoadFromString_ReadsEmisorReceptorTotalsUuidAndImpuestosLocales()
+        public void PaymentCfdi_IsReadIntoThePaymentRowsOfTheProject()
         {
-            Data cfdi = ElectronicDocument.LoadFromString(Cfdi40).Emision;
-
+            Data cfdi = ElectronicDocument.LoadFromString(Pago20).Emision;
             Assert.Equal("EKU9003173C9", cfdi.Comprobante.Emisor.Rfc);
-            Assert.Equal("XAXX010101000", cfdi.Comprobante.Receptor.Rfc);
-            Assert.Equal(1000.00m, cfdi.SubTotal);
-            Assert.Equal(1210.00m, cfdi.Total);
-            Assert.Equal("6F1E2D3C-4B5A-4978-8695-A4B3C2D1E0F9", cfdi.Tfd.Uuid);
-            Assert.Equal(50.00m, cfdi.ImpuestosLocales.TotaldeTraslados);
-            Assert.Equal("ISH", cfdi.ImpuestosLocales.Traslados[0].Impuesto);
+            Assert.Equal("URE180429TM6", cfdi.Comprobante.Receptor.Rfc);
+            Assert.Equal(0m, cfdi.Total);
+            Assert.Equal("0A1B2C3D-4E5F-4A6B-8C7D-9E0F1A2B3C4D", cfdi.Tfd.Uuid);
+
+            Pagos pagos = cfdi.Complemento.Buscar<Pagos>();
+            Assert.Equal(1160.00m, pagos.Totales.MontoTotalPagos);
+
+            var fila = new IteratorInstanceStructBuilder();
+            Assert.True(fila.ReadTest(1, pagos[0], out _));
+            Assert.Equal(0, fila.PagoNumero);
+            Assert.Equal("03", fila.PagoFormaPago);
+            Assert.Equal("0123456789", fila.PagoCuentaBeneficiario);
+            Assert.Equal(1000.00m, fila.PagoIva16Base);
+            Assert.Equal(160.00m, fila.PagoIva16Importe);
+
+            Assert.True(fila.ListTest(pagos[0].DocumentosRelacionados[0], 1, out _));
+            Assert.Equal("6F1E2D3C-4B5A-4978-8695-A4B3C2D1E0F9", fila.DocumentoIdentificador);
+            Assert.Equal(0.00m, fila.DocumentoSaldoInsoluto);
+            Assert.Equal("Sí objeto de impuesto.", fila.DocumentoObjetoImpuestosDescripcion);
         }
     }
 }
