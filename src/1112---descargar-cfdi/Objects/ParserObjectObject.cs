@@ -1,5 +1,4 @@
 using DescargarCFDI.Common;
-using DescargarCFDI.Forms;
 using DescargarCFDI.Messages;
 using DescargarCFDI.Properties;
 using DescargarCFDI.Writers;
@@ -8,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Ralmero.Classes;
 using Ralmero.Common;
-using Ralmero.Interfaces;
 using DorraTix.Shared;
 using System;
 using System.Collections.Generic;
@@ -80,6 +78,7 @@ namespace DescargarCFDI.Objects
             if (a == null || b == null)
                 throw new NullReferenceException($"Debe de pasar el parámetro {nameof(a)} y {nameof(b)}, no pueden ser null.");
             this.m_ParameterStatus = b;
+            methodStatus = a as GridControl ?? new GridControl { Dock = DockStyle.Fill, Parent = a };
 
             ControlSubscription controlSubscription = new ControlSubscription(this);
 
@@ -91,6 +90,8 @@ namespace DescargarCFDI.Objects
 
             GC.SuppressFinalize(this);
         }
+
+        internal ParserObjectObject(bool a) => resolverStatus = a;
 
         internal ParserObjectObject(Control a, CustomerCreatorMessage b)
             : this(a, RecordSystemClass.CreateObject())

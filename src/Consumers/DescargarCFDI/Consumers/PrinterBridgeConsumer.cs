@@ -5,21 +5,14 @@ using DevExpress.XtraEditors;
 using DescargarCFDI.Writers;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DescargarCFDI.Extensions;
 using DevExpress.XtraGrid.Views.Base;
-using DescargarCFDI.Stubs;
 using Ralmero.Items;
 using Ralmero.Stubs;
 using Ralmero.Classes;
 using DescargarCFDI.Annotations;
-using DescargarCFDI.Reports;
-using Ralmero.Activators;
-using Ralmero.Constants;
-using Ralmero.DescargarCfdi.Data.Comun;
 using DevExpress.XtraGrid.Views.WinExplorer;
 using DorraTix.DescargarCfdi.Tabla;
 using DescargarCFDI.Objects;
-using Ralmero.Candidates;
 using Ralmero.DescargarCfdi.Data;
 using DevExpress.XtraGrid.Columns;
 using DescargarCFDI.Candidates;
@@ -151,14 +144,14 @@ namespace DescargarCFDI.Consumers
                 var oExpression = CollectExpression( args.Handle );
 
 	            if( oExpression != null )
-	                oWriters.Add( new ParserPoolWriter( oExpression ) );
+	                oWriters.Add( oExpression );
             } );
 
             // crea una instancia de la escritor por default
-            var oMapper = new ParserPoolWriter( null );
+            var oMapper = new Ralmero.DescargarCfdi.Data.ComplementoCfdi.Data();
 
             // asigna el valor predefinido
-            oMapper._Value.Title = Title();
+            oMapper.Title = Title();
 
             // agrega los valores predefinidos
             oWriters.Add( oMapper );

@@ -10,20 +10,14 @@ using Ralmero.DescargarCfdi.Data.ComplementoCfdi;
 using Ralmero.DescargarCfdi.Data;
 using Ralmero.Stubs;
 using Ralmero.Classes;
-using Ralmero.Resource;
-using Ralmero.XmlObject;
 using Ralmero.Common;
 using DescargarCFDI.Objects;
 using DescargarCFDI.Messages;
-using DescargarCFDI.Operators;
 using DescargarCFDI.Consumers;
 using DescargarCFDI.Writers;
-using Ralmero.StructureObject;
-using Ralmero.DescargarCfdi.Data.TFD;
-using Ralmero.Schemas;
+using ComplementoCfdi = Ralmero.DescargarCfdi.Data.ComplementoCfdi;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System.ComponentModel.DataAnnotations;
-using Ralmero.ElectronicDocument.Download;
 
 namespace DescargarCFDI.Candidates
 {

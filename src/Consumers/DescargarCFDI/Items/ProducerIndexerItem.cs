@@ -1,0 +1,7 @@
+namespace Ralmero.Items
+{
+    // Elemento del índice de productores que guarda PrinterBridgeConsumer.
+    internal sealed class ProducerIndexerItem
+    {
+    }
+}
