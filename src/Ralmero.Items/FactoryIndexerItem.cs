@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -21,6 +22,8 @@ namespace Ralmero.Items
             "626 - Régimen Simplificado de Confianza"
         };
 
+        private ComboBox m_Combo;
+
         internal FactoryIndexerItem() { }
 
         internal FactoryIndexerItem(Form owner) { }
@@ -30,6 +33,21 @@ namespace Ralmero.Items
             cmb.Properties.Items.Clear();
             foreach (var regimen in _Regimenes)
                 cmb.Properties.Items.Add(regimen);
+        }
+
+        // Enlaza los regímenes al combo: su SelectedValue es el régimen elegido.
+        internal void SendToCmb(ComboBox cmb)
+        {
+            m_Combo = cmb;
+            cmb.DataSource = _Regimenes;
+        }
+
+        // Selecciona en el combo el régimen con la clave dada.
+        internal void Postfix(string clave)
+        {
+            var i = string.IsNullOrEmpty(clave) ? -1 : Array.FindIndex(_Regimenes, r => r.StartsWith(clave + " "));
+            if (i >= 0)
+                m_Combo.SelectedIndex = i;
         }
     }
 }

@@ -17,6 +17,12 @@ namespace Ralmero.Common
     {
         internal string CompanyAccount { get; set; } = string.Empty;
 
+        /// <summary>Contraseña de la cuenta, cifrada con HSDES3.</summary>
+        internal string Token { get; set; } = string.Empty;
+
+        /// <summary>Clave del régimen fiscal (c_RegimenFiscal).</summary>
+        internal string Regimen { get; set; } = string.Empty;
+
         /// <summary>Pantalla que trabaja ahora con la cuenta.</summary>
         internal Control Objeto { get; private set; }
 

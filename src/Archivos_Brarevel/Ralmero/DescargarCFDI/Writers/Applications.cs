@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using DorraTix.Cryptography;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -14,6 +17,24 @@ namespace Ralmero.Common
             internal static string ComposerPath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Application.ProductName, "Layouts");
 
             internal static void ShowMessageOfInformation(string message) => XtraMessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+            /// <summary>Descifra un valor guardado con HSDES3.Encripta (p. ej. la contraseña de la cuenta).</summary>
+            internal static string DecryptValue(string value)
+            {
+                if (string.IsNullOrEmpty(value))
+                    return string.Empty;
+
+                using (var md5 = MD5.Create())
+                using (var des = TripleDES.Create())
+                {
+                    des.Key = md5.ComputeHash(Encoding.UTF8.GetBytes(HSDES3.Clave));
+                    des.Mode = CipherMode.ECB;
+                    des.Padding = PaddingMode.PKCS7;
+                    var datos = Convert.FromBase64String(value);
+                    using (var descifrador = des.CreateDecryptor())
+                        return Encoding.UTF8.GetString(descifrador.TransformFinalBlock(datos, 0, datos.Length));
+                }
+            }
         }
     }
 }
@@ -32,6 +53,12 @@ namespace Ralmero.HS
 
 namespace Ralmero.Utils
 {
+    internal static class Utils
+    {
+        /// <summary>Valor de la enumeración que nombra el texto; de "601 - General de Ley..." toma la clave "601".</summary>
+        internal static object StrToEnum(Type type, string value) => Enum.Parse(type, value.Split(new[] { " - " }, StringSplitOptions.None)[0].Trim(), true);
+    }
+
     internal static class UiMessages
     {
         internal const string InformationModulesUpdated = "El cambio se aplicará cuando se actualicen los módulos.";
