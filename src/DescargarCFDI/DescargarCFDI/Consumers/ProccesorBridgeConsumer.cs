@@ -20,6 +20,8 @@ namespace DescargarCFDI.Consumers
             PrototypeRepository.MoveDataModel();
         }
 
+        internal ProccesorBridgeConsumer(DevExpress.XtraVerticalGrid.PropertyGridControl vertical, DevExpress.XtraEditors.LabelControl label) : base(vertical, label) { }
+
         protected override void InterruptDataMock(object context)
         {
         }

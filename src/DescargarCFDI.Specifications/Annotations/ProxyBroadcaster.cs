@@ -1,0 +1,5 @@
+namespace DescargarCFDI.Annotations
+{
+    // Base de DescriptorCollection.
+    internal abstract class ProxyBroadcaster { }
+}
