@@ -1,6 +1,7 @@
 using DescargarCFDI.Lists;
 using DescargarCFDI.Wrappers;
 using Ralmero.Common;
+using Ralmero.Strategies;
 using System.Collections.Generic;
 using System.ComponentModel;
 
