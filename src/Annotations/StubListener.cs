@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DescargarCFDI.Classes;
-using DescargarCFDI.Data.Catalog;
-using DescargarCFDI.Data.Process;
 using DescargarCFDI.Producers;
 using DorraTix.ElectronicDocument.CfdiData.Util;
 using DorraTix.ElectronicDocument.Download.Parameters;
@@ -15,6 +13,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using Tipo = DescargarCFDI.Classes.Tipo;
 
 namespace DescargarCFDI.Annotations
 {

@@ -12,6 +12,15 @@ namespace DescargarCFDI
         internal static readonly Image Purchase24 = new Bitmap(24, 24);
         internal const string ConnectionQueue = "MonitorAutomatico";
     }
+
+    // Avisos y medidas de las ventanas del usuario.
+    internal static class UserParameters
+    {
+        internal static void MessageParameter(string text) => XtraMessageBox.Show(text, "Monitor automático");
+
+        /// <summary>Tamaño de la ventana, sin pasar del área de trabajo de la pantalla.</summary>
+        internal static Size ClientSize(Size size) => new Size(Math.Min(size.Width, Screen.PrimaryScreen.WorkingArea.Width), Math.Min(size.Height, Screen.PrimaryScreen.WorkingArea.Height));
+    }
 }
 
 namespace DescargarCFDI.Objects
@@ -55,8 +64,6 @@ namespace DescargarCFDI.Objects
             internal const string TokenAlert = "en espera";
             internal static class CommandFormat { internal static readonly Image Database210 = new Bitmap(24, 24); }
         }
-
-        private static class UserParameters { internal static void MessageParameter(string text) => XtraMessageBox.Show(text, "Monitor automático"); }
 
         private static class ApplicationSettings { internal static class SchemeCollection { internal const int Visitor2 = 255, Exception2 = 255, Interpreter2 = 255; } }
 
