@@ -15,6 +15,9 @@ namespace Ralmero.Items
 
         private Office m_Current;
 
+        /// <summary>Vista de CFDI (ver Account.CandidateDescriptor).</summary>
+        internal static readonly PrototypeAttr Cfdi = new PrototypeAttr();
+
         internal PrototypeAttr() { }
 
         /// <summary>La forma de descarga lo crea junto a su lista de destinos; el catálogo no depende de ella.</summary>

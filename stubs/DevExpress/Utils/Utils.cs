@@ -115,6 +115,7 @@ namespace DevExpress.Utils
         public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
         public bool ShowShadow { get; set; } = true;
         public void SetToolTip(Control c, string text) => tip.SetToolTip(c, text);
+        public System.Windows.Forms.ToolTip GetController(Control c) => tip;
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }
 }

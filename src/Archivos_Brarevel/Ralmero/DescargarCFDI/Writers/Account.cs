@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using DevExpress.XtraTab;
 
 namespace Ralmero.Common
 {
@@ -10,6 +11,13 @@ namespace Ralmero.Common
         internal static AccountDescriptor AccountDescriptor { get; set; } = new AccountDescriptor();
         internal static ConfigurationDescriptor ConfigurationDescriptor { get; } = new ConfigurationDescriptor();
         internal static StatusDescriptor StatusDescriptor { get; } = new StatusDescriptor();
+        internal static RemittanceDescriptor RemittanceDescriptor { get; } = new RemittanceDescriptor();
+
+        /// <summary>La cuenta como configuración: la pantalla de CFDI se registra en ella.</summary>
+        internal static AccountDescriptor Configuration => AccountDescriptor;
+
+        /// <summary>Vista activa de la cuenta.</summary>
+        internal static Ralmero.Items.PrototypeAttr CandidateDescriptor { get; set; }
     }
 
     /// <summary>Datos de la cuenta.</summary>
@@ -47,5 +55,23 @@ namespace Ralmero.Common
     internal class StatusDescriptor
     {
         internal bool InitialProcess { get; set; }
+        internal bool Cargando { get; set; }
+        internal bool CargandoInformacion { get; set; }
+        internal bool AutoCommit { get; set; }
+        internal int RegistryCount { get; set; }
+
+        /// <summary>Qué cuenta se toma como CFDI a procesar.</summary>
+        internal CfdiTrigger Trigger { get; set; }
+
+        /// <summary>Pestaña nueva para mostrar una vista de CFDI.</summary>
+        internal XtraTabPage NewTabPage() => new XtraTabPage();
+    }
+
+    internal enum CfdiTrigger { Datatable, Xml, Invalid, Information }
+
+    /// <summary>Entrega (remesa) en curso.</summary>
+    internal class RemittanceDescriptor
+    {
+        internal int CfdisAEntregar { get; set; }
     }
 }

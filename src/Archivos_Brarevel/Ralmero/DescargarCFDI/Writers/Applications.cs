@@ -16,6 +16,10 @@ namespace Ralmero.Common
             /// <summary>Carpeta de los diseños (layouts) guardados de las pantallas.</summary>
             internal static string ComposerPath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Application.ProductName, "Layouts");
 
+            /// <summary>Pantalla de CFDI abierta y filtro que muestra.</summary>
+            internal static Control GlobalWrite { get; set; }
+            internal static string Filter { get; set; }
+
             internal static void ShowMessageOfInformation(string message) => XtraMessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             /// <summary>Descifra un valor guardado con HSDES3.Encripta (p. ej. la contraseña de la cuenta).</summary>
