@@ -18,7 +18,7 @@ namespace DescargarCFDI.Specifications
         private readonly DateEdit _InitializerSerializer;
         private readonly DateTime m_RegSerializer = new DateTime(2015, 04, 29, 19, 21, 0);
         private readonly DateTime _ObjectSerializer = DateTime.Now;
-        private readonly DorraTix.Shared.Math mapperSerializer = null;
+        private readonly DorraTix.Shared.Math mapperSerializer = new DorraTix.Shared.Math();
 
 
         private void CreateTokenizer(IEnumerable<DateEdit> a)

@@ -13,13 +13,10 @@ using DorraTix.ElectronicDocument.CfdiData.Estructura;
 
 using DescargarCFDI.Consumers;
 
-using ComasUri = DescargarCFDI.Lists.ComasColumnaRepository;
 using DocumentoOption = DorraTix.ElectronicDocument.CfdiData.Documento;
 using ComprobanteOption = DorraTix.ElectronicDocument.CfdiData.Estructura.Comprobante;
 using ConceptoOption = DorraTix.ElectronicDocument.Download.Parameters.Concepto;
 using ComplementoOption = DorraTix.ElectronicDocument.Download.Parameters.Complemento;
-using DataTableEnumer = DescargarCFDI.Enumer.MailMessageRepository;
-using RelacionadoAdenda = DescargarCFDI.Items.ConsumerSchemaItem.DrawArgument;
 
 namespace DescargarCFDI.Models
 {
