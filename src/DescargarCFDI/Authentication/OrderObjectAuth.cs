@@ -23,7 +23,7 @@ namespace Ralmero.Authentication
     /// <summary>
     ///   Dialogo de autenticación de la aplicación
     /// </summary>
-    internal sealed class OrderObjectAuth : DevExpress.XtraBars.ToolbarForm.ToolbarForm
+    internal sealed partial class OrderObjectAuth : DevExpress.XtraBars.ToolbarForm.ToolbarForm
     {
         private readonly IReadOnlyDictionary<string, string> _PolicyAttribute;
         private readonly IReadOnlyDictionary<string, string> _PoolAttribute;
@@ -255,6 +255,7 @@ namespace Ralmero.Authentication
         private OrderObjectAuth()
             : base()
         {
+            InitializeComponent();
             _PolicyAttribute = PrintFactory();
             _SingletonAttribute = ResolveFactory();
             m_ClientAttribute = LoginFactory();
