@@ -1,6 +1,6 @@
 // Sustituto (stand-in) de espacios de nombres de DevExpress que src importa con `using` sin usar ningún tipo suyo:
 // DevExpress.Utils.Extensions, .Utils.ToolTip, .CodeParser, .XtraState, .Data.PivotGrid, .Data.Filtering,
-// .Data.Summary, .XtraEditors.CodedUISupport y .XtraEditors.Popup. Un espacio de nombres sólo existe si contiene un tipo;
+// .Data.Summary, .XtraEditors.CodedUISupport, .XtraEditors.Popup, .XtraBars.Docking y .XtraBars.ViewInfo. Un espacio de nombres sólo existe si contiene un tipo;
 // bastan tipos internos vacíos (no visibles desde src).
 namespace DevExpress.Utils.Extensions { internal static class NamespaceMarker { } }
 namespace DevExpress.Utils.ToolTip { internal static class NamespaceMarker { } }
@@ -11,3 +11,5 @@ namespace DevExpress.Data.Filtering { internal static class NamespaceMarker { } 
 namespace DevExpress.Data.Summary { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.CodedUISupport { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.Popup { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraBars.Docking { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraBars.ViewInfo { internal static class NamespaceMarker { } }

@@ -3,33 +3,24 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonForm : Form
-    {
-        public RibbonControl Ribbon { get; set; }
-        public RibbonStatusBar StatusBar { get; set; }
-    }
+    public class RibbonForm : Form { }
 
     public class RibbonControl : TabControl
     {
         public RibbonControl() { Dock = DockStyle.Top; Height = 120; }
-        public TabPageCollection Pages => TabPages;
     }
 
-    public class RibbonPage : TabPage
-    {
-        public ControlCollection Groups => Controls;
-    }
+    public class RibbonPage : TabPage { }
 
     public class RibbonPageGroup : ToolStrip
     {
-        public RibbonPageGroup() { Dock = DockStyle.Left; GripStyle = ToolStripGripStyle.Hidden; ItemLinks = new BarItemLinkCollection(this); }
-        public BarItemLinkCollection ItemLinks { get; }
+        public RibbonPageGroup() { Dock = DockStyle.Left; GripStyle = ToolStripGripStyle.Hidden; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 
     public class RibbonStatusBar : StatusStrip
     {
-        public RibbonStatusBar() { ItemLinks = new BarItemLinkCollection(this); }
-        public BarItemLinkCollection ItemLinks { get; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 
     public class ApplicationMenu : PopupMenu { }

@@ -17,9 +17,7 @@ namespace DevExpress.XtraBars.ToolbarForm
 
     public class ToolbarFormControl : ToolStrip
     {
-        public ToolbarFormControl() { TitleItemLinks = new BarItemLinkCollection(this); }
         public ToolbarFormManager Manager { get; set; }
         public ToolbarForm ToolbarForm { get; set; }
-        public BarItemLinkCollection TitleItemLinks { get; }
     }
 }
