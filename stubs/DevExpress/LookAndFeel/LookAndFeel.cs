@@ -14,7 +14,6 @@ namespace DevExpress.LookAndFeel
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
         UserLookAndFeel Active => UseDefaultLookAndFeel && this != Default ? Default : this;
-        public string SkinName { get => Active.skin; set => SetSkinStyle(value); }
         public string ActiveSkinName => Active.skin;
         public void SetSkinStyle(string skinName) => SetSkinStyle(skinName, "");
         public void SetSkinStyle(string skinName, string paletteName)
@@ -30,7 +29,6 @@ namespace DevExpress.LookAndFeel
     public class DefaultLookAndFeel : System.ComponentModel.Component
     {
         public DefaultLookAndFeel() { }
-        public DefaultLookAndFeel(System.ComponentModel.IContainer c) { c.Add(this); }
     }
 
     public static class LookAndFeelHelper
@@ -45,7 +43,7 @@ namespace DevExpress.LookAndFeel
 
 namespace DevExpress.Skins
 {
-    public interface ISkinProvider { string SkinName { get; } }
+    public interface ISkinProvider { }
 
     public class SkinManager
     {
@@ -53,7 +51,6 @@ namespace DevExpress.Skins
         public static bool FormSkinsEnabled { get; private set; }
         public static void EnableFormSkins() => FormSkinsEnabled = true;
         readonly List<string> skins = new List<string> { "DevExpress Style", "DevExpress Dark Style", "Office 2019 Colorful", "Office 2019 Black", "Office 2019 White", "Office 2019 Dark Gray", "The Bezier", "Basic", "WXI", "Visual Studio 2013 Blue", "Visual Studio 2013 Dark", "Visual Studio 2013 Light" };
-        public IList<string> Skins => skins;
         internal void Register(IEnumerable<string> names) { foreach (var n in names) if (!skins.Contains(n)) skins.Add(n); }
         // Nombre con la grafía registrada; null si el skin no está registrado.
         internal string Resolve(string name) => skins.Find(s => string.Equals(s, name, StringComparison.OrdinalIgnoreCase));

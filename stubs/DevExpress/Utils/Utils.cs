@@ -9,8 +9,8 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum VertAlignment { Default, Center, Bottom }
+    public enum FormatType { None, Numeric }
 
     public class TextOptions
     {
@@ -25,7 +25,6 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
         public bool HighPriority { get; set; }
     }
 
@@ -42,14 +41,6 @@ namespace DevExpress.Utils
         public Color BackColor { get => back; set { back = value; Options.UseBackColor = !value.IsEmpty; Raise(); } }
         public Color BorderColor { get => border; set { border = value; Options.UseBorderColor = !value.IsEmpty; Raise(); } }
         public LinearGradientMode GradientMode { get; set; }
-        public Image Image { get; set; }
-        public void Assign(AppearanceObject a)
-        {
-            font = a.font; fore = a.fore; back = a.back; border = a.border; GradientMode = a.GradientMode; Image = a.Image;
-            TextOptions.HAlignment = a.TextOptions.HAlignment; TextOptions.VAlignment = a.TextOptions.VAlignment;
-            Options.UseFont = a.Options.UseFont; Options.UseForeColor = a.Options.UseForeColor; Options.UseBackColor = a.Options.UseBackColor;
-            Options.UseBorderColor = a.Options.UseBorderColor; Options.UseTextOptions = a.Options.UseTextOptions; Raise();
-        }
         // Aplica a un control WinForms lo que se ha fijado.
         public void ApplyTo(Control c)
         {
@@ -84,18 +75,13 @@ namespace DevExpress.Utils
     public class ToolTipItem : BaseToolTipItem
     {
         public string Text { get; set; }
-        public Image Image { get; set; }
-        public Svg.SvgImage SvgImage { get; set; }
     }
-    public class ToolTipTitleItem : ToolTipItem { }
-    public class ToolTipSeparatorItem : BaseToolTipItem { }
 
     public class ToolTipItemCollection : List<BaseToolTipItem> { }
 
     public class SuperToolTip
     {
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
-        public bool IsEmpty => Items.Count == 0;
         // Texto plano equivalente: títulos y textos en líneas.
         public override string ToString()
         {
@@ -114,7 +100,6 @@ namespace DevExpress.Utils
         public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
         public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
         public bool ShowShadow { get; set; } = true;
-        public void SetToolTip(Control c, string text) => tip.SetToolTip(c, text);
         public System.Windows.Forms.ToolTip GetController(Control c) => tip;
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }

@@ -7,23 +7,18 @@ using System.Drawing;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Ellipsis, Close, Right, Left, Up, Down, OK, Plus, Minus, Undo, Redo, Delete, Search, Clear, Separator, Combo, SpinUp, SpinDown, SpinLeft, SpinRight, DropDown }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum BorderStyles { Default, NoBorder, Flat, HotFlat, UltraFlat, Style3D }
+    public enum ButtonPredefines { Glyph, Ellipsis, Close, Right, Left, Up, Down, OK, Plus, Minus, Delete, Search, Clear, Combo, SpinUp, DropDown }
 
     public class EditorButton
     {
         public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public EditorButton(ButtonPredefines kind, string caption) : this(kind) { Caption = caption; }
         public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
         public string Caption { get; set; } = "";
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
-        public string ToolTip { get; set; } = "";
-        public Utils.SuperToolTip SuperTip { get; set; }
         public Image Image { get; set; }
-        public object Tag { get; set; }
         public int Index { get; internal set; }
         // Texto que se pinta en el botón WinForms que lo representa.
         internal string Glyph => Caption.Length > 0 ? Caption : Kind switch
@@ -42,7 +37,6 @@ namespace DevExpress.XtraEditors.Controls
         protected override void RemoveItem(int i) { base.RemoveItem(i); Changed(); }
         protected override void SetItem(int i, EditorButton b) { base.SetItem(i, b); Changed(); }
         protected override void ClearItems() { base.ClearItems(); Changed(); }
-        public void AddRange(EditorButton[] bs) { foreach (var b in bs) Add(b); }
         void Changed() { for (int i = 0; i < Count; i++) this[i].Index = i; CollectionChanged?.Invoke(this, EventArgs.Empty); }
     }
 
@@ -72,24 +66,18 @@ namespace DevExpress.XtraEditors.Controls
     public class ComboBoxItemCollection : Collection<object>
     {
         public event EventHandler CollectionChanged;
-        int updates;
-        public void BeginUpdate() => updates++;
-        public void EndUpdate() { if (--updates <= 0) { updates = 0; CollectionChanged?.Invoke(this, EventArgs.Empty); } }
-        public void AddRange(object[] items) { BeginUpdate(); foreach (var i in items) Add(i); EndUpdate(); }
         protected override void InsertItem(int i, object o) { base.InsertItem(i, o); Raise(); }
         protected override void RemoveItem(int i) { base.RemoveItem(i); Raise(); }
         protected override void ClearItems() { base.ClearItems(); Raise(); }
-        void Raise() { if (updates == 0) CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        void Raise() => CollectionChanged?.Invoke(this, EventArgs.Empty);
     }
 
     public class ImageComboBoxItem
     {
         public ImageComboBoxItem() { }
         public ImageComboBoxItem(string description, object value) { Description = description; Value = value; }
-        public ImageComboBoxItem(string description, object value, int imageIndex) : this(description, value) { ImageIndex = imageIndex; }
         public string Description { get; set; }
         public object Value { get; set; }
-        public int ImageIndex { get; set; } = -1;
         public override string ToString() => Description;
     }
 
@@ -106,7 +94,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan }
+    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx }
 
     public class MaskProperties
     {

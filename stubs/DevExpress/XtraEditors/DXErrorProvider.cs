@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
+    public enum ErrorType { }
     public enum ValidationMode { Default, Auto, Manual }
     public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
     public enum CompareControlOperator { None, Equals, NotEquals, Less, Greater, GreaterOrEqual, LessOrEqual }
@@ -17,7 +17,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public abstract class ValidationRuleBase
     {
         public string ErrorText { get; set; } = "";
-        public ErrorType ErrorType { get; set; } = ErrorType.Default;
         public abstract bool Validate(Control control, object value);
     }
 
@@ -41,8 +40,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         public ConditionValidationRule() { }
         public ConditionValidationRule(string ruleName, ConditionOperator op) { Name = ruleName; ConditionOperator = op; }
-        public ConditionValidationRule(string ruleName, ConditionOperator op, object value1) : this(ruleName, op) { Value1 = value1; }
-        public ConditionValidationRule(string ruleName, ConditionOperator op, object value1, object value2) : this(ruleName, op, value1) { Value2 = value2; }
         public string Name { get; set; }
         public ConditionOperator ConditionOperator { get; set; }
         public object Value1 { get; set; }
@@ -104,10 +101,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public class DXValidationProvider : Component
     {
         readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
-        readonly List<Control> invalid = new List<Control>();
         readonly ErrorProvider icons = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
         public DXValidationProvider() { }
-        public DXValidationProvider(IContainer c) { c.Add(this); }
         public ValidationMode ValidationMode { get; set; } = ValidationMode.Default;
         public void SetValidationRule(Control control, ValidationRuleBase rule)
         {
@@ -138,19 +133,15 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 RemoveControlError(control);
                 return true;
             }
-            if (!invalid.Contains(control)) invalid.Add(control);
             icons.SetError(control, rule.ErrorText);
             if (control is BaseEdit be) be.ErrorText = rule.ErrorText;
             return false;
         }
-        public IList<Control> GetInvalidControls() => invalid.ToList();
         public void RemoveControlError(Control control)
         {
-            invalid.Remove(control);
             icons.SetError(control, "");
             if (control is BaseEdit be) be.ErrorText = "";
         }
-        public void ClearIconAndErrors() { foreach (var c in invalid.ToList()) RemoveControlError(c); }
         protected override void Dispose(bool disposing) { if (disposing) icons.Dispose(); base.Dispose(disposing); }
     }
 }

@@ -24,19 +24,10 @@ namespace DevExpress.XtraEditors.Calendar
 
 namespace DevExpress.XtraEditors
 {
-    public interface IStyleController { AppearanceObject Appearance { get; } }
+    // src sólo lo usa como tipo de StyleController (que ningún control aplica).
+    public interface IStyleController { }
 
-    public class BaseControl : Control
-    {
-        string toolTip = ""; SuperToolTip superTip;
-        public string ToolTip { get => toolTip; set { toolTip = value ?? ""; ApplyTip(); } }
-        public SuperToolTip SuperTip { get => superTip; set { superTip = value; ApplyTip(); } }
-        public ToolTipController ToolTipController { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        IStyleController style;
-        public IStyleController StyleController { get => style; set { style = value; value?.Appearance.ApplyTo(this); } }
-        void ApplyTip() => (ToolTipController ?? ToolTipController.DefaultController).SetToolTip(this, superTip != null && !superTip.IsEmpty ? superTip.ToString() : toolTip);
-    }
+    public class BaseControl : Control { }
 
     // Editor base: guarda EditValue, lo muestra en el control interno y lo actualiza cuando el usuario edita.
     public class BaseEdit : BaseControl
@@ -70,7 +61,6 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public string ErrorText { get; set; } = "";
-        public bool ReadOnly { get => props.ReadOnly; set => props.ReadOnly = value; }
         public virtual object EditValue
         {
             get => editValue;
@@ -104,7 +94,6 @@ namespace DevExpress.XtraEditors
             ShowValue();
         }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Inner != null && Inner.CanFocus && props.AllowFocused) Inner.Focus(); }
-        public virtual void SelectAll() { }
     }
 
     public class TextEdit : BaseEdit
@@ -121,11 +110,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         // Convierte el texto escrito en el valor del editor; el TextEdit guarda el texto tal cual.
         protected virtual object TextToValue(string text) => text;
-        public int SelectionStart { get => Box.SelectionStart; set => Box.SelectionStart = value; }
-        public int SelectionLength { get => Box.SelectionLength; set => Box.SelectionLength = value; }
-        public string SelectedText { get => Box.SelectedText; set => Box.SelectedText = value; }
-        public override void SelectAll() => Box.SelectAll();
-        public void Clear() => EditValue = null;
         protected override void ApplyProperties()
         {
             var p = Properties;
@@ -146,7 +130,6 @@ namespace DevExpress.XtraEditors
     {
         public MemoEdit() { Box.Multiline = true; Box.AcceptsReturn = true; Box.ScrollBars = ScrollBars.Vertical; Height = 96; }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
-        public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
     }
 
     // Caja de texto con botones a la derecha (uno por EditorButton de Properties.Buttons).
@@ -170,7 +153,6 @@ namespace DevExpress.XtraEditors
                 strip.Controls.Add(w);
             }
         }
-        public void PerformClick(EditorButton b) { OnButtonPressed(b); OnButtonClick(b); }
         protected virtual void OnButtonPressed(EditorButton b)
         {
             var a = new ButtonPressedEventArgs(b);
@@ -184,7 +166,6 @@ namespace DevExpress.XtraEditors
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
-            if (Properties.TextEditStyle != TextEditStyles.Standard) Box.ReadOnly = true;
             if (strip != null) BuildButtons();
         }
     }
@@ -371,7 +352,6 @@ namespace DevExpress.XtraEditors
     public class CalcEdit : PopupBaseEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCalcEdit();
-        public new RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)base.Properties;
         public decimal Value { get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); set => EditValue = value; }
         protected override object TextToValue(string text) => decimal.TryParse(text, System.Globalization.NumberStyles.Any, null, out var d) ? (object)d : string.IsNullOrWhiteSpace(text) ? null : EditValue;
         protected override Control CreatePopupControl()

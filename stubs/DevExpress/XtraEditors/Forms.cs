@@ -11,12 +11,12 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum FormBorderEffect { Default, None, Shadow, Glow }
-    public enum ColumnFilterPopupMode { Default, Classic, Excel }
-    public enum FilterCriteriaDisplayStyle { Default, Text, Visual }
-    public enum PopupAnimation { Default, None, Fade, Slide, SystemDefault }
-    public enum FindPanelBehavior { Default, Search, Filter }
+    public enum LabelAutoSizeMode { Default, None, Vertical }
+    public enum FormBorderEffect { }
+    public enum ColumnFilterPopupMode { Excel }
+    public enum FilterCriteriaDisplayStyle { Visual }
+    public enum PopupAnimation { Fade }
+    public enum FindPanelBehavior { Filter }
 
     public static class WindowsFormsSettings
     {
@@ -33,26 +33,13 @@ namespace DevExpress.XtraEditors
         public XtraForm() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public FormBorderEffect FormBorderEffect { get; set; }
-        string Skins.ISkinProvider.SkinName => LookAndFeel.ActiveSkinName;
-        Skins.XtraForm.FormPainter painter;
-        // Pintor del borde; las subclases lo sustituyen.
+        // Pintor del borde; las subclases lo sustituyen (sin motor de skins nadie lo pide).
         protected virtual Skins.XtraForm.FormPainter CreateFormBorderPainter() => new Skins.XtraForm.FormPainter(this, this);
-        public Skins.XtraForm.FormPainter FormPainter => painter ?? (painter = CreateFormBorderPainter());
     }
 
     public class XtraUserControl : UserControl
     {
         public XtraUserControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-    }
-
-    // Guarda una apariencia común que se aplica a los controles que la usan.
-    public class StyleController : Component, IStyleController
-    {
-        public StyleController() { }
-        public StyleController(IContainer c) { c.Add(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -68,7 +55,6 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode { get => mode; set { mode = value; AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; } }
         public bool AllowHtmlString { get; set; }
         public IStyleController StyleController { get; set; }
-        public SuperToolTip SuperTip { get; set; }
         public event HyperlinkClickEventHandler HyperlinkClick;
         void ApplyAppearance()
         {
@@ -105,7 +91,6 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get => style; set { style = value; FlatStyle = value == BorderStyles.Flat || value == BorderStyles.UltraFlat || value == BorderStyles.HotFlat || value == BorderStyles.NoBorder ? FlatStyle.Flat : FlatStyle.Standard; if (value == BorderStyles.NoBorder) FlatAppearance.BorderSize = 0; } }
         public bool AutoWidthInLayoutControl { get; set; }
         public IStyleController StyleController { get; set; }
-        public SuperToolTip SuperTip { get; set; }
     }
 
     public class PanelControl : Panel, ISupportInitialize
@@ -120,21 +105,14 @@ namespace DevExpress.XtraEditors
 
     public class SidePanel : Panel { }
 
-    public class SplitContainerControl : SplitContainer
-    {
-        public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
-        public int SplitterPosition { get => SplitterDistance; set => SplitterDistance = value; }
-    }
+    public class SplitContainerControl : SplitContainer { }
 
     public class CheckedListBoxControl : CheckedListBox
     {
         public CheckedListBoxControl() { CheckOnClick = true; }
     }
 
-    public class ProgressBarControl : ProgressBar
-    {
-        public int Position { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
-    }
+    public class ProgressBarControl : ProgressBar { }
 
     public class MarqueeProgressBarControl : ProgressBar
     {
@@ -153,14 +131,8 @@ namespace DevExpress.XtraEditors
         public static bool AllowCustomLookAndFeel { get; set; }
         // Se dispara antes de mostrar un mensaje; si se cancela no se muestra y devuelve None.
         public static event EventHandler<XtraMessageBoxLoadArgs> Load;
-        public static DialogResult Show(string text) => Show(null, text, "", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
         public static DialogResult Show(string text, string caption) => Show(null, text, caption, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons b) => Show(null, text, caption, b, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
         public static DialogResult Show(string text, string caption, MessageBoxButtons b, MessageBoxIcon i) => Show(null, text, caption, b, i, MessageBoxDefaultButton.Button1);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons b, MessageBoxIcon i, MessageBoxDefaultButton d) => Show(null, text, caption, b, i, d);
-        public static DialogResult Show(IWin32Window owner, string text) => Show(owner, text, "", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
-        public static DialogResult Show(IWin32Window owner, string text, string caption) => Show(owner, text, caption, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons b, MessageBoxIcon i) => Show(owner, text, caption, b, i, MessageBoxDefaultButton.Button1);
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons b, MessageBoxIcon i, MessageBoxDefaultButton d)
         {
             var a = new XtraMessageBoxLoadArgs(text, caption);
@@ -173,30 +145,6 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors
 {
-    public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual }
-
-    // Regla de formato por valor: la rejilla aplica Appearance a las celdas que cumplen la condición.
-    public class FormatConditionRuleValue
-    {
-        public FormatCondition Condition { get; set; }
-        public object Value1 { get; set; }
-        public object Value2 { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool IsFit(object value)
-        {
-            int c(object v) => value is IComparable a && v != null ? a.CompareTo(Convert.ChangeType(v, value.GetType())) : string.Compare(value?.ToString(), v?.ToString(), StringComparison.Ordinal);
-            switch (Condition)
-            {
-                case FormatCondition.Equal: return c(Value1) == 0;
-                case FormatCondition.NotEqual: return c(Value1) != 0;
-                case FormatCondition.Less: return c(Value1) < 0;
-                case FormatCondition.Greater: return c(Value1) > 0;
-                case FormatCondition.LessOrEqual: return c(Value1) <= 0;
-                case FormatCondition.GreaterOrEqual: return c(Value1) >= 0;
-                case FormatCondition.Between: return c(Value1) >= 0 && c(Value2) <= 0;
-                case FormatCondition.NotBetween: return c(Value1) < 0 || c(Value2) > 0;
-                default: return false;
-            }
-        }
-    }
+    // Regla de formato por valor: src sólo la nombra en la firma de un método que no la usa.
+    public class FormatConditionRuleValue { }
 }

@@ -28,8 +28,6 @@ namespace DevExpress.XtraEditors.Repository
         public event ConvertEditValueEventHandler FormatEditValue;
         public event ConvertEditValueEventHandler ParseEditValue;
         public BaseEdit OwnerEdit { get; internal set; }
-        public string Name { get; set; }
-        public object Tag { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public bool ReadOnly { get => readOnly; set { readOnly = value; OnPropertiesChanged(); } }
@@ -72,7 +70,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        TextEditStyles style;
         public RepositoryItemButtonEdit()
         {
             Buttons.Add(new EditorButton(DefaultButtonKind));
@@ -80,7 +77,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         protected virtual ButtonPredefines DefaultButtonKind => ButtonPredefines.Ellipsis;
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
-        public TextEditStyles TextEditStyle { get => style; set { style = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
@@ -122,9 +118,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemCheckedComboBoxEdit() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; } = "";
-        public string ValueMember { get; set; } = "";
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
@@ -200,9 +193,5 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(object value) => "";
     }
 
-    public class RepositoryItemZoomTrackBar : RepositoryItem
-    {
-        public int Minimum { get; set; }
-        public int Maximum { get; set; } = 10;
-    }
+    public class RepositoryItemZoomTrackBar : RepositoryItem { }
 }

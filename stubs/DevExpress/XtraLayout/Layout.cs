@@ -30,10 +30,7 @@ namespace DevExpress.XtraLayout
 {
     public class OptionsTableLayoutItem
     {
-        public int ColumnIndex { get; set; }
-        public int RowIndex { get; set; }
         public int ColumnSpan { get; set; } = 1;
-        public int RowSpan { get; set; } = 1;
     }
 
     public abstract class BaseLayoutItem : Component, ISupportInitialize
@@ -48,7 +45,6 @@ namespace DevExpress.XtraLayout
         public Size Size { get => size; set { size = value; Changed(); } }
         public int Width { get => size.Width; set => Size = new Size(value, size.Height); }
         public int Height { get => size.Height; set => Size = new Size(size.Width, value); }
-        public Rectangle Bounds => new Rectangle(location, size);
         public Size TextSize { get; set; }
         public bool TextVisible { get => textVisible; set { textVisible = value; Changed(); } }
         public LayoutVisibility Visibility { get => visibility; set { visibility = value; Changed(); } }
@@ -124,7 +120,6 @@ namespace DevExpress.XtraLayout
         readonly LayoutGroup group;
         internal LayoutItemCollection(LayoutGroup g) { group = g; }
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
-        public BaseLayoutItem FindByName(string name) => this.FirstOrDefault(i => i.Name == name);
         protected override void InsertItem(int index, BaseLayoutItem item)
         {
             item.Parent = group; base.InsertItem(index, item);
@@ -181,7 +176,6 @@ namespace DevExpress.XtraLayout
         LayoutControlGroup root;
         int updates;
         public LayoutControl() { Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, TextVisible = false }; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool EnableDragWithMouseLeftButton { get; set; }
         public LayoutControlGroup Root { get => root; set { root = value; value?.SetOwner(this); PerformLayout(); } }
         // Todos los elementos del árbol, como la colección Items del original.
