@@ -1,6 +1,6 @@
 // Sustituto (stand-in) de DevExpress.Pdf (DevExpress.Pdf.Core): procesador y documento PDF.
-// Lee del archivo sólo lo que puede leerse sin motor PDF: el título del diccionario /Info y el
-// número de páginas (objetos /Type /Page), también dentro de flujos de objetos Flate. No renderiza ni descifra.
+// Lee del archivo sólo lo que puede leerse sin motor PDF: el título del diccionario /Info, también
+// dentro de flujos de objetos Flate. No renderiza ni descifra.
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -15,7 +15,6 @@ namespace DevExpress.Pdf
         readonly string raw;
 
         public string Title { get; }
-        internal int PageCount { get; }
 
         internal PdfDocument(Stream stream)
         {
@@ -24,7 +23,6 @@ namespace DevExpress.Pdf
             raw = Latin1.GetString(ms.ToArray());
             if (raw.IndexOf("%PDF-", 0, Math.Min(raw.Length, 1024), StringComparison.Ordinal) < 0) throw new InvalidDataException("El archivo no es un documento PDF.");
             raw += ExpandObjectStreams();
-            PageCount = Regex.Matches(raw, @"/Type\s*/Page(?![A-Za-z])").Count;
             var info = Regex.Match(raw, @"/Info\s+(\d+)\s+(\d+)\s+R", RegexOptions.RightToLeft);
             if (info.Success && raw.IndexOf("/Encrypt", StringComparison.Ordinal) < 0)
             {

@@ -10,14 +10,11 @@ using System.Text.RegularExpressions;
 namespace DevExpress.Spreadsheet
 {
     public enum DocumentFormat { Undefined, Xlsx, Xls, Csv }
-    public enum SpreadsheetHorizontalAlignment { General, Left, Center, Right }
+    public enum SpreadsheetHorizontalAlignment { General, Right }
     public enum BorderLineStyle { None, Thin }
     public enum UnderlineType { None, Single }
 
-    public class EncryptedFilePasswordRequestEventArgs : EventArgs
-    {
-        public string Password { get; set; }
-    }
+    public class EncryptedFilePasswordRequestEventArgs : EventArgs { }
 
     public class Workbook
     {

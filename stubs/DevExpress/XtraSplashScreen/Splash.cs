@@ -14,19 +14,12 @@ namespace DevExpress.XtraSplashScreen
         public SplashScreen() { FormBorderStyle = FormBorderStyle.None; StartPosition = FormStartPosition.CenterScreen; ShowInTaskbar = false; }
     }
 
-    public class OverlayWindowCustomDrawContext
-    {
-        public OverlayWindowCustomDrawContext(Graphics g, Rectangle bounds) { Graphics = g; Bounds = bounds; }
-        public Graphics Graphics { get; }
-        public Rectangle Bounds { get; }
-        public bool Handled { get; set; }
-    }
+    // Capa de dibujo: src sólo la subclasifica con un Draw vacío y nadie la muestra.
+    public class OverlayWindowCustomDrawContext { }
 
-    // Pinta sobre una capa; las subclases redefinen Draw.
     public abstract class OverlayWindowPainterBase
     {
         protected abstract void Draw(OverlayWindowCustomDrawContext context);
-        public void Paint(Graphics g, Rectangle bounds) => Draw(new OverlayWindowCustomDrawContext(g, bounds));
     }
 
     public class SplashScreenManager : IDisposable
@@ -44,7 +37,6 @@ namespace DevExpress.XtraSplashScreen
         }
         public SplashScreenManager(Type splashFormType, bool useFadeIn, bool useFadeOut, ParentFormState parentState) : this(Form.ActiveForm, splashFormType, useFadeIn, useFadeOut, parentState) { }
         bool IsSplashFormVisible => form != null && !form.IsDisposed;
-        public static void ShowForm(Type type) => ShowForm(null, type, false, false);
         public static void ShowForm(Type type, bool useFadeIn, bool useFadeOut) => ShowForm(null, type, useFadeIn, useFadeOut);
         public static void ShowForm(Form parent, Type type, bool useFadeIn, bool useFadeOut)
         {
@@ -102,13 +94,11 @@ namespace DevExpress.XtraWaitForm
         public ProgressPanel() { Controls.Add(bar); Controls.Add(description); Controls.Add(caption); Caption = "Loading"; Description = "Please Wait..."; }
         public string Caption { get => caption.Text; set => caption.Text = value; }
         public string Description { get => description.Text; set => description.Text = value; }
-        public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
     }
 
     public class WaitForm : XtraSplashScreen.SplashScreen
     {
         public virtual void SetCaption(string caption) { foreach (var p in Panels()) p.Caption = caption; }
-        public virtual void SetDescription(string description) { foreach (var p in Panels()) p.Description = description; }
         System.Collections.Generic.IEnumerable<ProgressPanel> Panels()
         {
             var stack = new System.Collections.Generic.Stack<Control>(); stack.Push(this);

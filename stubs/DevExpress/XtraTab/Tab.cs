@@ -25,8 +25,6 @@ namespace DevExpress.XtraTab
     {
         TabControl home; int homeIndex;
         public XtraTabPage() { }
-        public XtraTabPage(string text) : base(text) { }
-        public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
         public bool PageVisible
         {
             get => home == null;
@@ -69,11 +67,7 @@ namespace DevExpress.XtraTab
 
 namespace DevExpress.XtraTab.ViewInfo
 {
-    public class CustomHeaderButtonEventArgs : EventArgs
-    {
-        public CustomHeaderButtonEventArgs(XtraEditors.Controls.EditorButton button, XtraTabPage activePage) { Button = button; ActivePage = activePage; }
-        public XtraEditors.Controls.EditorButton Button { get; }
-        public XtraTabPage ActivePage { get; }
-    }
+    // src sólo nombra estos argumentos en manejadores sin cuerpo.
+    public class CustomHeaderButtonEventArgs : EventArgs { }
     public delegate void CustomHeaderButtonEventHandler(object sender, CustomHeaderButtonEventArgs e);
 }
