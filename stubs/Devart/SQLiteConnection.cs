@@ -10,8 +10,6 @@ namespace Devart.Data.SQLite
     {
         private readonly SqliteConnection m_Inner;
 
-        public SQLiteConnection() : this(null) { }
-
         public SQLiteConnection(string connectionString)
         {
             m_Inner = new SqliteConnection(connectionString);

@@ -26,10 +26,7 @@ namespace DevExpress.LookAndFeel
         }
     }
 
-    public class DefaultLookAndFeel : System.ComponentModel.Component
-    {
-        public DefaultLookAndFeel() { }
-    }
+    public class DefaultLookAndFeel : System.ComponentModel.Component { }
 
     public static class LookAndFeelHelper
     {

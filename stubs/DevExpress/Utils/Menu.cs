@@ -11,7 +11,6 @@ namespace DevExpress.Utils.Menu
         public DXMenuItem() { }
         public DXMenuItem(string caption) { Caption = caption; }
         public DXMenuItem(string caption, EventHandler click) : this(caption) { if (click != null) Click += click; }
-        public DXMenuItem(string caption, EventHandler click, Image image) : this(caption, click) { Image = image; }
         public string Caption { get; set; }
         public Image Image { get; set; }
         public bool Enabled { get; set; } = true;
@@ -31,7 +30,6 @@ namespace DevExpress.Utils.Menu
     public class DXSubMenuItem : DXMenuItem
     {
         public DXSubMenuItem() { }
-        public DXSubMenuItem(string caption) : base(caption) { }
         public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
         internal override ToolStripItem ToToolStrip()
         {

@@ -27,7 +27,6 @@ namespace DevExpress.XtraBars
     {
         public event ItemClickEventHandler ItemClick;
         public string Caption { get; set; }
-        public bool Enabled { get; set; } = true;
         public BarItemVisibility Visibility { get; set; }
         public string Category { get; set; }
         public object Tag { get; set; }
@@ -53,10 +52,7 @@ namespace DevExpress.XtraBars
 
     public class BarStaticItem : BarItem { }
 
-    public class BarSubItem : BarItem
-    {
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-    }
+    public class BarSubItem : BarItem { }
 
     public class BarEditItem : BarItem { }
 

@@ -5,23 +5,13 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonForm : Form { }
 
-    public class RibbonControl : TabControl
-    {
-        public RibbonControl() { Dock = DockStyle.Top; Height = 120; }
-    }
+    public class RibbonControl : TabControl { }
 
     public class RibbonPage : TabPage { }
 
-    public class RibbonPageGroup : ToolStrip
-    {
-        public RibbonPageGroup() { Dock = DockStyle.Left; GripStyle = ToolStripGripStyle.Hidden; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-    }
+    public class RibbonPageGroup : ToolStrip { }
 
-    public class RibbonStatusBar : StatusStrip
-    {
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-    }
+    public class RibbonStatusBar : StatusStrip { }
 
     public class ApplicationMenu : PopupMenu { }
 

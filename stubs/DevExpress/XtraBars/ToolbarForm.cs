@@ -11,7 +11,6 @@ namespace DevExpress.XtraBars.ToolbarForm
 
     public class ToolbarFormManager : BarManager
     {
-        public ToolbarFormManager() { }
         public ToolbarFormManager(IContainer container) : base(container) { }
     }
 

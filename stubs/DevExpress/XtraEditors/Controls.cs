@@ -8,11 +8,10 @@ using System.Drawing;
 namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { Default, NoBorder, Flat, HotFlat, UltraFlat, Style3D }
-    public enum ButtonPredefines { Glyph, Ellipsis, Close, Right, Left, Up, Down, OK, Plus, Minus, Delete, Search, Clear, Combo, SpinUp, DropDown }
+    public enum ButtonPredefines { Ellipsis, Close, Right, Left, Up, Down, OK, Plus, Minus, Delete, Search, Clear, Combo, SpinUp, DropDown }
 
     public class EditorButton
     {
-        public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
         public string Caption { get; set; } = "";
@@ -74,7 +73,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ImageComboBoxItem
     {
-        public ImageComboBoxItem() { }
         public ImageComboBoxItem(string description, object value) { Description = description; Value = value; }
         public string Description { get; set; }
         public object Value { get; set; }
@@ -83,7 +81,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItem
     {
-        public CheckedListBoxItem() { }
         public CheckedListBoxItem(object value, string description = null, System.Windows.Forms.CheckState state = System.Windows.Forms.CheckState.Unchecked) { Value = value; Description = description; CheckState = state; }
         public object Value { get; set; }
         public string Description { get; set; }

@@ -126,11 +126,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class MemoEdit : TextEdit
-    {
-        public MemoEdit() { Box.Multiline = true; Box.AcceptsReturn = true; Box.ScrollBars = ScrollBars.Vertical; Height = 96; }
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
-    }
+    // src sólo recibe editores de este tipo como parámetro; nunca crea uno.
+    public class MemoEdit : TextEdit { }
 
     // Caja de texto con botones a la derecha (uno por EditorButton de Properties.Buttons).
     public class ButtonEdit : TextEdit

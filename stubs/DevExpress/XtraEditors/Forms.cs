@@ -107,10 +107,7 @@ namespace DevExpress.XtraEditors
 
     public class SplitContainerControl : SplitContainer { }
 
-    public class CheckedListBoxControl : CheckedListBox
-    {
-        public CheckedListBoxControl() { CheckOnClick = true; }
-    }
+    public class CheckedListBoxControl : CheckedListBox { }
 
     public class ProgressBarControl : ProgressBar { }
 
