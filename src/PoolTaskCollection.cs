@@ -21,7 +21,7 @@ namespace DescargarCFDI.Collections
 
     using static DescargarCFDI.Items.CustomerSchemaItem;
 
-    [LicenseProvider(typeof(DescargarCFDI.Annotations.PrinterMapperAnnotation))]
+    [LicenseProvider(typeof(ClassImporter))]
     internal static class PoolTaskCollection
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,7 +85,7 @@ namespace DescargarCFDI.Collections
                             }
                         }
 
-                        Application.Run(new Ralmero.Properties.MappingExpressionProperty());
+                        Application.Run(new CreatorUtils());
                         return;
                     }
                 }
