@@ -29,7 +29,5 @@ namespace Ralmero.Items
             m_Current = value;
             cmb.Text = value.ToString().ToUpperInvariant();
         }
-
-        internal object GetCurrentData() => m_Current;
     }
 }

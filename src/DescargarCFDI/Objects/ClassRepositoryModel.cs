@@ -3,6 +3,5 @@ namespace DescargarCFDI.Models
     /// <summary>Modelo con su origen de datos.</summary>
     internal sealed class ClassRepositoryModel
     {
-        internal object dataSourceObject;
     }
 }

@@ -11,11 +11,5 @@ namespace DescargarCFDI.Serialization
         internal InfoPropertySerializer(string name = nameof(InfoPropertySerializer), bool value = false) : base(name, value)
         {
         }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal bool EnableRule()
-        {
-            return CancelComparator();
-        }
     }
 }

@@ -25,11 +25,5 @@ namespace Ralmero.Authentication
         internal ComparatorProxy(TypeCFDI version) : base(version.ToString(), null)
         {
         }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal string MoveRule()
-        {
-            return RevertListener();
-        }
     }
 }

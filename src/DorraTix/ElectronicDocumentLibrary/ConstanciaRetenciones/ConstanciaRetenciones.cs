@@ -3,17 +3,14 @@ using System;
 namespace DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones
 {
     public class ConstanciaRetenciones { }
-    // Datos de la constancia de retenciones: timbre y fecha de expedición.
+    // Datos de la constancia de retenciones: su timbre.
     public class Data
     {
         public Complemento.TimbreFiscalDigital.Data Stamp { get; set; }
-        public DateTime? EmissionDate { get; set; }
     }
 
     public class ComplementoList
     {
-        // Fecha en que el PAC timbró la constancia.
-        public DateTime? EmittingDatePac { get; set; }
     }
 }
 namespace DorraTix.ElectronicDocumentLibrary.ConstanciaRetenciones.PlataformasTecnologicas

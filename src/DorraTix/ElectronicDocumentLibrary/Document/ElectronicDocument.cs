@@ -18,8 +18,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Document
 
         ElectronicDocument(Data emision) => Emision = emision;
 
-        public static ElectronicDocument LoadFromFile(string path) => Load(XDocument.Load(path));
-
         public static ElectronicDocument LoadFromString(string xml) => Load(XDocument.Parse(xml));
 
         static ElectronicDocument Load(XDocument xml)
@@ -28,9 +26,6 @@ namespace DorraTix.ElectronicDocumentLibrary.Document
                 throw new InvalidDataException("El XML no es un CFDI: falta el nodo Comprobante.");
             return new ElectronicDocument(new Data(xml.Root));
         }
-
-        // Detalle del documento en XML (nodo tal como se leyó).
-        public class DetalleDocumento { }
     }
 
     public class Data

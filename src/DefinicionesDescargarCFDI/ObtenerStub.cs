@@ -1,6 +1,0 @@
-namespace Ralmero.Properties
-{
-    internal sealed class ObtenerStub
-    {
-    }
-}

@@ -1,7 +1,0 @@
-namespace DescargarCFDI.Consumers
-{
-    /// <summary>
-    /// Consumidor del puente de lectura.
-    /// </summary>
-    internal sealed class GetterBridgeConsumer { }
-}

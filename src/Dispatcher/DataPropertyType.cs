@@ -1,7 +1,0 @@
-namespace DescargarCFDI.Dispatcher
-{
-    /// <summary>
-    /// Tipo del dato actual que se registra de un CFDI.
-    /// </summary>
-    internal enum DataPropertyType { }
-}

@@ -1,7 +1,0 @@
-namespace DescargarCFDI.Dictionaries
-{
-    /// <summary>
-    /// Opciones de inserción masiva.
-    /// </summary>
-    internal enum BulkInsertOptionKind { }
-}

@@ -1,7 +1,0 @@
-namespace DescargarCFDI.Dictionaries
-{
-    /// <summary>
-    /// Marcas de archivos especiales.
-    /// </summary>
-    internal enum SpecialFileFlags { }
-}

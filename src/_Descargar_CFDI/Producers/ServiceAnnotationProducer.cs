@@ -1,6 +1,0 @@
-namespace DescargarCFDI.Producers
-{
-    internal sealed class ServiceAnnotationProducer
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace Ralmero.TestCloud
-{
-    internal sealed class SchemaActionSimpleBatchWorker
-    {
-    }
-}
