@@ -6,12 +6,7 @@ namespace Ralmero.Models.RespuestaProveedorCertificarService { }
 namespace Ralmero.OperationsGenerarRelacionPagoSample { }
 namespace DescargarCFDI.Tools { }
 namespace DescargarCFDI.Descargas { }
-namespace DescargarCFDI.Core.Constants { }
-namespace DescargarCFDI.Core.Enumerations { }
-namespace DescargarCFDI.Core.Models { }
 namespace DescargarCFDI.Concrete.Commands { }
 namespace DescargarCFDI.Concrete.Generics { }
-namespace DescargarCFDI.Enumerators { }
 namespace Ralmero.Catalogo { }
-namespace Ralmero.Dispatcher { }
 namespace Ralmero.Describer.Proxies { }
