@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace Ralmero.Authentication
 {
     // Nombres que usa el código del diálogo y que no están en otro lado; el código sólo muestra su uso:
@@ -46,11 +44,5 @@ namespace Ralmero.Authentication
             internal string texto;
             internal string FactoryDefinition() => texto;
         }
-    }
-
-    internal static class TextExtensions
-    {
-        // Texto recortado de un valor; de un control, su Text.
-        internal static string ToStringTrim(this object a) => (a is Control c ? c.Text : a?.ToString())?.Trim();
     }
 }
