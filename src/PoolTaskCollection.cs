@@ -21,7 +21,7 @@ namespace DescargarCFDI.Collections
 
     using static DescargarCFDI.Items.CustomerSchemaItem;
 
-    [LicenseProvider(typeof(ClassImporter))]
+    [LicenseProvider(typeof(DescargarCFDI.Annotations.PrinterMapperAnnotation))]
     internal static class PoolTaskCollection
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,7 +85,7 @@ namespace DescargarCFDI.Collections
                             }
                         }
 
-                        Application.Run(new CreatorUtils());
+                        Application.Run(new Ralmero.Properties.MappingExpressionProperty());
                         return;
                     }
                 }
