@@ -1,8 +1,8 @@
 // Sustituto (stand-in) de DevExpress.XtraSplashScreen y DevExpress.XtraWaitForm: SplashScreen/WaitForm -> Form,
-// mostrados por SplashScreenManager en un hilo de interfaz propio (como el original) y cerrados con CloseForm.
+// mostrados por SplashScreenManager en el hilo que lo llama y cerrados con CloseForm. El original usa un hilo
+// de interfaz propio; aquí no, porque Windows Forms bajo Mono no admite varios hilos de interfaz a la vez.
 using System;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraSplashScreen
@@ -29,7 +29,6 @@ namespace DevExpress.XtraSplashScreen
         readonly Type formType;
         readonly ParentFormState parentState;
         Form form;
-        Thread thread;
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) : this(parentForm, splashFormType, useFadeIn, useFadeOut, ParentFormState.Unlocked) { }
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, ParentFormState parentState)
         {
@@ -50,34 +49,24 @@ namespace DevExpress.XtraSplashScreen
             if (Default == null) { if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("Splash form is not shown"); return; }
             var d = Default; Default = null; d.CloseWaitForm();
         }
-        // Crea el formulario en un hilo STA con su propio bucle de mensajes y espera a que esté visible.
+        // Muestra el formulario sin modo y lo pinta ya; después se repinta cuando el hilo atiende mensajes.
         public void ShowWaitForm()
         {
             if (IsSplashFormVisible) return;
-            using (var ready = new ManualResetEvent(false))
-            {
-                thread = new Thread(() =>
-                {
-                    form = (Form)Activator.CreateInstance(formType, true);
-                    if (parent != null) { form.StartPosition = FormStartPosition.Manual; form.Location = new Point(parent.Left + (parent.Width - form.Width) / 2, parent.Top + (parent.Height - form.Height) / 2); }
-                    form.Shown += (s, e) => ready.Set();
-                    form.FormClosed += (s, e) => ready.Set();
-                    Application.Run(form);
-                }) { IsBackground = true };
-                thread.SetApartmentState(ApartmentState.STA);
-                thread.Start();
-                ready.WaitOne(10000);
-            }
+            form = (Form)Activator.CreateInstance(formType, true);
+            if (parent != null) { form.StartPosition = FormStartPosition.Manual; form.Location = new Point(parent.Left + (parent.Width - form.Width) / 2, parent.Top + (parent.Height - form.Height) / 2); }
+            form.Show();
+            form.Update();
             if (parent != null && parentState == ParentFormState.Locked) parent.Enabled = false;
         }
         public void CloseWaitForm()
         {
             var f = form; form = null;
-            if (f != null && !f.IsDisposed) { try { f.Invoke((Action)f.Close); } catch (InvalidOperationException) { } }
-            thread?.Join(5000); thread = null;
+            if (f != null && !f.IsDisposed) f.Close();
             if (parent != null && parentState == ParentFormState.Locked && !parent.IsDisposed) parent.Enabled = true;
         }
-        void OnForm(Action<XtraWaitForm.WaitForm> a) { var f = form; if (f is XtraWaitForm.WaitForm w && !w.IsDisposed) w.Invoke(a, w); }
+        // El hilo que llama suele estar ocupado: se repinta el formulario tras cambiarlo.
+        void OnForm(Action<XtraWaitForm.WaitForm> a) { if (form is XtraWaitForm.WaitForm w && !w.IsDisposed) { a(w); w.Update(); } }
         public void SetWaitFormCaption(string caption) => OnForm(w => w.SetCaption(caption));
         public void Dispose() { if (Default == this) Default = null; CloseWaitForm(); }
     }
