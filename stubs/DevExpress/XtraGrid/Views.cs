@@ -151,12 +151,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class DragObjectDropEventArgs : EventArgs { }
 }
 
-namespace DevExpress.XtraGrid.Views.Base.Handler
-{
-    // src sólo nombra este espacio de nombres en un using.
-    static class NamespaceAnchor { }
-}
-
 namespace DevExpress.XtraGrid.Views.Grid
 {
     using DevExpress.XtraGrid.Views.Base;
@@ -352,16 +346,4 @@ namespace DevExpress.XtraGrid.Views.Layout
         public Size CardMinSize { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
     }
-}
-
-namespace DevExpress.XtraGrid.Views.Card
-{
-    // src sólo nombra este espacio de nombres en un using.
-    static class NamespaceAnchor { }
-}
-
-namespace DevExpress.XtraGrid.Views.WinExplorer
-{
-    // src sólo nombra este espacio de nombres en un using.
-    static class NamespaceAnchor { }
 }

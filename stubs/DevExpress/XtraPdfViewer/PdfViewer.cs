@@ -10,7 +10,3 @@ namespace DevExpress.XtraPdfViewer
     public class PdfCurrentPageChangedEventArgs : EventArgs { }
     public class PdfViewer : UserControl { }
 }
-
-// El programa abre estos espacios de nombres pero no usa ninguno de sus tipos.
-namespace DevExpress.XtraPdfViewer.Localization { static class NamespaceAnchor { } }
-namespace DevExpress.XtraPdfViewer.Console { static class NamespaceAnchor { } }

@@ -23,6 +23,3 @@ namespace DevExpress.XtraPrinting
         public ExportType ExportType { get; set; }
     }
 }
-
-// El programa abre este espacio de nombres pero no usa ninguno de sus tipos.
-namespace DevExpress.XtraPrinting.Caching { static class NamespaceAnchor { } }

@@ -32,7 +32,3 @@ namespace DevExpress.XtraRichEdit
         }
     }
 }
-
-// El programa abre estos espacios de nombres pero no usa ninguno de sus tipos.
-namespace DevExpress.XtraRichEdit.Commands { static class NamespaceAnchor { } }
-namespace DevExpress.XtraRichEdit.API.Native { static class NamespaceAnchor { } }
