@@ -81,7 +81,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public override bool Validate(Control control, object value)
         {
             if (Control == null) return true;
-            object other = Control is BaseEdit be ? be.EditValue : Control.Text;
+            object other = DXValidationProvider.ValueOf(Control);
             int c = Compare(value, other);
             switch (CompareControlOperator)
             {
@@ -117,7 +117,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             if (ValidationMode == ValidationMode.Auto) Validate((Control)sender);
         }
-        static object ValueOf(Control c) => c is BaseEdit be ? be.EditValue : c.Text;
+        internal static object ValueOf(Control c) => c is BaseEdit be ? be.EditValue : c.Text;
         public bool Validate()
         {
             bool ok = true;

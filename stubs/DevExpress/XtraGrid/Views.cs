@@ -129,7 +129,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var row = IsRow(rowHandle) ? Grid.Rows[rowHandle].DataBoundItem : null;
-            return row == null ? null : TypeDescriptor.GetProperties(row).Find(fieldName, true)?.GetValue(row);
+            return row == null ? null : RepositoryItemLookUpEdit.Member(row, fieldName);
         }
 
         public void RefreshRow(int rowHandle) { if (IsRow(rowHandle)) Grid.InvalidateRow(rowHandle); }
