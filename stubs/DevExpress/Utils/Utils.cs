@@ -1,4 +1,4 @@
-// Sustituto (stand-in) de DevExpress.Utils: enumeraciones, apariencia, tooltips, colecciones de imágenes.
+// Sustituto (stand-in) de DevExpress.Utils: enumeraciones, apariencia, formato de valores, argumentos de hipervínculo y tooltips.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
