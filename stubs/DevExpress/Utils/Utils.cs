@@ -63,12 +63,8 @@ namespace DevExpress.Utils
         }
     }
 
-    public class HyperlinkClickEventArgs : EventArgs
-    {
-        public string Link { get; set; }
-        public string Text { get; set; }
-        public MouseEventArgs MouseArgs { get; set; }
-    }
+    // src sólo nombra estos argumentos en manejadores que no conecta.
+    public class HyperlinkClickEventArgs : EventArgs { }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
     public abstract class BaseToolTipItem { }

@@ -53,9 +53,7 @@ namespace DevExpress.XtraEditors
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get => mode; set { mode = value; AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; } }
-        public bool AllowHtmlString { get; set; }
         public IStyleController StyleController { get; set; }
-        public event HyperlinkClickEventHandler HyperlinkClick;
         void ApplyAppearance()
         {
             Appearance.ApplyTo(this);
@@ -65,21 +63,6 @@ namespace DevExpress.XtraEditors
                 int col = h == HorzAlignment.Center ? 1 : h == HorzAlignment.Far ? 2 : 0, row = v == VertAlignment.Center ? 1 : v == VertAlignment.Bottom ? 2 : 0;
                 TextAlign = (ContentAlignment)(1 << (row * 4 + col));
             }
-        }
-        // Con AllowHtmlString, un clic sobre <href=...> dispara HyperlinkClick con el enlace.
-        protected override void OnMouseClick(MouseEventArgs e)
-        {
-            base.OnMouseClick(e);
-            if (!AllowHtmlString || HyperlinkClick == null) return;
-            var m = System.Text.RegularExpressions.Regex.Match(Text ?? "", "<href\\s*=\\s*\"?([^>\"]*)\"?>(.*?)</href>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-            if (m.Success) HyperlinkClick(this, new HyperlinkClickEventArgs { Link = m.Groups[1].Value, Text = m.Groups[2].Value, MouseArgs = e });
-        }
-        // El texto HTML se muestra sin etiquetas.
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            if (!AllowHtmlString) { base.OnPaint(e); return; }
-            var plain = System.Text.RegularExpressions.Regex.Replace(Text ?? "", "<[^>]+>", "");
-            TextRenderer.DrawText(e.Graphics, plain, Font, ClientRectangle, ForeColor, TextFormatFlags.WordBreak);
         }
     }
 

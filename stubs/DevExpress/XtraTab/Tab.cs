@@ -6,20 +6,9 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraTab
 {
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
-        public XtraTabPage Page { get; }
-    }
-    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
-
-    public class TabPageChangingEventArgs : TabPageChangedEventArgs
-    {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
-        public bool Cancel { get; set; }
-    }
-    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
+    // src sólo nombra estos argumentos en manejadores que no conecta.
+    public class TabPageChangedEventArgs : EventArgs { }
+    public class TabPageChangingEventArgs : TabPageChangedEventArgs { }
 
     public class XtraTabPage : TabPage
     {
@@ -43,25 +32,8 @@ namespace DevExpress.XtraTab
 
     public class XtraTabControl : TabControl
     {
-        XtraTabPage last;
-        public event TabPageChangedEventHandler SelectedPageChanged;
-        public event TabPageChangingEventHandler SelectedPageChanging;
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
-        protected override void OnSelecting(TabControlCancelEventArgs e)
-        {
-            base.OnSelecting(e);
-            var a = new TabPageChangingEventArgs(last, e.TabPage as XtraTabPage);
-            SelectedPageChanging?.Invoke(this, a);
-            e.Cancel |= a.Cancel;
-        }
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            var prev = last; last = SelectedTabPage;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, last));
-        }
-        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (last == null) last = SelectedTabPage; }
     }
 }
 
