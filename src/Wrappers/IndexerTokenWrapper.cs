@@ -21,7 +21,7 @@ internal readonly string EmpresaDescripcion;
 //============================================================================== Constructores de Clase
 internal IndexerTokenWrapper(ElectronicDocument a,DorraTix.ElectronicDocumentLibrary.Complemento.Nomina.Data b){
 m_WriterState=a.Emision.Impuestos.Traslados.Sum(_=>_.Importe);
-RegimenEmpleado=b.Receptor.TipoRegimen is TipoRegimen r?((int)r).ToString():null;
+RegimenEmpleado=b.Receptor.TipoRegimen is TipoRegimen r?((int)r).ToString("00"):null;
 EmpresaClave=b.Receptor.Id.ToString();
 EmpresaDescripcion=a.Emision.Comprobante.Emisor.Nombre;
 }

@@ -32,7 +32,7 @@ namespace Ralmero.DescargarCfdi.Data
         /// <summary>Descripción del tipo de pago de un impuesto retenido (catálogo del SAT).</summary>
         protected static String ToTipoPago(String tipoPago)
         {
-            return tipoPago == null ? null : DorraTix.ElectronicDocument.CfdiCatalogo.Catalogo.Descripcion(tipoPago, tipoPago);
+            return tipoPago == null ? null : DorraTix.ElectronicDocument.CfdiCatalogo.Catalogo.Descripcion(DorraTix.ElectronicDocument.CfdiCatalogo.CatalogoType.c_TipoPagoRet, tipoPago, tipoPago);
         }
 
         /// <summary>Motivo de cancelación de la librería con el mismo nombre en el programa.</summary>

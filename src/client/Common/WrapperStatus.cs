@@ -1,5 +1,6 @@
 using DorraTix.ElectronicDocumentLibrary.Document;
 using System.Linq;
+using Cfdi = DorraTix.ElectronicDocumentLibrary;
 
 namespace Ralmero.Common
 {
@@ -16,7 +17,7 @@ namespace Ralmero.Common
             decimal retencionesIva = a.Detalles!.Sum(o => o.Impuestos!.Retenciones!.Where(p => p.Impuesto == Cfdi.Enums.Impuesto.IVA).Sum(q => q.Importe ?? 0));
             decimal total = baseTotal + a.Impuestos!.TotalImpuestosTrasladados!.GetValueOrDefault() - a.Impuestos!.TotalImpuestosRetenidos.GetValueOrDefault();
 
-            if (baseTotal != a.SubTotal.GetValueOrDefault() || trasladosIva + trasladosIeps != a.Impuestos!.TotalImpuestosTrasladados.GetValueOrDefault() ||
+            if (subTotal != a.SubTotal.GetValueOrDefault() || trasladosIva + trasladosIeps != a.Impuestos!.TotalImpuestosTrasladados.GetValueOrDefault() ||
               retencionesIsr + retencionesIva != a.Impuestos!.TotalImpuestosRetenidos.GetValueOrDefault() || total != a.Total.GetValueOrDefault())
                 return total - a.Total;
 

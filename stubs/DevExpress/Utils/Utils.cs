@@ -14,7 +14,9 @@ namespace DevExpress.Utils
 
     public class TextOptions
     {
-        public HorzAlignment HAlignment { get; set; }
+        HorzAlignment h;
+        internal Action Changed;
+        public HorzAlignment HAlignment { get => h; set { h = value; Changed?.Invoke(); } }
         public VertAlignment VAlignment { get; set; }
     }
 
@@ -36,6 +38,7 @@ namespace DevExpress.Utils
         void Raise() => Changed?.Invoke(this, EventArgs.Empty);
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+        public AppearanceObject() { TextOptions.Changed = Raise; }
         public Font Font { get => font ?? Control.DefaultFont; set { font = value; Options.UseFont = value != null; Raise(); } }
         public Color ForeColor { get => fore; set { fore = value; Options.UseForeColor = !value.IsEmpty; Raise(); } }
         public Color BackColor { get => back; set { back = value; Options.UseBackColor = !value.IsEmpty; Raise(); } }

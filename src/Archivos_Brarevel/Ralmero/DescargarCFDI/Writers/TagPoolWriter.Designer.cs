@@ -32,6 +32,9 @@ namespace DescargarCFDI.Writers
             ReasonOrder = new ConditionValidationRule { ConditionOperator = ConditionOperator.IsNotBlank, ErrorText = "Dato requerido" };
             CorreaOrder = new ConditionValidationRule { ConditionOperator = ConditionOperator.IsNotBlank, ErrorText = "Dato requerido" };
             CgeOrder = new ConditionValidationRule { ConditionOperator = ConditionOperator.IsNotBlank, ErrorText = "Dato requerido" };
+            m_ValOrder.EditValueChanged += ManageMock;
+            m_HelperOrder.CheckedChanged += InstantiateMock;
+            interceptorOrder.CheckedChanged += DisableMock;
             var y = 0;
             foreach (var c in new Control[] { m_ValOrder, m_InterpreterOrder, _AttributeOrder, _InvocationOrder, m_ProxyOrder, _DecoratorOrder, exporterOrder, m_HelperOrder, interceptorOrder, _ValueOrder, m_ObserverOrder, m_ExpressionOrder })
             {
