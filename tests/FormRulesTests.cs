@@ -121,6 +121,7 @@ namespace DescargarCFDI.Tests
             finally
             {
                 XtraMessageBox.Load -= capturar;
+                DescargarCfdiDbTools.ExecuteDataModel("DELETE FROM " + Classtag.DefinitionSetter + " WHERE Uuid = @p0", uuid);
                 Directory.Delete(carpeta, true);
             }
         }
