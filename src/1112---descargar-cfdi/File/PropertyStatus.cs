@@ -11,6 +11,7 @@ namespace Ralmero.Items
 
         public void Dispose()
         {
+            this.indexerStatus?.Dispose();
         }
 
         internal PropertyStatus(Control a)
