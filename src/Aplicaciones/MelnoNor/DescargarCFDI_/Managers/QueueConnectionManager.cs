@@ -487,6 +487,11 @@ namespace DescargarCFDI.Managers
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (m_ConfigThread != null))
+            {
+                m_ConfigThread.Dispose();
+            }
+            base.Dispose(disposing);
         }
         private void CancelModel()
         {
