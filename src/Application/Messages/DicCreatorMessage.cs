@@ -87,6 +87,11 @@ namespace DescargarCFDI.Messages
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (m_CandidateProduct != null))
+            {
+                m_CandidateProduct.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void CallMapping()
