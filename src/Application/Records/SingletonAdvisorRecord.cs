@@ -91,6 +91,9 @@ namespace Ralmero.Records
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && _RegPredicate != null)
+                _RegPredicate.Dispose();
+            base.Dispose(disposing);
         }
 
         private void StopToken()
