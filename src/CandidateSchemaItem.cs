@@ -353,7 +353,11 @@ namespace DescargarCFDI.Items
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            return;
+            if (disposing && _ProducerIdentifier != null)
+            {
+                _ProducerIdentifier.Dispose();
+            }
+            base.Dispose(disposing);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void PrepareBase()
