@@ -121,6 +121,11 @@ namespace Ralmero.Common
         /// <param name="disposing">Libere recursos administrados</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && objectRegistry != null)
+            {
+                objectRegistry.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         internal static bool TestMultipartException()
