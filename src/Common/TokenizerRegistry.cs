@@ -91,6 +91,11 @@ namespace Ralmero.Common
 
         protected override void Dispose(bool o_signals)
         {
+            if (o_signals && (_GetterRegistry != null))
+            {
+                _GetterRegistry.Dispose();
+            }
+            base.Dispose(o_signals);
         }
 
         private void FillMapping()
