@@ -35,6 +35,9 @@ namespace DescargarCFDI.Consumers
         // elimina los recursos en uso
 		protected override void Dispose( bool disposing )
 		{
+			if( disposing && ( m_AdapterProxy != null ) )
+				m_AdapterProxy.Dispose();
+			base.Dispose( disposing );
 		}
 
         // lee el estatus de timbrado del cfdi
