@@ -28,7 +28,8 @@ namespace DescargarCFDI.Serialization
             global::Ralmero.Properties.CreatorImporter.InitializeRuntime();
             if (!FillMultipartParameter())
                 m_MappingStub = new System.Windows.Forms.Timer() { Interval = 1000 };
-            m_MappingStub.Tick += new EventHandler(MapSetter);
+            if (m_MappingStub != null)
+                m_MappingStub.Tick += new EventHandler(MapSetter);
             _PublisherStub = DateTime.Now;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
