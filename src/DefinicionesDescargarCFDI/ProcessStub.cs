@@ -83,7 +83,7 @@ namespace DescargarCFDI.Definitions {
                     m3.Stamp.StatusDownload = (int)TasStatusDownload.Cancel;
                     m3.Stamp.StatusDownloadMessage = MensajeDescargaCFDIService;
                 }
-                if (CancellationPending) { continue; }
+                if (CancellationPending) { break; }
                 ReportWorker(m3.Stamp);
             }
             return Settings.Default.RutaFuenteBaseDatos;
