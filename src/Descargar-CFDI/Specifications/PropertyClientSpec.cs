@@ -96,7 +96,6 @@ namespace DescargarCFDI.Specifications
                     continue;
                 var _ManagerSerializer = cntr as DateEdit;
                 this._PoolSerializer = _ManagerSerializer;
-                this._InitializerSerializer = _ManagerSerializer;
                 if (_StartSerializer is null)
                 {
                     _ManagerSerializer.DateTime = this._ObjectSerializer;
@@ -115,7 +114,7 @@ namespace DescargarCFDI.Specifications
                     continue;
                 var _ManagerSerializer = cntr as DateEdit;
                 this._PoolSerializer.Tag = _ManagerSerializer;
-                this._InitializerSerializer.Tag = _ManagerSerializer;
+                this._InitializerSerializer = _ManagerSerializer;
                 if (_EndSerializer is null)
                 {
                     _ManagerSerializer.DateTime = this._ObjectSerializer;
