@@ -112,6 +112,7 @@ namespace DescargarCFDI.Tasks
 
         internal void NewTokenizer(List<MethodAdvisorSerializer> a)
         {
+            if (a.Count == 0) return;
             string fileXmlPatch = a[0].PathXml;
             string TFD = Comprobante.CarpetaDefinitiva(fileXmlPatch);
             XmlNode nodeComplemento = XmlReaderNode.Create(fileXmlPatch).Select("Comprobante/Complemento/TimbreFiscalDigital");
