@@ -155,7 +155,7 @@ namespace DescargarCFDI.Tasks
                     b.Cancel = true;
                     return;
                 }
-                string Folio = FiscalRecord.DescomponerFolio(this.PopTokenizer(), out _);
+                string Folio = FiscalRecord.DescomponerFolio((string)this._TokenSerializer.Invoke(new Func<string>(this.PopTokenizer)), out _);
                 string Error;
                 workerSerializer.ReportProgress(1, Task.ValidarFolio(Folio, out Error));
                 if (Error.Length > 0)
@@ -188,7 +188,7 @@ namespace DescargarCFDI.Tasks
 
                     if (ExceptionListener.RestoreFilterRegister(this._TokenSerializer, Descripcion) == DialogResult.Yes)
                     {
-                        this.mappingSerializer.Text = this.mappingSerializer.Text.Remove(0, b.Result.ToString().Length + 1);
+                        this.mappingSerializer.Text = this.mappingSerializer.Text.Remove(0, Math.Min(b.Result.ToString().Length + 1, this.mappingSerializer.Text.Length));
                         SendKeys.Send("^{a}{BACKSPACE}");
                     }
 
