@@ -262,7 +262,7 @@ namespace Ralmero.Classes
 
         internal static bool PatchIdentifiableMap()
         {
-            var control = Application.OpenForms.OfType<WriterSystemClass>().FirstOrDefault();
+            var control = Applications.Architecture.GlobalWrite as WriterSystemClass;
 
             if (control == null)
                 return true;
