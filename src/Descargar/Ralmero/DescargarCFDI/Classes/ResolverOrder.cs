@@ -36,9 +36,11 @@ namespace Ralmero.Classes
         {
             using var p = new ResolverOrder();
 
+            var result = p.ShowDialog();
+
             consumer = p.UpdateMock();
 
-            if (p.ShowDialog() == DialogResult.OK)
+            if (result == DialogResult.OK)
                 return true;
 
             return false;
