@@ -168,6 +168,11 @@ namespace DescargarCFDI.Collections
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (modelConnection != null))
+            {
+                modelConnection.Dispose();
+            }
+            base.Dispose(disposing);
         }
         private void MapCandidate()
         {
