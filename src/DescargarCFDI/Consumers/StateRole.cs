@@ -43,6 +43,9 @@ internal class StateRole : DevExpress.XtraEditors.XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
+        if (disposing && exceptionRole != null)
+            exceptionRole.Dispose();
+        base.Dispose(disposing);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
