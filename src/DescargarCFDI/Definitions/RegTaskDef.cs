@@ -54,6 +54,11 @@ internal class RegTaskDef : ToolbarForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
+        if (disposing && m_BridgeRole != null)
+        {
+            m_BridgeRole.Dispose();
+        }
+        base.Dispose(disposing);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
