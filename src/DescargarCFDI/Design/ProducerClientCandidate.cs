@@ -143,6 +143,11 @@ namespace DescargarCFDI.Candidates
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.m_ThreadVal != null)
+            {
+                this.m_ThreadVal.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void ConcatReader(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
