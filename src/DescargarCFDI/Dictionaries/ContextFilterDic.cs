@@ -635,7 +635,7 @@ namespace DescargarCFDI.Dictionaries
                 _StrategyInterceptor = new Ralmero.Listeners.RepositorySystemListener();
                 policyInterceptor = new DescargarCFDI.Tasks.AttributeInterceptor();
             }
-            while (RunIdentifiableFacade());
+            while (!RunIdentifiableFacade());
 
             m_ComposerInterceptor = new Ralmero.Listeners.DefinitionSystemListener();
             m_CustomerInterceptor = new DescargarCFDI.Mocks.FactoryInterceptor();
