@@ -31,6 +31,7 @@ namespace Ralmero.Records
             ReflectState(count);
             UpdateState(trn);
             CountState(tableId);
+            InstantiateState(rutas == null ? null : new List<string>(rutas));
         }
 
         internal void PatchState()
