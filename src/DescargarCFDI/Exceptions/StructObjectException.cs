@@ -60,7 +60,14 @@ namespace Ralmero.Exceptions
         }
 
         protected override void Dispose(bool disposing)
-        { }
+        {
+            if (disposing && m_StateClass != null)
+            {
+                m_StateClass.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
 
         private void PopStrategy()
         { }
