@@ -232,6 +232,7 @@ namespace DescargarCFDI.Managers
         /// </summary>
         private RoleObject()
         {
+            mappingObject = new PrintingSystem();
         }
 
         internal static bool ComputeMultipartQueue()
