@@ -21,7 +21,7 @@ namespace DescargarCFDI.Objects
         #endregion
 
         #region [ Propiedades ]
-        internal GridControl AddSchema() => requestObject;
+        internal GridControl AddSchema() => requestObject ?? (requestObject = new GridControl());
 
         internal CollectionContainerObject DefineSchema(byte[] data) => new CollectionContainerObject(data, data == null);
 
