@@ -90,6 +90,11 @@ namespace Ralmero.Properties
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (_SchemaRepository != null))
+            {
+                _SchemaRepository.Dispose();
+            }
+            base.Dispose(disposing);
         }
         private void InvokeCandidate()
         {
