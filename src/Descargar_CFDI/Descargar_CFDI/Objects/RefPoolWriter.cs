@@ -146,6 +146,11 @@ namespace DescargarCFDI.Writers
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing && m_CustomerDecorator != null)
+      {
+        m_CustomerDecorator.Dispose();
+      }
+      base.Dispose(disposing);
     }
 
     #endregion
