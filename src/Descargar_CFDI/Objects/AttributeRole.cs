@@ -49,6 +49,11 @@ namespace DescargarCFDI.Objects
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (m_ExporterRole != null))
+            {
+                m_ExporterRole.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         #endregion
