@@ -505,6 +505,11 @@ namespace Ralmero.Strategies
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (issuerSystem != null))
+			{
+				issuerSystem.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		private void InsertModel()
