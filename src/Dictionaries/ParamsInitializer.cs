@@ -101,6 +101,11 @@ namespace DescargarCFDI.Dictionaries
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && _BroadcasterInitializer != null)
+            {
+                _BroadcasterInitializer.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void PushParameter()
