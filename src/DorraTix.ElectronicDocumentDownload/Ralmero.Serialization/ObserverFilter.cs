@@ -119,6 +119,7 @@ namespace Ralmero.Serialization
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void InterruptObject(object sender, ThreadExceptionEventArgs e)
         {
+            MessageBox.Show(e.Exception.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>
