@@ -62,7 +62,7 @@ namespace Ralmero.Listeners
    partial class BroadcasterSystemListener : XtraUserControl, ValObjectObject, ClassParameter
    {
        readonly WatcherClientCandidate _DefinitionEvent;
-       readonly List<ParserProducer> repositoryEvent;
+       readonly List<ParserProducer> repositoryEvent = new List<ParserProducer>();
        readonly List<PropertyImporter> stubEvent;
        readonly ComposerConfigurationDispatcher _CandidateEvent;
        System.ComponentModel.IContainer structEvent;
