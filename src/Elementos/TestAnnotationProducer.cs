@@ -85,7 +85,7 @@ namespace DescargarCFDI.Producers
         private decimal? RateRecord(out decimal? gravado, out decimal? exento)
         {
             gravado = Detalles.Where(StubDefinition.Instance.ReflectDataWriter).Sum(StubDefinition.Instance.CompareDataWriter);
-            exento = Detalles.Sum(StubDefinition.Instance.CompareDataWriter);
+            exento = Detalles.Where(StubDefinition.Instance.CheckDataWriter).Sum(StubDefinition.Instance.CompareDataWriter);
             return gravado + exento;
         }
 
