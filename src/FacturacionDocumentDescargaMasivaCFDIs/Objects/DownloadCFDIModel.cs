@@ -103,6 +103,11 @@ namespace DescargarCFDI.Objects
 		
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (initializerResolver != null))
+			{
+				initializerResolver.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		internal static bool ManageIdentifiableListener()
