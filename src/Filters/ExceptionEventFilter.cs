@@ -16,7 +16,7 @@ internal sealed class ExceptionEventFilter : global::Ralmero.Common.PrototypeSpe
     {
         if (!global::DorraTix.Tools.DataType.IsNullOrEmpty(value))
             return global::DescargarCFDI.Filters.ExceptionEventFilter.CloneIdentifiableImporter();
-        return global::DescargarCFDI.Filters.ExceptionEventFilter.FindIdentifiableImporter();
+        return !this.printerSpecification && global::DescargarCFDI.Filters.ExceptionEventFilter.FindIdentifiableImporter();
     }
 
     internal static bool CloneIdentifiableImporter()
