@@ -34,7 +34,7 @@ namespace Ralmero.Items
                 var m_PredicateAdvisor = i_CandidateAdvisor.Split(':').ToList();
 
                 string l_RequestAdvisor = m_PredicateAdvisor.Count == 1 ? null : string.Join(DescargarCFDI.Candidates.PrototypeRepository.GetDataModel(1532), m_PredicateAdvisor.GetRange(1, m_PredicateAdvisor.Count - 1));
-                _StateAdvisor.Add(m_PredicateAdvisor[0].Trim(), l_RequestAdvisor);
+                _StateAdvisor[m_PredicateAdvisor[0].Trim()] = l_RequestAdvisor;
             }
         }
 
