@@ -146,6 +146,11 @@ namespace Ralmero.Items
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && _ProccesorInitializer != null)
+            {
+                _ProccesorInitializer.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void _CheckerInitializer()
