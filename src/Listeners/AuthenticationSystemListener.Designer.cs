@@ -35,7 +35,7 @@ namespace Ralmero.Listeners
             enableParameter = new PageSetting();
             _PolicyComparator.Controls.Add(m_ComposerComparator);
             m_MerchantComparator.Controls.Add(broadcasterComparator);
-            m_StrategyComparator.TabPages.AddRange(new TabPage[] { _PolicyComparator, m_MerchantComparator, _IndexerComparator });
+            m_StrategyComparator.TabPages.AddRange(new XtraTabPage[] { _PolicyComparator, m_MerchantComparator, _IndexerComparator });
             Controls.Add(m_StrategyComparator);
         }
 
