@@ -4174,16 +4174,16 @@ namespace DescargarCFDI.Structs
                     }
                 }
             }
-            if (this.PagoIvaExentoBase.HasValue) { TotalTrasladosBaseIvaExento += this.PagoIvaExentoBase; }
-            if (this.PagoIva0Base.HasValue) { TotalTrasladosBaseIva0 += this.PagoIva0Base; }
-            if (this.PagoIva0Importe.HasValue) { TotalTrasladosImpuestoIva0 += this.PagoIva0Importe; }
-            if (this.PagoIva8Base.HasValue) { TotalTrasladosBaseIva8 += this.PagoIva8Base; }
-            if (this.PagoIva8Importe.HasValue) { TotalTrasladosImpuestoIva8 += this.PagoIva8Importe; }
-            if (this.PagoIva16Base.HasValue) { TotalTrasladosBaseIva16 += this.PagoIva16Base; }
-            if (this.PagoIva16Importe.HasValue) { TotalTrasladosImpuestoIva16 += this.PagoIva16Importe; }
-            if (this.PagoRetenidoIsrImporte.HasValue){ this.TotalRetencionesIsr += this.PagoRetenidoIsrImporte; }
-            if (this.PagoRetenidoIvaImporte.HasValue) { this.TotalRetencionesIva += this.PagoRetenidoIvaImporte; }
-            if (this.PagoRetenidoIepsImporte.HasValue) { this.TotalRetencionesIeps += this.PagoRetenidoIepsImporte; }
+            if (this.PagoIvaExentoBase.HasValue) { TotalTrasladosBaseIvaExento = (TotalTrasladosBaseIvaExento ?? 0) + this.PagoIvaExentoBase; }
+            if (this.PagoIva0Base.HasValue) { TotalTrasladosBaseIva0 = (TotalTrasladosBaseIva0 ?? 0) + this.PagoIva0Base; }
+            if (this.PagoIva0Importe.HasValue) { TotalTrasladosImpuestoIva0 = (TotalTrasladosImpuestoIva0 ?? 0) + this.PagoIva0Importe; }
+            if (this.PagoIva8Base.HasValue) { TotalTrasladosBaseIva8 = (TotalTrasladosBaseIva8 ?? 0) + this.PagoIva8Base; }
+            if (this.PagoIva8Importe.HasValue) { TotalTrasladosImpuestoIva8 = (TotalTrasladosImpuestoIva8 ?? 0) + this.PagoIva8Importe; }
+            if (this.PagoIva16Base.HasValue) { TotalTrasladosBaseIva16 = (TotalTrasladosBaseIva16 ?? 0) + this.PagoIva16Base; }
+            if (this.PagoIva16Importe.HasValue) { TotalTrasladosImpuestoIva16 = (TotalTrasladosImpuestoIva16 ?? 0) + this.PagoIva16Importe; }
+            if (this.PagoRetenidoIsrImporte.HasValue){ this.TotalRetencionesIsr = (this.TotalRetencionesIsr ?? 0) + this.PagoRetenidoIsrImporte; }
+            if (this.PagoRetenidoIvaImporte.HasValue) { this.TotalRetencionesIva = (this.TotalRetencionesIva ?? 0) + this.PagoRetenidoIvaImporte; }
+            if (this.PagoRetenidoIepsImporte.HasValue) { this.TotalRetencionesIeps = (this.TotalRetencionesIeps ?? 0) + this.PagoRetenidoIepsImporte; }
             return true;
         }
 
