@@ -92,6 +92,9 @@ namespace DescargarCFDI.Mocks
         {
             _ConfigurationBase = result.Encontrados;
             m_ExceptionBase = result.Error;
+            Encontrados = result.Encontrados;
+            Error = result.Error;
+            Tipo = tipo;
 
             clientBase = null;
             _MethodBase = 0;
