@@ -59,6 +59,11 @@ namespace DescargarCFDI.Polices
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool multipartMemory)
         {
+            if (multipartMemory && m_PageContext != null)
+            {
+                m_PageContext.Dispose();
+            }
+            base.Dispose(multipartMemory);
         }
         #endregion
 
