@@ -144,6 +144,11 @@ namespace DescargarCFDI.Objects
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && customerQueue != null)
+            {
+                customerQueue.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
