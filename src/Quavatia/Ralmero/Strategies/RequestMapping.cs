@@ -79,6 +79,11 @@ namespace Ralmero.Strategies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool a)
         {
+            if (a && _DecoratorMapping != null)
+            {
+                _DecoratorMapping.Dispose();
+            }
+            base.Dispose(a);
             
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
