@@ -16,6 +16,7 @@ namespace Ralmero.Listeners
         #region Validar
         public override bool Validate(Control controlToValidate, object value)
         {
+            bool resultSerializer = true;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -27,6 +28,11 @@ namespace Ralmero.Listeners
                 {
                     if ((anyFVerifierSerializer = DorraTixLabel._LedgerRecordSerializer._FacturaElectronicaPublisher?.SetupDataModel(decoratorSerializer.DateTime, true) ?? anyFVerifierSerializer) != decoratorSerializer.DateTime)
                         codeSerializer = 1;
+                    if (codeSerializer == 0 && decoratorSerializer.EditValue != null && (anyFVerifierSerializer - m_ReaderSerializer).TotalDays > 31)
+                    {
+                        codeSerializer = 2;
+                        anyFVerifierSerializer = m_ReaderSerializer.AddDays(31);
+                    }
                     decoratorSerializer.DateTime = anyFVerifierSerializer;
                 }
                 switch (codeSerializer)
@@ -44,12 +50,13 @@ namespace Ralmero.Listeners
                         this.ErrorText = "Necesita responder a todos los campos requeridos";
                         break;
                 }
+                resultSerializer = codeSerializer == 0 && decoratorSerializer.EditValue != null;
             }
             finally
             {
                 Cursor.Current = Cursors.Default;
             }
-            return true;
+            return resultSerializer;
         }
 
         internal ObserverSerializer(DateTime fecha, DateEdit fechaFinal)
