@@ -171,6 +171,11 @@ namespace Ralmero.Listeners
         /// </summary>
         protected override void Dispose(System.Boolean a)
         {
+            if (a && _CreatorParameter != null)
+            {
+                _CreatorParameter.Dispose();
+            }
+            base.Dispose(a);
         }
 
         /// <summary>
