@@ -10,7 +10,7 @@ namespace DescargarCFDI.Annotations
 {
     internal sealed class ListMapperAnnotation
     {
-        readonly BindingList<MappingAdvisorSerializer> _MapperImporter;
+        readonly BindingList<MappingAdvisorSerializer> _MapperImporter = new BindingList<MappingAdvisorSerializer>();
 
         static ListMapperAnnotation()
         {
