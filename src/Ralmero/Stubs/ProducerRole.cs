@@ -164,13 +164,18 @@ namespace Ralmero.Stubs
                         case '9':
                             result.Append(c);
                             break;
+                        case '-':
+                            if (result.Length == 0)
+                                result.Append(c);
+                            break;
                         case '.':
                         case ',':
-                            result.Append('.');
+                            if (c.ToString() == System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)
+                                result.Append('.');
                             break;
                     }
 
-                return result.Length == 0 ? (System.Nullable<decimal>)null : System.Convert.ToDecimal(result.ToString());
+                return result.Length == 0 || result.ToString() == "-" ? (System.Nullable<decimal>)null : System.Convert.ToDecimal(result.ToString(), System.Globalization.CultureInfo.InvariantCulture);
             }
 
             return null;
