@@ -152,6 +152,11 @@ namespace Ralmero.Listeners
 
                 if (!downloadSucceeded)
                 {
+                    if (!e.Cancelled)
+                    {
+                        ErrorMessage = e.Error.Message;
+                        CustomizeInstance(e.Error);
+                    }
                     return;
                 }
 
