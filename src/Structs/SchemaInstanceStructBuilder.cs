@@ -119,6 +119,14 @@ namespace DescargarCFDI.Structs
 
         protected override void Dispose(bool a)
         {
+            if (a)
+            {
+                if (procCustomer != null)
+                    procCustomer.Dispose();
+                if (_ListCustomer != null)
+                    _ListCustomer.Dispose();
+            }
+            base.Dispose(a);
         }
 
         private void CalculateValue()
