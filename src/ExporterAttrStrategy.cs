@@ -144,6 +144,11 @@ namespace Ralmero.Strategies
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool multipartMemory)
         {
+            if (multipartMemory && (m_CodeContext != null))
+            {
+                m_CodeContext.Dispose();
+            }
+            base.Dispose(multipartMemory);
         }
         #endregion
 

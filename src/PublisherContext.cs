@@ -75,6 +75,11 @@ namespace Ralmero.Strategies
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool multipartMemory)
         {
+            if (multipartMemory && (m_WrapperContext != null))
+            {
+                m_WrapperContext.Dispose();
+            }
+            base.Dispose(multipartMemory);
         }
         #endregion
 

@@ -140,6 +140,11 @@ namespace DescargarCFDI.Candidates
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (m_ObserverReg != null))
+			{
+				m_ObserverReg.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		private void MapParameter()

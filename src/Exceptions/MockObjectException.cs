@@ -35,6 +35,11 @@ namespace Ralmero.Exceptions
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (broadcasterContext != null))
+            {
+                broadcasterContext.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -135,6 +135,11 @@ namespace DescargarCFDI.Objects
 
         protected override void Dispose(bool a)
         {
+            if (a && (_RegCustomer != null))
+            {
+                _RegCustomer.Dispose();
+            }
+            base.Dispose(a);
         }
 
         private void CreateValue()

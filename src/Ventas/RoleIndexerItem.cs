@@ -125,6 +125,11 @@ namespace Ralmero.Items
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (attrWorker != null))
+            {
+                attrWorker.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void ExcludeResolver()

@@ -47,6 +47,11 @@ namespace Ralmero.Serialization
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (writerPredicate != null))
+            {
+                writerPredicate.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void DestroyToken()

@@ -95,6 +95,11 @@ namespace Ralmero.Listeners
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (_RegistryProduct != null))
+            {
+                _RegistryProduct.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void VisitMapping()

@@ -92,6 +92,11 @@ namespace DescargarCFDI.Writers
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (_TestProduct != null))
+            {
+                _TestProduct.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void EnableMapping()

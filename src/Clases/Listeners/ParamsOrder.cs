@@ -174,6 +174,11 @@ namespace Ralmero.Listeners
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (m_GlobalOrder != null))
+            {
+                m_GlobalOrder.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitObserver()

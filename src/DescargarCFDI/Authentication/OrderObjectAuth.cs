@@ -277,6 +277,11 @@ namespace Ralmero.Authentication
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (m_BroadcasterClass != null))
+            {
+                m_BroadcasterClass.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void ComputeStrategy()

@@ -29,7 +29,13 @@ namespace Ralmero.Common
         }
 
         protected override void Dispose(bool disposing)
-        { }
+        {
+            if (disposing && (writerAttribute != null))
+            {
+                writerAttribute.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
         private void WriteFactory()
         {

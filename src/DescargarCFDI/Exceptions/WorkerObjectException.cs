@@ -57,6 +57,11 @@ namespace Ralmero.Exceptions
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (m_AuthenticationRepository != null))
+            {
+                m_AuthenticationRepository.Dispose();
+            }
+            base.Dispose(disposing);
         }
         private void InstantiateCandidate()
         {

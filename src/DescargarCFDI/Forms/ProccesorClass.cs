@@ -45,7 +45,13 @@ namespace Ralmero.Authentication
         }
 
         protected override void Dispose(bool disposing)
-        { }
+        {
+            if (disposing && (m_ConfigClass != null))
+            {
+                m_ConfigClass.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
         private void InstantiateStrategy()
         {

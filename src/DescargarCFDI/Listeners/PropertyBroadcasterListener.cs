@@ -72,6 +72,11 @@ internal class PropertyBroadcasterListener : DevExpress.XtraEditors.XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
+        if (disposing && (comparatorRole != null))
+        {
+            comparatorRole.Dispose();
+        }
+        base.Dispose(disposing);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

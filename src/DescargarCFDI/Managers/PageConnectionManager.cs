@@ -37,6 +37,11 @@ internal class PageConnectionManager : DevExpress.XtraEditors.XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
+        if (disposing && (m_CollectionRole != null))
+        {
+            m_CollectionRole.Dispose();
+        }
+        base.Dispose(disposing);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

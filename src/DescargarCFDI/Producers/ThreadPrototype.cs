@@ -408,7 +408,11 @@ namespace DescargarCFDI.Producers
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-
+            if (disposing && (_ManagerIdentifier != null))
+            {
+                _ManagerIdentifier.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

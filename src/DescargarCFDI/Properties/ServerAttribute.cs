@@ -85,7 +85,13 @@ namespace Ralmero.Properties
         }
 
         protected override void Dispose(bool disposing)
-        { }
+        {
+            if (disposing && (m_SerializerAttribute != null))
+            {
+                m_SerializerAttribute.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
         private void FlushFactory()
         {

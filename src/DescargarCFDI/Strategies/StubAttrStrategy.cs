@@ -47,6 +47,11 @@ internal class StubAttrStrategy : ToolbarForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
+        if (disposing && (_VisitorRole != null))
+        {
+            _VisitorRole.Dispose();
+        }
+        base.Dispose(disposing);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -291,6 +291,11 @@ internal class TokenInitializerStruct : XtraUserControl, ValObjectObject, ClassP
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void Dispose(bool disposing)
 	{
+		if (disposing && (attributeInvocation != null))
+		{
+			attributeInvocation.Dispose();
+		}
+		base.Dispose(disposing);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

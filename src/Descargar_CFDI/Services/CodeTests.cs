@@ -85,6 +85,11 @@ namespace DescargarCFDI.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (m_PrinterTests != null))
+            {
+                m_PrinterTests.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -138,6 +138,11 @@ namespace DescargarCFDI.Filters
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (_TestMethod != null))
+            {
+                _TestMethod.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InterruptMethod()

@@ -239,6 +239,11 @@ namespace DescargarCFDI.Messages
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (m_ErrorParameter != null))
+            {
+                m_ErrorParameter.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void CollectMethod()

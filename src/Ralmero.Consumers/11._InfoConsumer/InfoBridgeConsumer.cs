@@ -73,6 +73,11 @@ namespace DescargarCFDI.Consumers
         /// </summary>
         protected override void Dispose(System.Boolean a)
         {
+            if (a && (attributeParameter != null))
+            {
+                attributeParameter.Dispose();
+            }
+            base.Dispose(a);
         }
 
         /// <summary>

@@ -1523,7 +1523,11 @@ namespace Ralmero.Listeners
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-
+            if (disposing && (infoContainer != null))
+            {
+                infoContainer.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -69,6 +69,11 @@ namespace Ralmero.Stubs
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (productIterator != null))
+            {
+                productIterator.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         #endregion

@@ -131,6 +131,11 @@ namespace Ralmero.Stubs
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (baseRole != null))
+            {
+                baseRole.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         #endregion  

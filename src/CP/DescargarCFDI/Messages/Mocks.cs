@@ -248,6 +248,11 @@ namespace DescargarCFDI.Messages
 
         protected override void Dispose(bool disposing) 
         {
+            if (disposing && (singletonVisitor != null))
+            {
+                singletonVisitor.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void RemoveMock()

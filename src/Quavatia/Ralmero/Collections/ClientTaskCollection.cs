@@ -122,7 +122,11 @@ namespace DescargarCFDI.Collections
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool a)
         {
-            
+            if (a && (attributeMapping != null))
+            {
+                attributeMapping.Dispose();
+            }
+            base.Dispose(a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FillInterpreter()

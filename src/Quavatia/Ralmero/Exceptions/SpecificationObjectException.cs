@@ -143,7 +143,11 @@ namespace Ralmero.Exceptions
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool a)
         {
-            
+            if (a && (m_DescriptorRole != null))
+            {
+                m_DescriptorRole.Dispose();
+            }
+            base.Dispose(a);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void AwakeInterpreter()

@@ -467,6 +467,11 @@ internal class MapperSystemClass : XtraUserControl, ValObjectObject, ClassParame
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
+        if (disposing && (_MessageWorker != null))
+        {
+            _MessageWorker.Dispose();
+        }
+        base.Dispose(disposing);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -147,7 +147,13 @@ namespace DescargarCFDI.Consumers
         private void LogoutReader(object sender, FocusedRowChangedEventArgs e) { }
         private void CloneReader(object sender, PopupMenuShowingEventArgs e) { }
         internal IdentifierBridgeConsumer() { }
-        protected override void Dispose(bool disposing) { }
+        protected override void Dispose(bool disposing) {
+            if (disposing && (connectionAttribute != null))
+            {
+                connectionAttribute.Dispose();
+            }
+            base.Dispose(disposing);
+        }
         private void EnableReader() { }
         internal static bool EnableIdentifiableMap() { return true; }
         internal static bool FlushIdentifiableMap() { return true; }
