@@ -41,6 +41,8 @@ namespace DescargarCFDI.Tests
             Assert.Equal("0123456789", fila.PagoCuentaBeneficiario);
             Assert.Equal(1000.00m, fila.PagoIva16Base);
             Assert.Equal(160.00m, fila.PagoIva16Importe);
+            Assert.Equal(1000.00m, fila.TotalTrasladosBaseIva16);
+            Assert.Equal(160.00m, fila.TotalTrasladosImpuestoIva16);
 
             Assert.True(fila.ListTest(pagos[0].DocumentosRelacionados[0], 1, out _));
             Assert.Equal("6F1E2D3C-4B5A-4978-8695-A4B3C2D1E0F9", fila.DocumentoIdentificador);

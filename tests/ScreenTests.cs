@@ -64,6 +64,7 @@ namespace DescargarCFDI.Tests
 
             form.Close();
             form.Dispose();
+            Assert.True(screen.IsDisposed, type.FullName + " no se libera al cerrarse");
         }
 
         // Un argumento para el constructor: una instancia vacía de los tipos del programa y de los controles; null para los demás.
