@@ -19,7 +19,7 @@ namespace DescargarCFDI.Annotations
 {
     partial class StubListener : ToolbarForm
     {
-        private System.ComponentModel.IContainer _MapListener;
+        private System.ComponentModel.IContainer components;
         private ToolbarFormControl m_CandidateListener;
         private ToolbarFormManager structListener;
         private BarDockControl m_TaskListener;
@@ -170,9 +170,9 @@ namespace DescargarCFDI.Annotations
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool _)
         {
-            if (_ && (_MapListener != null))
+            if (_ && (components != null))
             {
-                _MapListener.Dispose();
+                components.Dispose();
             }
             base.Dispose(_);
         }
@@ -180,9 +180,9 @@ namespace DescargarCFDI.Annotations
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ReadDatabase()
         {
-            this._MapListener = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.m_CandidateListener = new DevExpress.XtraBars.ToolbarForm.ToolbarFormControl();
-            this.structListener = new DevExpress.XtraBars.ToolbarForm.ToolbarFormManager(this._MapListener);
+            this.structListener = new DevExpress.XtraBars.ToolbarForm.ToolbarFormManager(this.components);
             this.m_TaskListener = new DevExpress.XtraBars.BarDockControl();
             this.m_ValueListener = new DevExpress.XtraBars.BarDockControl();
             this._PageListener = new DevExpress.XtraBars.BarDockControl();

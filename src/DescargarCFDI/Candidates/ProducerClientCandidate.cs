@@ -7,7 +7,7 @@ namespace DescargarCFDI.Candidates
         private readonly System.Collections.Generic.List<DescargarCFDI.Messages.PropertyImporter> m_ServerVal = new System.Collections.Generic.List<DescargarCFDI.Messages.PropertyImporter>();
         private readonly DescargarCFDI.Objects.ParserObjectObject m_MessageVal;
         private readonly DescargarCFDI.Filters.MockRecord accountVal;
-        private System.ComponentModel.IContainer m_ThreadVal;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraGrid.GridControl procVal;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView propertyInterpreter;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn _AdvisorInterpreter;
@@ -135,7 +135,7 @@ namespace DescargarCFDI.Candidates
 
         internal ProducerClientCandidate()
         {
-            this.m_ThreadVal = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.InitializeComponent();
             this.m_MessageVal = new DescargarCFDI.Objects.ParserObjectObject(true);
             this.accountVal = new DescargarCFDI.Filters.MockRecord(this.propertyInterpreter);
@@ -143,9 +143,9 @@ namespace DescargarCFDI.Candidates
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && this.m_ThreadVal != null)
+            if (disposing && this.components != null)
             {
-                this.m_ThreadVal.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }

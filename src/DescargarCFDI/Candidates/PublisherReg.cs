@@ -26,7 +26,7 @@ namespace DescargarCFDI.Candidates
 		private readonly Ralmero.Common.ConfigurationImporter m_TokenReg;
 		private readonly StatusObjectObject queueReg;
 		private FactoryIndexerItem _MockReg;
-		private IContainer m_ObserverReg;
+		private IContainer components;
 		private LayoutControl _ReaderReg;
 		private LayoutControlGroup _ExpressionReg;
 		private DateEdit _CodeReg;
@@ -140,9 +140,9 @@ namespace DescargarCFDI.Candidates
 
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && (m_ObserverReg != null))
+			if (disposing && (components != null))
 			{
-				m_ObserverReg.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -14,7 +14,7 @@ namespace DescargarCFDI.Candidates
     internal sealed partial class TestClientCandidate : XtraForm
     {
         private List<PropertyImporter> m_IteratorOrder;
-        private System.ComponentModel.IContainer requestOrder;
+        private System.ComponentModel.IContainer components;
         private LayoutControl _SchemaOrder;
         private LabelControl m_IssuerOrder;
         private LabelControl m_InstanceOrder;

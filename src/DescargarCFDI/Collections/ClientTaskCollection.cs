@@ -16,7 +16,7 @@ namespace DescargarCFDI.Collections
         private readonly Ralmero.Properties.ReaderExpressionProperty m_StatusMapping = null;
         private readonly Ralmero.States.RepositoryIssuer _CreatorMapping = null;
         private DescargarCFDI.Wrappers.ProccesorTokenWrapper utilsMapping = null;
-        private System.ComponentModel.IContainer attributeMapping = null;
+        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider classMapping;
         private DevExpress.XtraBars.ToolbarForm.ToolbarFormControl authenticationMapping;
         private DevExpress.XtraBars.ToolbarForm.ToolbarFormManager _DefinitionMapping;
@@ -122,9 +122,9 @@ namespace DescargarCFDI.Collections
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool a)
         {
-            if (a && (attributeMapping != null))
+            if (a && (components != null))
             {
-                attributeMapping.Dispose();
+                components.Dispose();
             }
             base.Dispose(a);
         }

@@ -18,7 +18,7 @@ namespace DescargarCFDI.Collections
         private bool m_IssuerConnection = false;
         private readonly ThreadObject m_ValueConnection = null;
 
-        private IContainer modelConnection = null;
+        private IContainer components = null;
         private DevExpress.XtraGrid.GridControl roleConnection = null;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView m_MappingConnection = null;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn _PublisherConnection = null;
@@ -168,9 +168,9 @@ namespace DescargarCFDI.Collections
         }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (modelConnection != null))
+            if (disposing && (components != null))
             {
-                modelConnection.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

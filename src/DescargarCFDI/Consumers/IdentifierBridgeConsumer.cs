@@ -25,7 +25,7 @@ namespace DescargarCFDI.Consumers
         private readonly List<Ralmero.DescargarCfdi.Data.ComplementoCfdi.Data> m_AlgoAttribute;
         private readonly List<PropertyImporter> m_ProducerAttribute;
         private readonly ParserObjectObject m_ItemAttribute;
-        private IContainer connectionAttribute;
+        private IContainer components;
 
         private GridControl _ConsumerAttribute;
         private BandedGridView serviceAttribute;
@@ -148,9 +148,9 @@ namespace DescargarCFDI.Consumers
         private void CloneReader(object sender, PopupMenuShowingEventArgs e) { }
         internal IdentifierBridgeConsumer() { }
         protected override void Dispose(bool disposing) {
-            if (disposing && (connectionAttribute != null))
+            if (disposing && (components != null))
             {
-                connectionAttribute.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

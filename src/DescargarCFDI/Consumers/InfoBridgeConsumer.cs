@@ -20,7 +20,7 @@ namespace DescargarCFDI.Consumers
         /// <summary>
         /// Controles para la herramienta
         /// </summary>
-        IContainer attributeParameter;
+        IContainer components;
         private LayoutControl invocationParameter;
         private LabelControl m_ProxyParameter;
         private LabelControl m_DecoratorParameter;
@@ -73,9 +73,9 @@ namespace DescargarCFDI.Consumers
         /// </summary>
         protected override void Dispose(System.Boolean a)
         {
-            if (a && (attributeParameter != null))
+            if (a && (components != null))
             {
-                attributeParameter.Dispose();
+                components.Dispose();
             }
             base.Dispose(a);
         }

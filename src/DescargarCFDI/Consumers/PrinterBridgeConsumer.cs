@@ -35,8 +35,8 @@ namespace DescargarCFDI.Consumers
         // elimina los recursos en uso
 		protected override void Dispose( bool disposing )
 		{
-			if( disposing && ( m_AdapterProxy != null ) )
-				m_AdapterProxy.Dispose();
+			if( disposing && ( components != null ) )
+				components.Dispose();
 			base.Dispose( disposing );
 		}
 
@@ -220,7 +220,7 @@ namespace DescargarCFDI.Consumers
         private readonly ParserObjectObject _VisitorProxy;
 
         // System.ComponentModel.IContainer
-        private IContainer m_AdapterProxy;
+        private IContainer components;
 
         // DevExpress.XtraGrid.GridControl
         private DevExpress.XtraGrid.GridControl _DescriptorProxy;

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 internal class StateRole : DevExpress.XtraEditors.XtraForm
 {
-    private IContainer exceptionRole;
+    private IContainer components;
     private DevExpress.XtraEditors.PanelControl codeRole;
     private DevExpress.XtraEditors.LabelControl m_InfoRole;
     private DevExpress.XtraEditors.LabelControl _PrinterRole;
@@ -43,8 +43,8 @@ internal class StateRole : DevExpress.XtraEditors.XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
-        if (disposing && exceptionRole != null)
-            exceptionRole.Dispose();
+        if (disposing && components != null)
+            components.Dispose();
         base.Dispose(disposing);
     }
 

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 internal class RegTaskDef : ToolbarForm
 {
     private const string m_ConfigRole = "Gray";
-    private IContainer m_BridgeRole;
+    private IContainer components;
     private DevExpress.XtraEditors.PanelControl registryRole;
     private DevExpress.XtraEditors.LabelControl _StatusRole;
     private DevExpress.XtraEditors.LabelControl creatorRole;
@@ -54,9 +54,9 @@ internal class RegTaskDef : ToolbarForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
-        if (disposing && m_BridgeRole != null)
+        if (disposing && components != null)
         {
-            m_BridgeRole.Dispose();
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

@@ -15,7 +15,7 @@ namespace DescargarCFDI.Dictionaries
     internal partial class ParamsInitializer : XtraForm
     {
         private List<PropertyImporter> m_UtilsInitializer;
-        private IContainer _BroadcasterInitializer;
+        private IContainer components;
         private LayoutControl m_ImporterInitializer;
         private LabelControl m_CollectionInitializer;
         private LabelControl _GlobalInitializer;
@@ -78,7 +78,7 @@ namespace DescargarCFDI.Dictionaries
         {
             m_UtilsInitializer = new List<PropertyImporter>();
             myNetVersion databaseVersion = ActivateEventArgs.ViewIgnore(settings);
-            _BroadcasterInitializer = new Container();
+            components = new Container();
             InitializeComponent();
             m_ImporterInitializer.EnableDragWithMouseLeftButton = true;
             m_CollectionInitializer.Text = "";
@@ -101,9 +101,9 @@ namespace DescargarCFDI.Dictionaries
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && _BroadcasterInitializer != null)
+            if (disposing && components != null)
             {
-                _BroadcasterInitializer.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -17,7 +17,7 @@ namespace DescargarCFDI.Dispatcher
 
         private ManagerObjectException lastException;
 
-        private System.ComponentModel.IContainer _IteratorAttr = null;
+        private System.ComponentModel.IContainer components = null;
         private PdfViewer m_RequestAttr;
 
         internal string FileName
@@ -99,9 +99,9 @@ namespace DescargarCFDI.Dispatcher
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && _IteratorAttr != null)
+            if (disposing && components != null)
             {
-                _IteratorAttr.Dispose();
+                components.Dispose();
             }
 
             base.Dispose(disposing);

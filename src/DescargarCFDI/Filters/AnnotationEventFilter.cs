@@ -20,7 +20,7 @@ namespace DescargarCFDI.Filters
         private readonly ModelEventFilter serializerMethod;
         private readonly Ralmero.Serialization.ThreadStatus setterMethod;
         private DescargarCFDI.Producers.RequestAnnotationProducer _DispatcherMethod;
-        private System.ComponentModel.IContainer _TestMethod;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl m_AlgoMethod;
         private DevExpress.XtraLayout.LayoutControlGroup producerMethod;
         private DevExpress.XtraEditors.DateEdit m_ItemMethod;
@@ -138,9 +138,9 @@ namespace DescargarCFDI.Filters
         }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (_TestMethod != null))
+            if (disposing && (components != null))
             {
-                _TestMethod.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

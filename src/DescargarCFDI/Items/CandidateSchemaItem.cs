@@ -38,7 +38,7 @@ namespace DescargarCFDI.Items
 
 		#endregion
 		#region definition
-		private System.ComponentModel.IContainer _ProducerIdentifier;
+		private System.ComponentModel.IContainer components;
         private GridControl m_MethodIdentifier;
         private BandedGridView _ProxyIdentifier;
 		private BandedGridColumn _RecordIdentifier;
@@ -353,9 +353,9 @@ namespace DescargarCFDI.Items
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            if (disposing && _ProducerIdentifier != null)
+            if (disposing && components != null)
             {
-                _ProducerIdentifier.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

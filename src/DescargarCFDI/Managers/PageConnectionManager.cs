@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 internal class PageConnectionManager : DevExpress.XtraEditors.XtraForm
 {
-    private IContainer m_CollectionRole;
+    private IContainer components;
     private DevExpress.XtraEditors.PanelControl _ParamRole;
     private DevExpress.XtraEditors.LabelControl itemRole;
     private DevExpress.XtraEditors.LabelControl tagRole;
@@ -37,9 +37,9 @@ internal class PageConnectionManager : DevExpress.XtraEditors.XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
-        if (disposing && (m_CollectionRole != null))
+        if (disposing && (components != null))
         {
-            m_CollectionRole.Dispose();
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

@@ -24,7 +24,7 @@ namespace DescargarCFDI.Managers
         private readonly List<IteratorInstanceStructBuilder> _ThreadThread;
         private readonly List<ValRecord> m_ResolverThread;
         private readonly ListParamsService proccesorThread;
-        private System.ComponentModel.IContainer m_ConfigThread;
+        private System.ComponentModel.IContainer components;
         private GridControl bridgeThread;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView _RegistryThread;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn statusThread;
@@ -487,9 +487,9 @@ namespace DescargarCFDI.Managers
         }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (m_ConfigThread != null))
+            if (disposing && (components != null))
             {
-                m_ConfigThread.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -13,7 +13,7 @@ namespace DescargarCFDI.Messages
     {
         private QueueAdvisorSerializer m_MapProduct;
 
-        private System.ComponentModel.IContainer m_CandidateProduct;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl _StructProduct;
         private DevExpress.XtraBars.ToolbarForm.ToolbarFormControl _SystemPredicate;
         private DevExpress.XtraBars.ToolbarForm.ToolbarFormManager m_FilterPredicate;
@@ -87,9 +87,9 @@ namespace DescargarCFDI.Messages
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (m_CandidateProduct != null))
+            if (disposing && (components != null))
             {
-                m_CandidateProduct.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

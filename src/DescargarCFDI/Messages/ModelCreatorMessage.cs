@@ -248,9 +248,9 @@ namespace DescargarCFDI.Messages
 
         protected override void Dispose(bool disposing) 
         {
-            if (disposing && (singletonVisitor != null))
+            if (disposing && (components != null))
             {
-                singletonVisitor.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -298,7 +298,7 @@ namespace DescargarCFDI.Messages
         private readonly List<Ralmero.DescargarCfdi.Data.ComplementoCfdi.Data> _ParamVisitor;
         private readonly List<PropertyImporter> _RulesVisitor;
         private readonly DescargarCFDI.Objects.ParserObjectObject errorVisitor;
-        private System.ComponentModel.IContainer singletonVisitor;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraGrid.GridControl _TestsVisitor;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView m_ParamsVisitor;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn utilsVisitor;

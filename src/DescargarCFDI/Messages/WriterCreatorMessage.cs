@@ -27,7 +27,7 @@ namespace DescargarCFDI.Messages
             return null;
         }
 
-        private System.ComponentModel.IContainer m_ErrorParameter;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraGrid.GridControl _SingletonParameter;
         private BandedGridView m_TestsParameter;
         private BandedGridColumn paramsParameter;
@@ -239,9 +239,9 @@ namespace DescargarCFDI.Messages
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (m_ErrorParameter != null))
+            if (disposing && (components != null))
             {
-                m_ErrorParameter.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -12,7 +12,7 @@ namespace DescargarCFDI.Objects
 {
     partial class AttributeObjectObject : XtraForm
     {
-        private System.ComponentModel.IContainer parameterComparator = null;
+        private System.ComponentModel.IContainer components = null;
         private PanelControl methodComparator;
         private LabelControl _ResolverComparator;
         private LabelControl writerComparator;
@@ -124,9 +124,9 @@ namespace DescargarCFDI.Objects
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool _)
         {
-            if (_ && (parameterComparator != null))
+            if (_ && (components != null))
             {
-                parameterComparator.Dispose();
+                components.Dispose();
             }
             base.Dispose(_);
         }
@@ -134,7 +134,7 @@ namespace DescargarCFDI.Objects
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void CreateDatabase()
         {
-            this.parameterComparator = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.methodComparator = new DevExpress.XtraEditors.PanelControl();
             this._PublisherComparator = new DevExpress.XtraEditors.CheckEdit();
             this.m_WorkerComparator = new DevExpress.XtraEditors.LabelControl();
@@ -143,7 +143,7 @@ namespace DescargarCFDI.Objects
             this.m_DicComparator = new DevExpress.XtraEditors.PictureEdit();
             this.modelComparator = new DevExpress.XtraEditors.PictureEdit();
             this.m_DatabaseComparator = new DevExpress.XtraEditors.SimpleButton();
-            this._MappingComparator = new System.Windows.Forms.Timer(this.parameterComparator);
+            this._MappingComparator = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.methodComparator)).BeginInit();
             this.methodComparator.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this._PublisherComparator.Properties)).BeginInit();

@@ -6,7 +6,7 @@ namespace DescargarCFDI.Objects
     {
         private void InitializeComponent()
         {
-            m_ExporterRole = new System.ComponentModel.Container();
+            components = new System.ComponentModel.Container();
             m_InterceptorRole = new LabelControl();
             _ParserRole = new ButtonEdit();
             _StatusRole = new CheckEdit();

@@ -10,7 +10,7 @@ namespace DescargarCFDI.Objects
         private readonly CheckEdit[] m_ProxyRole;
         private string m_InvocationRole;
         private Dictionaries.RequestFilterDic _DecoratorRole;
-        private System.ComponentModel.IContainer m_ExporterRole;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl m_HelperRole;
         private LabelControl m_InterceptorRole;
         private ButtonEdit _ParserRole;
@@ -49,9 +49,9 @@ namespace DescargarCFDI.Objects
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (m_ExporterRole != null))
+            if (disposing && (components != null))
             {
-                m_ExporterRole.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

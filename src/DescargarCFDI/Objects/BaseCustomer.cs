@@ -18,7 +18,7 @@ namespace DescargarCFDI.Objects
         private readonly DescargarCFDI.Structs.CandidateInstanceStructBuilder m_DicCustomer;
         private readonly Tipo decoratorCustomer;
         private readonly string[] m_TokenizerCustomer;
-        private IContainer _RegCustomer;
+        private IContainer components;
         private LayoutControl m_TestsCustomer;
         private LayoutControlGroup m_PredicateCustomer;
         private LabelControl m_GetterCustomer;
@@ -135,9 +135,9 @@ namespace DescargarCFDI.Objects
 
         protected override void Dispose(bool a)
         {
-            if (a && (_RegCustomer != null))
+            if (a && (components != null))
             {
-                _RegCustomer.Dispose();
+                components.Dispose();
             }
             base.Dispose(a);
         }

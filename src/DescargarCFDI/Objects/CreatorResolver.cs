@@ -10,7 +10,7 @@ namespace DescargarCFDI.Objects
     {
 		private readonly Ralmero.Classes.EventSystemClass clientResolver;
 		private System.Collections.Generic.List<DescargarCFDI.Messages.PropertyImporter> poolResolver;
-		private System.ComponentModel.IContainer initializerResolver;
+		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraLayout.LayoutControl m_RegResolver;
 		private DevExpress.XtraEditors.LabelControl m_ObjectResolver;
 		private DevExpress.XtraEditors.LabelControl _MapperResolver;
@@ -103,9 +103,9 @@ namespace DescargarCFDI.Objects
 		
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && (initializerResolver != null))
+			if (disposing && (components != null))
 			{
-				initializerResolver.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -34,7 +34,7 @@ namespace DescargarCFDI.Objects
 
         private FactoryIndexerItem composerQueue;
 
-        private IContainer customerQueue;
+        private IContainer components;
         private LayoutControl listQueue;
         private LayoutControlGroup _FieldQueue;
         private DateEdit m_ReponseQueue;
@@ -144,9 +144,9 @@ namespace DescargarCFDI.Objects
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            if (disposing && customerQueue != null)
+            if (disposing && components != null)
             {
-                customerQueue.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

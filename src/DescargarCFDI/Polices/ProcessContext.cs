@@ -10,7 +10,7 @@ namespace DescargarCFDI.Polices
 {
     internal partial class ProcessContext : XtraForm
     {
-        private IContainer m_PageContext;
+        private IContainer components;
         private LayoutControl queueContext;
         private LabelControl _WatcherContext;
         private LabelControl accountContext;
@@ -59,9 +59,9 @@ namespace DescargarCFDI.Polices
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool multipartMemory)
         {
-            if (multipartMemory && m_PageContext != null)
+            if (multipartMemory && components != null)
             {
-                m_PageContext.Dispose();
+                components.Dispose();
             }
             base.Dispose(multipartMemory);
         }

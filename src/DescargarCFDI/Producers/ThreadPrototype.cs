@@ -48,7 +48,7 @@ namespace DescargarCFDI.Producers
         /// <summary>
         /// Define el almacén de componentes.
         /// </summary>
-        private IContainer _ManagerIdentifier;
+        private IContainer components;
 
         /// <summary>
         /// Define el control que almacena la grida con los datos de los archivos descargados.
@@ -408,9 +408,9 @@ namespace DescargarCFDI.Producers
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (_ManagerIdentifier != null))
+            if (disposing && (components != null))
             {
-                _ManagerIdentifier.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -14,7 +14,7 @@ namespace DescargarCFDI.Services
     internal class CodeTests : XtraForm
     {
         private List<ValRecord> m_InfoTests = null;
-        private IContainer m_PrinterTests = null;
+        private IContainer components = null;
         private LayoutControl _CollectionTests;
         private LayoutControlGroup m_ParamTests;
         private LabelControl itemTests;
@@ -85,9 +85,9 @@ namespace DescargarCFDI.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (m_PrinterTests != null))
+            if (disposing && (components != null))
             {
-                m_PrinterTests.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -17,7 +17,7 @@ namespace DescargarCFDI.Structs
         private bool queueCustomer;
         private readonly DescargarCFDI.Managers.AdvisorConnectionManager watcherCustomer;
         private MockBroadcasterState accountCustomer;
-        private IContainer _ListCustomer;
+        private IContainer components;
         private LayoutControl merchantCustomer;
         private LayoutControlGroup parserCustomer;
         private EmptySpaceItem visitorCustomer;
@@ -123,8 +123,8 @@ namespace DescargarCFDI.Structs
             {
                 if (procCustomer != null)
                     procCustomer.Dispose();
-                if (_ListCustomer != null)
-                    _ListCustomer.Dispose();
+                if (components != null)
+                    components.Dispose();
             }
             base.Dispose(a);
         }

@@ -35,7 +35,7 @@ internal class TokenInitializerStruct : XtraUserControl, ValObjectObject, ClassP
 	#endregion
 
 	#region Components
-	private IContainer attributeInvocation;
+	private IContainer components;
 	private GridControl invocationInvocation;
 	private BandedGridView proxyInvocation;
 	private BandedGridColumn m_DecoratorInvocation;
@@ -291,9 +291,9 @@ internal class TokenInitializerStruct : XtraUserControl, ValObjectObject, ClassP
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void Dispose(bool disposing)
 	{
-		if (disposing && (attributeInvocation != null))
+		if (disposing && (components != null))
 		{
-			attributeInvocation.Dispose();
+			components.Dispose();
 		}
 		base.Dispose(disposing);
 	}

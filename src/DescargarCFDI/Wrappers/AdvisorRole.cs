@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 internal class AdvisorRole : DevExpress.XtraEditors.XtraForm
 {
     private TestsContext _FilterRole;
-    private IContainer m_ParameterRole;
+    private IContainer components;
     private DevExpress.XtraEditors.PanelControl processRole;
     private DevExpress.XtraEditors.LabelControl _PageRole;
     private DevExpress.XtraEditors.LabelControl _QueueRole;
@@ -37,9 +37,9 @@ internal class AdvisorRole : DevExpress.XtraEditors.XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
-        if (disposing && (m_ParameterRole != null))
+        if (disposing && (components != null))
         {
-            m_ParameterRole.Dispose();
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

@@ -13,7 +13,7 @@ namespace DescargarCFDI.Writers
         private readonly PrototypeAttr m_SetterProduct;
         private TagStatus m_DispatcherProduct;
 
-        private System.ComponentModel.IContainer _TestProduct;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraBars.ToolbarForm.ToolbarFormControl broadcasterProduct;
         private DevExpress.XtraBars.BarDockControl m_CollectionProduct;
         private DevExpress.XtraBars.ToolbarForm.ToolbarFormManager importerProduct;
@@ -92,9 +92,9 @@ namespace DescargarCFDI.Writers
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (_TestProduct != null))
+            if (disposing && (components != null))
             {
-                _TestProduct.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -146,9 +146,9 @@ namespace DescargarCFDI.Writers
 
     protected override void Dispose(bool disposing)
     {
-      if (disposing && m_CustomerDecorator != null)
+      if (disposing && components != null)
       {
-        m_CustomerDecorator.Dispose();
+        components.Dispose();
       }
       base.Dispose(disposing);
     }
@@ -169,7 +169,7 @@ namespace DescargarCFDI.Writers
 
     #region Designer
 
-    private IContainer m_CustomerDecorator;
+    private IContainer components;
     private GridControl listDecorator;
     private BandedGridView fieldDecorator;
     private BandedGridColumn _ReponseDecorator;

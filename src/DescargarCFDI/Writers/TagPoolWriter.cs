@@ -20,7 +20,7 @@ namespace DescargarCFDI.Writers
         private readonly PrototypeAttr _ModelOrder;
         private readonly ConfigurationImporter databaseOrder;
         private readonly StatusObjectObject _PublisherOrder;
-        private System.ComponentModel.IContainer m_WorkerOrder;
+        private System.ComponentModel.IContainer components;
         private LayoutControl m_MappingOrder;
         private LayoutControlGroup _TokenOrder;
         private LayoutControlItem m_QueueOrder;

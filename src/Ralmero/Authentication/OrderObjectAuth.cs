@@ -34,7 +34,7 @@ namespace Ralmero.Authentication
         private readonly Data _HelperAttribute;
         private readonly string m_ProcAttribute;
         private readonly string m_TemplateClass;
-        private IContainer m_BroadcasterClass;
+        private IContainer components;
         private ToolbarFormControl m_AttrClass;
         private ToolbarFormManager expressionClass;
         private BarDockControl objectClass;
@@ -277,9 +277,9 @@ namespace Ralmero.Authentication
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (m_BroadcasterClass != null))
+            if (disposing && (components != null))
             {
-                m_BroadcasterClass.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

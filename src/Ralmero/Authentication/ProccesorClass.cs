@@ -14,7 +14,7 @@ namespace Ralmero.Authentication
     /// </summary>
     internal class ProccesorClass : XtraForm
     {
-        private IContainer m_ConfigClass;
+        private IContainer components;
         private PanelControl m_BridgeClass;
         private PictureEdit m_RegistryClass;
         private PictureEdit _StatusClass;
@@ -46,9 +46,9 @@ namespace Ralmero.Authentication
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (m_ConfigClass != null))
+            if (disposing && (components != null))
             {
-                m_ConfigClass.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -33,7 +33,7 @@ internal class MapperSystemClass : XtraUserControl, ValObjectObject, ClassParame
     private readonly List<PropertyImporter> _PageWorker;
 
     private readonly ParserObjectObject _ServerWorker;
-    private IContainer _MessageWorker;
+    private IContainer components;
 
     private GridControl _AccountWorker;
     private BandedGridView threadWorker;
@@ -467,9 +467,9 @@ internal class MapperSystemClass : XtraUserControl, ValObjectObject, ClassParame
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
-        if (disposing && (_MessageWorker != null))
+        if (disposing && (components != null))
         {
-            _MessageWorker.Dispose();
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

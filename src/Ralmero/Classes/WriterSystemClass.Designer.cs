@@ -51,7 +51,7 @@ namespace Ralmero.Classes
 
         private void InitializeComponent()
         {
-            _GetterDescriptor = new System.ComponentModel.Container();
+            components = new System.ComponentModel.Container();
             _PrototypeDescriptor = new BandedGridView();
             _SystemOrder = new GridColumn { FieldName = "Error" };
             adviserOrder = new GridColumn { FieldName = "RowError" };

@@ -44,7 +44,7 @@ namespace Ralmero.Classes
         private readonly List<Ralmero.DescargarCfdi.Data.ComplementoCfdi.Data> m_ProductDescriptor;
         private readonly List<PropertyImporter> _PredicateDescriptor;
         private readonly ParserObjectObject registryDescriptor;
-        private System.ComponentModel.IContainer _GetterDescriptor;
+        private System.ComponentModel.IContainer components;
         private GridControl m_InfoDescriptor;
         private BandedGridView _PrototypeDescriptor;
         private BandedGridColumn identifierDescriptor;

@@ -10,7 +10,7 @@ namespace Ralmero.Common
     /// </summary>
     internal class ManagerAttribute : XtraForm
     {
-        private IContainer writerAttribute;
+        private IContainer components;
         private ProgressBarControl ruleAttribute;
         private SimpleButton _ServiceAttribute;
         private System.Windows.Forms.Timer _MockAttribute;
@@ -30,9 +30,9 @@ namespace Ralmero.Common
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (writerAttribute != null))
+            if (disposing && (components != null))
             {
-                writerAttribute.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -23,7 +23,7 @@ namespace Ralmero.Common
         private IssuerObjectAuth m_BroadcasterRegistry;
         private TypeRefMode _AttrRegistry;
         private bool expressionRegistry;
-        private IContainer objectRegistry = null;
+        private IContainer components = null;
 
         #region Control
 
@@ -121,9 +121,9 @@ namespace Ralmero.Common
         /// <param name="disposing">Libere recursos administrados</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && objectRegistry != null)
+            if (disposing && components != null)
             {
-                objectRegistry.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -19,7 +19,7 @@ namespace Ralmero.Common
         private string regRegistry;
         private readonly CheckEdit[] _TestsRegistry;
         private ConfigurationErrorPool _PredicateRegistry;
-        private IContainer _GetterRegistry = null;
+        private IContainer components = null;
 
         #region Controls
 
@@ -91,9 +91,9 @@ namespace Ralmero.Common
 
         protected override void Dispose(bool o_signals)
         {
-            if (o_signals && (_GetterRegistry != null))
+            if (o_signals && (components != null))
             {
-                _GetterRegistry.Dispose();
+                components.Dispose();
             }
             base.Dispose(o_signals);
         }

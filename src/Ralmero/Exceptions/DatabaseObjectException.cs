@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 internal class DatabaseObjectException : DevExpress.XtraEditors.XtraForm
 {
     private TestsContext m_RecordRole;
-    private IContainer stubRole;
+    private IContainer components;
     private PictureEdit observerRole;
     private PictureEdit invocationRole;
     private DevExpress.XtraEditors.PanelControl _AlgoRole;
@@ -67,9 +67,9 @@ internal class DatabaseObjectException : DevExpress.XtraEditors.XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
-        if (disposing && (stubRole != null))
+        if (disposing && (components != null))
         {
-            stubRole.Dispose();
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

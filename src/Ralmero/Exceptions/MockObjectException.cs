@@ -9,7 +9,7 @@ namespace Ralmero.Exceptions
 
     internal class MockObjectException : SplashScreen
     {
-        private System.ComponentModel.IContainer broadcasterContext;
+        private System.ComponentModel.IContainer components;
 
         private DevExpress.XtraEditors.LabelControl m_AttrContext;
 
@@ -35,9 +35,9 @@ namespace Ralmero.Exceptions
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (broadcasterContext != null))
+            if (disposing && (components != null))
             {
-                broadcasterContext.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -9,7 +9,7 @@ namespace Ralmero.Exceptions
 {
     internal partial class SpecificationObjectException : DevExpress.XtraBars.ToolbarForm.ToolbarForm
     {
-        private System.ComponentModel.IContainer m_DescriptorRole = null;
+        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl _FieldRole;
         private DevExpress.XtraLayout.LayoutControlGroup _DatabaseRole;
         private DevExpress.XtraEditors.LabelControl specificationRole;
@@ -143,9 +143,9 @@ namespace Ralmero.Exceptions
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool a)
         {
-            if (a && (m_DescriptorRole != null))
+            if (a && (components != null))
             {
-                m_DescriptorRole.Dispose();
+                components.Dispose();
             }
             base.Dispose(a);
         }

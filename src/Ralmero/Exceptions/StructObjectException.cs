@@ -20,7 +20,7 @@ namespace Ralmero.Exceptions
     /// </summary>
     internal class StructObjectException : XtraForm
     {
-        private IContainer m_StateClass;
+        private IContainer components;
         private LayoutControl _ExceptionClass;
         private LabelControl codeClass;
         private LabelControl _InfoClass;
@@ -61,9 +61,9 @@ namespace Ralmero.Exceptions
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && m_StateClass != null)
+            if (disposing && components != null)
             {
-                m_StateClass.Dispose();
+                components.Dispose();
             }
 
             base.Dispose(disposing);

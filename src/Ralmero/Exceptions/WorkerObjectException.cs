@@ -11,7 +11,7 @@ namespace Ralmero.Exceptions
         : XtraForm
     {
         private List<ValRecord> classRepository = null;
-        private IContainer m_AuthenticationRepository = null;
+        private IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl m_DefinitionRepository = null;
         private DevExpress.XtraEditors.LabelControl _IndexerRepository = null;
         private DevExpress.XtraEditors.LabelControl adapterRepository = null;
@@ -57,9 +57,9 @@ namespace Ralmero.Exceptions
         }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (m_AuthenticationRepository != null))
+            if (disposing && (components != null))
             {
-                m_AuthenticationRepository.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

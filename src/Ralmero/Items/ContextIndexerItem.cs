@@ -23,7 +23,7 @@ namespace Ralmero.Items
         private readonly StatusObjectObject m_DescriptorInitializer;
         private bool tagInitializer;
         private FacadeIndexerItem refInitializer;
-        private IContainer _ProccesorInitializer;
+        private IContainer components;
         private LayoutControl tokenizerInitializer;
         private LabelControl _ValInitializer;
         private ButtonEdit interpreterInitializer;
@@ -146,9 +146,9 @@ namespace Ralmero.Items
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && _ProccesorInitializer != null)
+            if (disposing && components != null)
             {
-                _ProccesorInitializer.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

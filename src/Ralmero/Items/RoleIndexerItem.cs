@@ -17,7 +17,7 @@ namespace Ralmero.Items
     {
         private List<PropertyImporter> _SpecificationWorker;
 
-        private IContainer attrWorker;
+        private IContainer components;
 
         private LayoutControl m_ContextWorker;
 
@@ -125,9 +125,9 @@ namespace Ralmero.Items
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (attrWorker != null))
+            if (disposing && (components != null))
             {
-                attrWorker.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

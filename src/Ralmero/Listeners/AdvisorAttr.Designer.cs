@@ -4,7 +4,7 @@ namespace Ralmero.Listeners
     {
         private void InitializeComponent()
         {
-            m_ManagerAttr = new System.ComponentModel.Container();
+            components = new System.ComponentModel.Container();
             m_RuleAttr = new DevExpress.XtraEditors.LabelControl();
             m_ServerAttr = new DevExpress.XtraEditors.LabelControl();
             serializerAttr = new DevExpress.XtraEditors.LabelControl();

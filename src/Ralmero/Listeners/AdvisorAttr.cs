@@ -33,7 +33,7 @@ namespace Ralmero.Listeners
 
         private string downloadPath;
         private string targetPath;
-        private IContainer m_ManagerAttr;
+        private IContainer components;
         private LabelControl m_WriterAttr;
         
         private LabelControl m_RuleAttr;
@@ -217,9 +217,9 @@ namespace Ralmero.Listeners
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && m_ManagerAttr != null)
+            if (disposing && components != null)
             {
-                m_ManagerAttr.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -21,7 +21,7 @@ namespace Ralmero.Listeners
         // Pestañas de la página: CFDI, consultas, proceso; cada rejilla en su pestaña.
         private void InitializeComponent()
         {
-            m_ComparatorComparator = new Container();
+            components = new Container();
             m_StrategyComparator = new XtraTabControl { Dock = DockStyle.Fill };
             _PolicyComparator = new XtraTabPage { Text = "CFDI" };
             m_MerchantComparator = new XtraTabPage { Text = "Consultas" };

@@ -140,7 +140,7 @@ namespace Ralmero.Listeners
         private GridBand systemStrategy;
         private GridBand filterStrategy;
         private DevExpress.Utils.SvgImageCollection m_RepositoryComparator;
-        private System.ComponentModel.IContainer m_ComparatorComparator;
+        private System.ComponentModel.IContainer components;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SaveLayout(string parameter)

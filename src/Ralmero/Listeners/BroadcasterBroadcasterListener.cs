@@ -47,7 +47,7 @@ namespace Ralmero.Listeners
         /// <summary>
         /// Almacena la referencia a información de ayuda
         /// </summary>
-        private System.ComponentModel.IContainer infoContainer;
+        private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// Almacena un contenedor de ayuda
@@ -1523,9 +1523,9 @@ namespace Ralmero.Listeners
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (infoContainer != null))
+            if (disposing && (components != null))
             {
-                infoContainer.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

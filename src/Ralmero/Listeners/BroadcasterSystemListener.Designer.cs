@@ -10,7 +10,7 @@ namespace Ralmero.Listeners
         // Rejilla de reimpresión; el código usa la vista y la columna del identificador.
         void InitializeComponent()
         {
-            structEvent = new Container();
+            components = new Container();
             m_TaskEvent = new GridControl();
             valueEvent = new BandedGridView();
             m_PageEvent = new BandedGridColumn { FieldName = "Id" };

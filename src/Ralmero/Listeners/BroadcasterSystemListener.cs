@@ -65,7 +65,7 @@ namespace Ralmero.Listeners
        readonly List<ParserProducer> repositoryEvent = new List<ParserProducer>();
        readonly List<PropertyImporter> stubEvent;
        readonly ComposerConfigurationDispatcher _CandidateEvent;
-       System.ComponentModel.IContainer structEvent;
+       System.ComponentModel.IContainer components;
        GridControl m_TaskEvent;
        BandedGridView valueEvent;
        BandedGridColumn m_PageEvent;
@@ -322,9 +322,9 @@ namespace Ralmero.Listeners
        /// <param name="disposing">Parámetro indicador si está liberado el objeto contenedor</param>
        protected override void Dispose(bool disposing)
        {
-           if (disposing && (structEvent != null))
+           if (disposing && (components != null))
            {
-               structEvent.Dispose();
+               components.Dispose();
                CalculateCfdiToProcess(null);
                _CandidateEvent.AttrManagerStub(typeof(object));
            }

@@ -36,7 +36,7 @@ namespace Ralmero.Listeners
         /// </summary>
         Items.FactoryIndexerItem _BridgeParameter;
 
-        IContainer _CreatorParameter;
+        IContainer components;
         private DevExpress.XtraLayout.LayoutControl clientParameter;
         private DevExpress.XtraLayout.LayoutControlGroup m_PoolParameter;
         private DevExpress.XtraEditors.DateEdit _InitializerParameter;
@@ -171,9 +171,9 @@ namespace Ralmero.Listeners
         /// </summary>
         protected override void Dispose(System.Boolean a)
         {
-            if (a && _CreatorParameter != null)
+            if (a && components != null)
             {
-                _CreatorParameter.Dispose();
+                components.Dispose();
             }
             base.Dispose(a);
         }

@@ -29,7 +29,7 @@ namespace Ralmero.Listeners
             importerOrder;
 
         private readonly ParserObjectObject m_CollectionOrder;
-        private System.ComponentModel.IContainer m_GlobalOrder;
+        private System.ComponentModel.IContainer components;
         private GridControl _ContainerOrder;
         private BandedGridView authenticationOrder;
         private BandedGridColumn _WrapperOrder, _DefinitionOrder, m_RepositoryOrder, stubOrder, mapOrder, _CandidateOrder, structOrder, m_TaskOrder, m_ValueOrder, _PageOrder, _ServerOrder, _MessageOrder, accountOrder, threadOrder, m_ProcOrder, _PropertyTag, advisorTag, indexerTag, m_ManagerTag, systemTag, _FilterTag, configurationTag, m_EventTag, _AnnotationTag, m_BridgeTag, _CreatorTag, clientTag, m_PoolTag, m_InitializerTag, _RegTag, objectTag, m_MapperTag, exceptionTag, parameterTag, methodTag, _ResolverTag, writerTag, dicTag, modelTag, m_DatabaseTag, _PublisherTag, workerTag, m_MappingTag, m_TokenTag, m_QueueTag;
@@ -174,9 +174,9 @@ namespace Ralmero.Listeners
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (m_GlobalOrder != null))
+            if (disposing && (components != null))
             {
-                m_GlobalOrder.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

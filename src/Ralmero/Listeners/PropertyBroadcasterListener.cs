@@ -10,7 +10,7 @@ internal class PropertyBroadcasterListener : DevExpress.XtraEditors.XtraForm
 {
     private readonly string m_PrototypeRole;
     private readonly string exporterRole;
-    private IContainer comparatorRole;
+    private IContainer components;
     private DevExpress.XtraEditors.PanelControl mapRole;
     private DevExpress.XtraEditors.LabelControl producerRole;
     private DevExpress.XtraEditors.LabelControl _MethodRole;
@@ -72,9 +72,9 @@ internal class PropertyBroadcasterListener : DevExpress.XtraEditors.XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
-        if (disposing && (comparatorRole != null))
+        if (disposing && (components != null))
         {
-            comparatorRole.Dispose();
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

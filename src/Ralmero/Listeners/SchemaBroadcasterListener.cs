@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 internal class SchemaBroadcasterListener : DevExpress.XtraEditors.XtraForm
 {
-    private IContainer watcherRole;
+    private IContainer components;
     private DevExpress.XtraEditors.PanelControl _AccountRole;
     private DevExpress.XtraEditors.LabelControl listRole;
     private DevExpress.XtraEditors.LabelControl _MerchantRole;
@@ -42,9 +42,9 @@ internal class SchemaBroadcasterListener : DevExpress.XtraEditors.XtraForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
-        if (disposing && (watcherRole != null))
+        if (disposing && (components != null))
         {
-            watcherRole.Dispose();
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

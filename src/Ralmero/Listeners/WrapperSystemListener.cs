@@ -8,7 +8,7 @@ namespace Ralmero.Listeners
 {
     internal class WrapperSystemListener : XtraForm
     {
-        private System.ComponentModel.IContainer _RegistryProduct;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl _GetterProduct;
         private DevExpress.XtraBars.Navigation.NavigationPane infoProduct;
         private DevExpress.XtraBars.Navigation.NavigationPage prototypeProduct;
@@ -95,9 +95,9 @@ namespace Ralmero.Listeners
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (_RegistryProduct != null))
+            if (disposing && (components != null))
             {
-                _RegistryProduct.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

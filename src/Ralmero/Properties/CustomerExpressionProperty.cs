@@ -19,7 +19,7 @@ namespace Ralmero.Properties
         private readonly ErrorObjectAuth m_InstanceRepository = null;
         private readonly RepositoryIssuer errorRepository = null;
         private DescargarCFDI.Consumers.FacadeSchemaConsumer _PropertyRepository = null;
-        private IContainer _SchemaRepository = null;
+        private IContainer components = null;
         private LayoutControl _ConnectionRepository = null;
         private LabelControl repositoryRepository = null;
         private ButtonEdit m_TaskRepository = null;
@@ -90,9 +90,9 @@ namespace Ralmero.Properties
         }
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (_SchemaRepository != null))
+            if (disposing && (components != null))
             {
-                _SchemaRepository.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -48,7 +48,7 @@ namespace Ralmero.Properties
             zoomMode = PdfZoomMode.PageLevel;
 
         private string pendingCommand;
-        private System.ComponentModel.IContainer strategyAttr = null;
+        private System.ComponentModel.IContainer components = null;
         private RibbonControl _CustomerAttr;
         private RibbonStatusBar systemAttr;
         private DevExpress.XtraPdfViewer.Bars.PdfFileOpenBarItem eventAttr;
@@ -285,9 +285,9 @@ namespace Ralmero.Properties
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && strategyAttr != null)
+            if (disposing && components != null)
             {
-                strategyAttr.Dispose();
+                components.Dispose();
             }
 
             base.Dispose(disposing);

@@ -23,7 +23,7 @@ namespace Ralmero.Properties
     internal class ServerAttribute : RibbonForm
     {
         private readonly BarItemLink _WorkerAttribute;
-        private IContainer m_SerializerAttribute;
+        private IContainer components;
         private RibbonControl setterAttribute;
         private RibbonPage descriptorAttribute;
         private RibbonPageGroup _FieldAttribute;
@@ -86,9 +86,9 @@ namespace Ralmero.Properties
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (m_SerializerAttribute != null))
+            if (disposing && (components != null))
             {
-                m_SerializerAttribute.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -22,7 +22,7 @@ namespace Ralmero.Records
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn m_MethodPredicate;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn _ResolverPredicate;
 
-        private System.ComponentModel.IContainer _RegPredicate;
+        private System.ComponentModel.IContainer components;
 
         public void SaveLayout(string key)
         {
@@ -91,8 +91,8 @@ namespace Ralmero.Records
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && _RegPredicate != null)
-                _RegPredicate.Dispose();
+            if (disposing && components != null)
+                components.Dispose();
             base.Dispose(disposing);
         }
 

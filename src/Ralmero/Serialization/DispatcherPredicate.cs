@@ -164,7 +164,7 @@ namespace Ralmero.Serialization
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn m_MapperRegistry;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn _ExceptionRegistry;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn parameterRegistry;
-        private IContainer _ParamsPredicate;
+        private IContainer components;
         private DevExpress.XtraGrid.GridControl m_UtilsPredicate;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView m_BroadcasterPredicate;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn m_ImporterPredicate;
@@ -483,9 +483,9 @@ namespace Ralmero.Serialization
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            if (disposing && _ParamsPredicate != null)
+            if (disposing && components != null)
             {
-                _ParamsPredicate.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -4,7 +4,7 @@ namespace Ralmero.Serialization
 {
     internal class IndexerAdvisorSerializer : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer writerPredicate;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl m_DicPredicate;
         private DevExpress.XtraLayout.LayoutControlGroup m_ModelPredicate;
         private DevExpress.XtraLayout.LayoutControlItem workerPredicate;
@@ -47,9 +47,9 @@ namespace Ralmero.Serialization
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (writerPredicate != null))
+            if (disposing && (components != null))
             {
-                writerPredicate.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

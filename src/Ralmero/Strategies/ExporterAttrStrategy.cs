@@ -17,7 +17,7 @@ namespace Ralmero.Strategies
 
     internal class ExporterAttrStrategy : ToolbarForm
     {
-        private IContainer m_CodeContext;
+        private IContainer components;
         private LayoutControl infoContext;
         private LayoutControlGroup printerContext;
         private ButtonEdit collectionContext;
@@ -144,9 +144,9 @@ namespace Ralmero.Strategies
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool multipartMemory)
         {
-            if (multipartMemory && (m_CodeContext != null))
+            if (multipartMemory && (components != null))
             {
-                m_CodeContext.Dispose();
+                components.Dispose();
             }
             base.Dispose(multipartMemory);
         }

@@ -52,7 +52,7 @@ namespace Ralmero.Strategies
 		private readonly ThreadObject m_PredicateSystem;
 		private SingletonDefinition m_GetterSystem;
 		private bool m_InterpreterSystem = false;
-		private System.ComponentModel.IContainer issuerSystem;
+		private System.ComponentModel.IContainer components;
 		private SidePanel _ValueSystem;
 		private SidePanel m_ModelSystem;
 		private LabelControl roleSystem;
@@ -505,9 +505,9 @@ namespace Ralmero.Strategies
 
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && (issuerSystem != null))
+			if (disposing && (components != null))
 			{
-				issuerSystem.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -13,7 +13,7 @@ namespace Ralmero.Strategies
 
     internal partial class PublisherContext : XtraForm
     {
-        private IContainer m_WrapperContext;
+        private IContainer components;
         private LayoutControl factoryContext;
         private LabelControl strategyContext;
         private LabelControl m_CustomerContext;
@@ -75,9 +75,9 @@ namespace Ralmero.Strategies
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool multipartMemory)
         {
-            if (multipartMemory && (m_WrapperContext != null))
+            if (multipartMemory && (components != null))
             {
-                m_WrapperContext.Dispose();
+                components.Dispose();
             }
             base.Dispose(multipartMemory);
         }

@@ -13,7 +13,7 @@ namespace Ralmero.Strategies
         private string _BaseMapping = null;
         private readonly DevExpress.XtraEditors.CheckEdit[] m_IdentifierMapping = null;
         private DescargarCFDI.Pools.ConfigurationErrorPool m_DicMapping = null;
-        private System.ComponentModel.IContainer _DecoratorMapping = null;
+        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl _TokenizerMapping;
         private DevExpress.XtraEditors.CheckEdit regMapping;
         private DevExpress.XtraEditors.LabelControl _TestsMapping;
@@ -79,9 +79,9 @@ namespace Ralmero.Strategies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool a)
         {
-            if (a && _DecoratorMapping != null)
+            if (a && components != null)
             {
-                _DecoratorMapping.Dispose();
+                components.Dispose();
             }
             base.Dispose(a);
             

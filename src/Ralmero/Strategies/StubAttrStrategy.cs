@@ -11,7 +11,7 @@ using Ralmero.Properties;
 
 internal class StubAttrStrategy : ToolbarForm
 {
-    private IContainer _VisitorRole;
+    private IContainer components;
     private DevExpress.XtraEditors.PanelControl listenerRole;
     private LabelControl _InterceptorRole;
     private LabelControl m_ManagerRole;
@@ -47,9 +47,9 @@ internal class StubAttrStrategy : ToolbarForm
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Dispose(bool disposing)
     {
-        if (disposing && (_VisitorRole != null))
+        if (disposing && (components != null))
         {
-            _VisitorRole.Dispose();
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

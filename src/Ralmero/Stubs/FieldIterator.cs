@@ -3,7 +3,7 @@ namespace Ralmero.Stubs
     partial class FieldIterator : DevExpress.XtraEditors.XtraForm
     {
         private System.Collections.Generic.List<DescargarCFDI.Messages.PropertyImporter> _ReponseIterator;
-        private System.ComponentModel.IContainer productIterator;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl predicateIterator;
         private DevExpress.XtraEditors.LabelControl registryIterator;
         private DevExpress.XtraEditors.LabelControl _GetterIterator;
@@ -69,9 +69,9 @@ namespace Ralmero.Stubs
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (productIterator != null))
+            if (disposing && (components != null))
             {
-                productIterator.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -14,7 +14,7 @@ namespace Ralmero.Stubs
 
         private readonly DescargarCFDI.Objects.StatusObjectObject serviceRole;
 
-        private System.ComponentModel.IContainer baseRole;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider m_ClassRole;
         private DevExpress.XtraBars.ToolbarForm.ToolbarFormControl m_WatcherRole;
         private DevExpress.XtraBars.ToolbarForm.ToolbarFormManager m_TemplateRole;
@@ -131,9 +131,9 @@ namespace Ralmero.Stubs
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (baseRole != null))
+            if (disposing && (components != null))
             {
-                baseRole.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

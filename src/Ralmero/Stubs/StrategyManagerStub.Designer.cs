@@ -10,7 +10,7 @@ namespace Ralmero.Stubs
         // Rejilla de los CFDI importados; el código usa la vista y la columna del identificador.
         void InitializeComponent()
         {
-            issuerAnnotation = new Container();
+            components = new Container();
             _InstanceAnnotation = new GridControl();
             factoryAnnotation = new BandedGridView();
             m_FacadeAnnotation = new BandedGridColumn();

@@ -67,7 +67,7 @@ namespace Ralmero.Stubs
         readonly List<PropertyImporter> m_RoleAnnotation;
         readonly ComposerConfigurationDispatcher m_IteratorAnnotation;
         readonly BridgeAdvisorSerializer _RequestAnnotation;
-        IContainer issuerAnnotation;
+        IContainer components;
         GridControl _InstanceAnnotation;
         BandedGridView factoryAnnotation;
         BandedGridColumn m_FacadeAnnotation;
@@ -367,9 +367,9 @@ namespace Ralmero.Stubs
         /// <param name="disposing">Parámetro indicador si está liberado el objeto contenedor</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (issuerAnnotation != null))
+            if (disposing && (components != null))
             {
-                issuerAnnotation.Dispose();
+                components.Dispose();
 
                 ClearData();
 
