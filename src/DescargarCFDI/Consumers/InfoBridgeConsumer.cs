@@ -71,13 +71,13 @@ namespace DescargarCFDI.Consumers
         /// <summary>
         /// Metodo que libera los recursos de la ventana
         /// </summary>
-        protected override void Dispose(System.Boolean a)
+        protected override void Dispose(System.Boolean disposing)
         {
-            if (a && (components != null))
+            if (disposing && (components != null))
             {
                 components.Dispose();
             }
-            base.Dispose(a);
+            base.Dispose(disposing);
         }
 
         /// <summary>

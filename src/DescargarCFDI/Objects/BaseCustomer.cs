@@ -133,13 +133,13 @@ namespace DescargarCFDI.Objects
         {
         }
 
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a && (components != null))
+            if (disposing && (components != null))
             {
                 components.Dispose();
             }
-            base.Dispose(a);
+            base.Dispose(disposing);
         }
 
         private void CreateValue()

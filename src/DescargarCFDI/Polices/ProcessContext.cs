@@ -57,13 +57,13 @@ namespace DescargarCFDI.Polices
         #region Dispose
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool multipartMemory)
+        protected override void Dispose(bool disposing)
         {
-            if (multipartMemory && components != null)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }
-            base.Dispose(multipartMemory);
+            base.Dispose(disposing);
         }
         #endregion
 

@@ -117,16 +117,16 @@ namespace DescargarCFDI.Structs
             watcherCustomer = new DescargarCFDI.Managers.AdvisorConnectionManager();
         }
 
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a)
+            if (disposing)
             {
                 if (procCustomer != null)
                     procCustomer.Dispose();
                 if (components != null)
                     components.Dispose();
             }
-            base.Dispose(a);
+            base.Dispose(disposing);
         }
 
         private void CalculateValue()

@@ -89,13 +89,13 @@ namespace Ralmero.Common
         {
         }
 
-        protected override void Dispose(bool o_signals)
+        protected override void Dispose(bool disposing)
         {
-            if (o_signals && (components != null))
+            if (disposing && (components != null))
             {
                 components.Dispose();
             }
-            base.Dispose(o_signals);
+            base.Dispose(disposing);
         }
 
         private void FillMapping()

@@ -141,13 +141,13 @@ namespace Ralmero.Exceptions
             
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool a)
+        protected override void Dispose(bool disposing)
         {
-            if (a && (components != null))
+            if (disposing && (components != null))
             {
                 components.Dispose();
             }
-            base.Dispose(a);
+            base.Dispose(disposing);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void AwakeInterpreter()

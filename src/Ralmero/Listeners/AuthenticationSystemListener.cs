@@ -383,13 +383,13 @@ namespace Ralmero.Listeners
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool _)
+        protected override void Dispose(bool disposing)
         {
-            if (_ && (m_ContextComparator != null))
+            if (disposing && (m_ContextComparator != null))
             {
                 m_ContextComparator.Dispose();
             }
-            base.Dispose(_);
+            base.Dispose(disposing);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -169,13 +169,13 @@ namespace Ralmero.Listeners
         /// <summary>
         /// Metodo que libera los recursos usados en la ventana
         /// </summary>
-        protected override void Dispose(System.Boolean a)
+        protected override void Dispose(System.Boolean disposing)
         {
-            if (a && components != null)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }
-            base.Dispose(a);
+            base.Dispose(disposing);
         }
 
         /// <summary>

@@ -142,13 +142,13 @@ namespace Ralmero.Strategies
         #region Dispose
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool multipartMemory)
+        protected override void Dispose(bool disposing)
         {
-            if (multipartMemory && (components != null))
+            if (disposing && (components != null))
             {
                 components.Dispose();
             }
-            base.Dispose(multipartMemory);
+            base.Dispose(disposing);
         }
         #endregion
 
