@@ -14,8 +14,6 @@ using Ralmero.States;
 using Ralmero.Authentication;
 using System.Runtime.CompilerServices;
 
-using WorkbookFormatOption = DevExpress.Spreadsheet.DocumentFormat;
-using BackgroundWorkerOption = System.ComponentModel.BackgroundWorker;
 
 using IntegradorOption = DorraTix.ElectronicDocument.Download.Parameters.Integrador;
 using LibroOption = DorraTix.ElectronicDocument.Download.LogicaNegocios.Libro;
@@ -28,7 +26,7 @@ namespace DescargarCFDI.Polices
         #region Campos de solo lectura privados
         private readonly XtraForm _MapperRecord;
         private readonly LayoutControl m_ConfigurationRecord;
-        private readonly BackgroundWorkerOption m_ConsumerRecord;
+        private readonly BackgroundWorker m_ConsumerRecord;
         private readonly MemoEdit m_InitializerRecord;
         #endregion
 
@@ -42,7 +40,7 @@ namespace DescargarCFDI.Polices
         internal UtilsOrderPolicy(MemoEdit memoEdit, XtraForm formulario)
         {
             (m_InitializerRecord, _MapperRecord) = (memoEdit, formulario);
-            (m_ConsumerRecord = new BackgroundWorkerOption()).RunWorkerCompleted += ResetWorker;
+            (m_ConsumerRecord = new BackgroundWorker()).RunWorkerCompleted += ResetWorker;
             m_ConsumerRecord.DoWork += InvokeWorker;
         }
         #endregion
@@ -72,9 +70,9 @@ namespace DescargarCFDI.Polices
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private WorkbookFormatOption MoveWorker()
+        private DevExpress.Spreadsheet.DocumentFormat MoveWorker()
         {
-            if (m_InitializerRecord.Text.EndsWith(".xml")) return WorkbookFormatOption.Xlsx;
+            if (m_InitializerRecord.Text.EndsWith(".xml")) return DevExpress.Spreadsheet.DocumentFormat.Xlsx;
             return System.IO.Path.GetExtension(m_InitializerRecord.Text).ToWorkbookFormatOption();
         }
         #endregion

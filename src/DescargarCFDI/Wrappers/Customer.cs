@@ -2,7 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using Ralmero.Properties;
 using DescargarCFDI.Items;
-using PassMixToolOutcome = System.Collections.Generic.IEnumerable<DevExpress.XtraBars.BarItemLink>;
 
 using System;
 using System.Collections.Generic;
@@ -57,7 +56,7 @@ namespace DescargarCFDI.Wrappers
         sealed class CustomerObjectAuth
         {
             public static readonly CustomerObjectAuth Instance;
-            public static Func<PopupMenu, PassMixToolOutcome> LinksSelector;
+            public static Func<PopupMenu, IEnumerable<BarItemLink>> LinksSelector;
             public static Func<PopupMenu, BarItemLink, BarItem> ItemSelector;
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]static CustomerObjectAuth()
@@ -71,7 +70,7 @@ namespace DescargarCFDI.Wrappers
             {
             }
 
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal PassMixToolOutcome MoveProduct(PopupMenu popupMenu)
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal IEnumerable<BarItemLink> MoveProduct(PopupMenu popupMenu)
             {
                 return null;
             }

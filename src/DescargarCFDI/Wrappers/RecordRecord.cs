@@ -11,10 +11,7 @@ using DorraTix.ElectronicDocument.Download.Parameters;
 using Ralmero.Strategies;
 using Ralmero.Listeners;
 
-using WorkerControl = DevExpress.XtraTreeList.TreeList;
-using WorkerItem = DevExpress.XtraTreeList.Nodes.TreeListNode;
 
-using BackgroundParameter = System.Object;
 
 using IntegradorOption = DorraTix.ElectronicDocument.Download.Parameters.Integrador;
 using EfectoOption = DorraTix.ElectronicDocument.Download.Parameters.Efecto;

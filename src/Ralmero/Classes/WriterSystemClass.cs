@@ -33,8 +33,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPdfViewer;
-using SpaMember = DevExpress.XtraGrid.Columns.GridColumn;
-using VspMember = DevExpress.XtraGrid.Views.BandedGrid.GridBand;
 
 namespace Ralmero.Classes
 {

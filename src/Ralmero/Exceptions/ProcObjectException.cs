@@ -8,9 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using ComandosPath = System.IO.Path;
 using ElectronicDocument = DorraTix.ElectronicDocumentLibrary.Document.ElectronicDocument;
-using Iterator = System.Collections.Specialized;
 
 namespace Ralmero.Exceptions {
     internal sealed class ProcObjectException : TestsStub {

@@ -21,7 +21,6 @@ namespace Ralmero.Serialization
     using DescargarCFDI.Objects;
     using DescargarCFDI.Producers;
     using ListSchema = Ralmero.Properties.MappingExpressionProperty;
-    using ResourceIdentifier = System.Threading.Mutex;
 
     /// <summary>
     /// Clase principal del sistema.
@@ -78,7 +77,7 @@ namespace Ralmero.Serialization
                         return;
                     }
 
-                    using (ResourceIdentifier splashForm = RoleAdvisor.VisitFilter(PrototypeRepository.GetDataModel(5604)))
+                    using (Mutex splashForm = RoleAdvisor.VisitFilter(PrototypeRepository.GetDataModel(5604)))
                     {
                         if (ContextAdvisor.FindFilter(MerchantConfigurationDispatcher.ReadFilter()) == false)
                         {
