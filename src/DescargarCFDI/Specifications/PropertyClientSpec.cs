@@ -13,124 +13,124 @@ namespace DescargarCFDI.Specifications
 {
     internal sealed class PropertyClientSpec
     {
-        private readonly DXValidationProvider _ClientSerializer;
-        private readonly DateEdit _PoolSerializer;
-        private readonly DateEdit _InitializerSerializer;
+        private readonly DXValidationProvider m_ValidationProvider;
+        private readonly DateEdit m_FechaInicial;
+        private readonly DateEdit m_FechaFinal;
         private readonly DateTime m_RegSerializer = new DateTime(2015, 04, 29, 19, 21, 0);
-        private readonly DateTime _ObjectSerializer = DateTime.Now;
-        private readonly DorraTix.Shared.Math mapperSerializer = new DorraTix.Shared.Math();
+        private readonly DateTime m_Hoy = DateTime.Now;
+        private readonly DorraTix.Shared.Math m_Math = new DorraTix.Shared.Math();
 
 
-        private void CreateTokenizer(IEnumerable<DateEdit> a)
+        private void SubscribeDateEdits(IEnumerable<DateEdit> a)
         {
             int control = 0;
             foreach (var dtpFecha in a)
             {
-                dtpFecha.DateTimeChanged += this.PublishTokenizer;
-                dtpFecha.EditValueChanged += this.ResetTokenizer;
-                dtpFecha.Properties.DisableCalendarDate += this.CustomizeTokenizer;
+                dtpFecha.DateTimeChanged += this.OnDateTimeChanged;
+                dtpFecha.EditValueChanged += this.OnEditValueChanged;
+                dtpFecha.Properties.DisableCalendarDate += this.OnDisableCalendarDate;
                 control++;
                 if (control == 2)
                 {
-                    dtpFecha.Properties.NullDate = this.mapperSerializer.LastDayOfMonth(DateTime.Now);
+                    dtpFecha.Properties.NullDate = this.m_Math.LastDayOfMonth(DateTime.Now);
                     dtpFecha.EditValue = dtpFecha.Properties.NullDate;
                 }
             }
         }
 
-        private void PublishTokenizer(object a, EventArgs b)
+        private void OnDateTimeChanged(object a, EventArgs b)
         {
-            var tokensSlice = (DateEdit)a;
-            var tokensSlice2 = tokensSlice.Tag as DateEdit;
-            if (tokensSlice2 == null)
+            var fecha = (DateEdit)a;
+            var otraFecha = fecha.Tag as DateEdit;
+            if (otraFecha == null)
             {
-                this._ClientSerializer.SetValidationRule(tokensSlice, null);
+                this.m_ValidationProvider.SetValidationRule(fecha, null);
                 return;
             }
-            if (tokensSlice.Tag.ToString() == "1")
+            if (fecha.Tag.ToString() == "1")
             {
-                if (Convert.ToDecimal(tokensSlice2.Tag) == 0)
+                if (Convert.ToDecimal(otraFecha.Tag) == 0)
                 {
-                    tokensSlice2.Properties.NullDate = tokensSlice.DateTime;
-                    tokensSlice2.EditValue = tokensSlice2.Properties.NullDate;
+                    otraFecha.Properties.NullDate = fecha.DateTime;
+                    otraFecha.EditValue = otraFecha.Properties.NullDate;
                 }
                 else
                 {
-                    tokensSlice.DateTimeChanged -= this.PublishTokenizer;
-                    tokensSlice.EditValueChanged -= this.ResetTokenizer;
-                    tokensSlice.DateTime = tokensSlice2.DateTime;
-                    tokensSlice.DateTimeChanged += this.PublishTokenizer;
-                    tokensSlice.EditValueChanged += this.ResetTokenizer;
+                    fecha.DateTimeChanged -= this.OnDateTimeChanged;
+                    fecha.EditValueChanged -= this.OnEditValueChanged;
+                    fecha.DateTime = otraFecha.DateTime;
+                    fecha.DateTimeChanged += this.OnDateTimeChanged;
+                    fecha.EditValueChanged += this.OnEditValueChanged;
                 }
             }
-            tokensSlice.Highlight(tokensSlice.Tag.ToString() == "1" && Convert.ToDecimal(tokensSlice.Tag) > 0);
-            this._ClientSerializer.SetValidationRule(tokensSlice, new ObserverSerializer(tokensSlice.DateTime, tokensSlice2));
+            fecha.Highlight(fecha.Tag.ToString() == "1" && Convert.ToDecimal(fecha.Tag) > 0);
+            this.m_ValidationProvider.SetValidationRule(fecha, new ObserverSerializer(fecha.DateTime, otraFecha));
         }
 
-        private void ResetTokenizer(object a, EventArgs b)
+        private void OnEditValueChanged(object a, EventArgs b)
         {
-            var tokensSlice = (DateEdit)a;
-            if (!(tokensSlice.Tag is DateEdit tokensSlice2))
-                this._ClientSerializer.SetValidationRule(tokensSlice, null);
+            var fecha = (DateEdit)a;
+            if (!(fecha.Tag is DateEdit otraFecha))
+                this.m_ValidationProvider.SetValidationRule(fecha, null);
             else
             {
-                tokensSlice2.Properties.NullDate = tokensSlice.DateTime.Month != tokensSlice2.DateTime.Month ? this.mapperSerializer.LastDayOfMonth(tokensSlice.DateTime) : this.mapperSerializer.ZeroHour(tokensSlice2.DateTime);
-                tokensSlice2.EditValue = tokensSlice2.Properties.NullDate;
+                otraFecha.Properties.NullDate = fecha.DateTime.Month != otraFecha.DateTime.Month ? this.m_Math.LastDayOfMonth(fecha.DateTime) : this.m_Math.ZeroHour(otraFecha.DateTime);
+                otraFecha.EditValue = otraFecha.Properties.NullDate;
             }
         }
 
-        private void CustomizeTokenizer(object a, DisableCalendarDateEventArgs b)
+        private void OnDisableCalendarDate(object a, DisableCalendarDateEventArgs b)
         {
             if (b.Date > DateTime.Now)
                 b.IsDisabled = true;
         }
 
-        internal PropertyClientSpec(Control _FormSerializer, DXValidationProvider
-                dxErrorProvider, DateTime? _StartSerializer = null, DateTime? _EndSerializer = null)
+        internal PropertyClientSpec(Control form, DXValidationProvider
+                dxErrorProvider, DateTime? fechaInicial = null, DateTime? fechaFinal = null)
         {
-            this._ClientSerializer = dxErrorProvider;
+            this.m_ValidationProvider = dxErrorProvider;
 
-            foreach (var cntr in _FormSerializer.Controls.Find("dteFecha", true))
+            foreach (var cntr in form.Controls.Find("dteFecha", true))
             {
                 if (!(cntr is DateEdit))
                     continue;
-                var _ManagerSerializer = cntr as DateEdit;
-                this._PoolSerializer = _ManagerSerializer;
-                if (_StartSerializer is null)
+                var dateEdit = cntr as DateEdit;
+                this.m_FechaInicial = dateEdit;
+                if (fechaInicial is null)
                 {
-                    _ManagerSerializer.DateTime = this._ObjectSerializer;
+                    dateEdit.DateTime = this.m_Hoy;
                 }
                 else
                 {
-                    _ManagerSerializer.DateTime = (DateTime)_StartSerializer;
-                    this.m_RegSerializer = (DateTime)_StartSerializer;
-                    _ManagerSerializer.Properties.NullDate = this.m_RegSerializer;
-                    _ManagerSerializer.EditValue = this.m_RegSerializer;
+                    dateEdit.DateTime = (DateTime)fechaInicial;
+                    this.m_RegSerializer = (DateTime)fechaInicial;
+                    dateEdit.Properties.NullDate = this.m_RegSerializer;
+                    dateEdit.EditValue = this.m_RegSerializer;
                 }
             }
-            foreach (var cntr in _FormSerializer.Controls.Find("dteFechaFinal", true))
+            foreach (var cntr in form.Controls.Find("dteFechaFinal", true))
             {
                 if (!(cntr is DateEdit))
                     continue;
-                var _ManagerSerializer = cntr as DateEdit;
-                this._PoolSerializer.Tag = _ManagerSerializer;
-                this._InitializerSerializer = _ManagerSerializer;
-                if (_EndSerializer is null)
+                var dateEdit = cntr as DateEdit;
+                this.m_FechaInicial.Tag = dateEdit;
+                this.m_FechaFinal = dateEdit;
+                if (fechaFinal is null)
                 {
-                    _ManagerSerializer.DateTime = this._ObjectSerializer;
+                    dateEdit.DateTime = this.m_Hoy;
                 }
                 else
                 {
-                    if (_StartSerializer != _EndSerializer)
+                    if (fechaInicial != fechaFinal)
                     {
-                        this._PoolSerializer.Properties.MaxValue = (DateTime)_EndSerializer;
-                        this._InitializerSerializer.Properties.MaxValue = this._PoolSerializer.Properties.MaxValue;
-                        this._PoolSerializer.EditValue = this._PoolSerializer.Properties.MaxValue;
-                        this._InitializerSerializer.EditValue = this._InitializerSerializer.Properties.MaxValue;
+                        this.m_FechaInicial.Properties.MaxValue = (DateTime)fechaFinal;
+                        this.m_FechaFinal.Properties.MaxValue = this.m_FechaInicial.Properties.MaxValue;
+                        this.m_FechaInicial.EditValue = this.m_FechaInicial.Properties.MaxValue;
+                        this.m_FechaFinal.EditValue = this.m_FechaFinal.Properties.MaxValue;
                     }
                 }
             }
-            this.CreateTokenizer(new DateEdit[] { this._PoolSerializer, this._InitializerSerializer });
+            this.SubscribeDateEdits(new DateEdit[] { this.m_FechaInicial, this.m_FechaFinal });
         }
 
         internal static bool AwakeIdentifiableInfo()

@@ -9,60 +9,60 @@ namespace Ralmero.Listeners
     /// <summary>Clase que valida que un campo de fecha no esté vacío y esté en determinado rango.</summary>
     internal class ObserverSerializer : ConditionValidationRule
     {
-        private readonly DateTime m_ReaderSerializer;
-        private readonly DateEdit _ExpressionSerializer;
-        private readonly string codeSerializer;
+        private readonly DateTime m_FechaInicial;
+        private readonly DateEdit m_FechaFinal;
+        private readonly string m_Codigo;
 
         #region Validar
         public override bool Validate(Control controlToValidate, object value)
         {
-            bool resultSerializer = true;
+            bool resultado = true;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                int codeSerializer = 0;
-                DateEdit decoratorSerializer = (DateEdit)controlToValidate;
-                DateTime anyFVerifierSerializer = decoratorSerializer.DateTime;
-                if (decoratorSerializer.Name == "dteFechaFinal")
+                int codigo = 0;
+                DateEdit dateEdit = (DateEdit)controlToValidate;
+                DateTime fechaValida = dateEdit.DateTime;
+                if (dateEdit.Name == "dteFechaFinal")
                 {
-                    if ((anyFVerifierSerializer = DorraTixLabel._LedgerRecordSerializer._FacturaElectronicaPublisher?.SetupDataModel(decoratorSerializer.DateTime, true) ?? anyFVerifierSerializer) != decoratorSerializer.DateTime)
-                        codeSerializer = 1;
-                    if (codeSerializer == 0 && decoratorSerializer.EditValue != null && (anyFVerifierSerializer - m_ReaderSerializer).TotalDays > 31)
+                    if ((fechaValida = DorraTixLabel._LedgerRecordSerializer._FacturaElectronicaPublisher?.SetupDataModel(dateEdit.DateTime, true) ?? fechaValida) != dateEdit.DateTime)
+                        codigo = 1;
+                    if (codigo == 0 && dateEdit.EditValue != null && (fechaValida - m_FechaInicial).TotalDays > 31)
                     {
-                        codeSerializer = 2;
-                        anyFVerifierSerializer = m_ReaderSerializer.AddDays(31);
+                        codigo = 2;
+                        fechaValida = m_FechaInicial.AddDays(31);
                     }
-                    decoratorSerializer.DateTime = anyFVerifierSerializer;
+                    dateEdit.DateTime = fechaValida;
                 }
-                switch (codeSerializer)
+                switch (codigo)
                 {
                     case 1:
                         this.ErrorText = "La Región ATLAS necesita la misma Fecha inicial de consulta que la Final.\r\n" +
-                            "Se cambió la fecha Final a " + anyFVerifierSerializer.ToString("dd/MMM/yyyy");
+                            "Se cambió la fecha Final a " + fechaValida.ToString("dd/MMM/yyyy");
                         break;
                     case 2:
                         this.ErrorText = "Se ha establecido que el periodo de consulta por Fecha Emisión debe ser equivalente a un" +
                             "mesy no más de 31 días naturales." + "\r\n" + "Se cambió la fecha Final a " +
-                            anyFVerifierSerializer.ToString("dd/MMM/yyyy");
+                            fechaValida.ToString("dd/MMM/yyyy");
                         break;
                     default:
                         this.ErrorText = "Necesita responder a todos los campos requeridos";
                         break;
                 }
-                resultSerializer = codeSerializer == 0 && decoratorSerializer.EditValue != null;
+                resultado = codigo == 0 && dateEdit.EditValue != null;
             }
             finally
             {
                 Cursor.Current = Cursors.Default;
             }
-            return resultSerializer;
+            return resultado;
         }
 
         internal ObserverSerializer(DateTime fecha, DateEdit fechaFinal)
         {
-            this.m_ReaderSerializer = fecha;
-            this._ExpressionSerializer = fechaFinal;
+            this.m_FechaInicial = fecha;
+            this.m_FechaFinal = fechaFinal;
         }
         #endregion
 

@@ -45,8 +45,8 @@ namespace Ralmero.Serialization
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             LicenseManager.Validate(typeof(PrinterMapperAnnotation));
-            Application.ThreadException += new ThreadExceptionEventHandler(InterruptObject);
-            AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(SetupObject);
+            Application.ThreadException += new ThreadExceptionEventHandler(OnThreadException);
+            AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
             AttributeIndexerItem.NewManager();
 
             Thread.CurrentThread.CurrentCulture.ClearCachedData();
@@ -116,7 +116,7 @@ namespace Ralmero.Serialization
         /// <param name="sender">Es el objeto que origina el evento.</param>
         /// <param name="e">Son los argumentos de este evento.</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static void InterruptObject(object sender, ThreadExceptionEventArgs e)
+        private static void OnThreadException(object sender, ThreadExceptionEventArgs e)
         {
             MessageBox.Show(e.Exception.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
@@ -127,7 +127,7 @@ namespace Ralmero.Serialization
         /// <param name="sender">Es el objeto que origina el evento.</param>
         /// <param name="e">Son los argumentos de este evento.</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static void SetupObject(object sender, UnhandledExceptionEventArgs e)
+        private static void OnUnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
         }
 
