@@ -7,7 +7,7 @@ namespace DescargarCFDI.Serialization
     {
         static DateTime modelStub;
         static BarStaticItem _RoleStub;
-        static readonly System.Windows.Forms.Timer m_MappingStub;
+        static readonly System.Windows.Forms.Timer m_Timer;
         static DateTime _PublisherStub;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static string ConcatSetter() => null;
@@ -18,7 +18,7 @@ namespace DescargarCFDI.Serialization
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static void PublishSetter() { }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        static void MapSetter(object sender, EventArgs e) { }
+        static void OnTimerTick(object sender, EventArgs e) { }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void CalcSetter(BarStaticItem item) { }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -27,9 +27,9 @@ namespace DescargarCFDI.Serialization
             global::DescargarCFDI.Items.CustomerSchemaItem.DefineAnnotation();
             global::Ralmero.Properties.CreatorImporter.InitializeRuntime();
             if (!FillMultipartParameter())
-                m_MappingStub = new System.Windows.Forms.Timer() { Interval = 1000 };
-            if (m_MappingStub != null)
-                m_MappingStub.Tick += new EventHandler(MapSetter);
+                m_Timer = new System.Windows.Forms.Timer() { Interval = 1000 };
+            if (m_Timer != null)
+                m_Timer.Tick += new EventHandler(OnTimerTick);
             _PublisherStub = DateTime.Now;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

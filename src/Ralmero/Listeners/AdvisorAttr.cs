@@ -95,12 +95,12 @@ namespace Ralmero.Listeners
         {
         }
 
-        private void CancelInstance(AsyncCompletedEventArgs e)
+        private void HideProgress(AsyncCompletedEventArgs e)
         {
             specificationAttr.Visible = false;
         }
 
-        private void CustomizeInstance(Exception exception)
+        private void ShowError(Exception exception)
         {
             string message = $@"{(exception is Win32Exception ? exception.GetBaseException().ToString() : exception.Message)}";
 
@@ -115,14 +115,14 @@ namespace Ralmero.Listeners
             _StructAttr.RunWorkerAsync();
         }
 
-        private string PrintInstance(long size)
+        private string FormatSize(long size)
         {
             return Math.Round(size / 1e6) < 1? $"{size / 1024.0:n2} Kb" :
                 Math.Round(size / 1e9) < 1? $"{size / 1048576.0:n2} Mb":
                 $"{size / 1073741824.0:n2} Gb";
         }
 
-        private string ResolveInstance(string command)
+        private string TempFilePath(string command)
         {
             FileInfo fo = new FileInfo(downloadPath);
 
@@ -137,25 +137,25 @@ namespace Ralmero.Listeners
         {
         }
 
-        private void CheckInstance(object sender, DownloadProgressChangedEventArgs e)
+        private void OnDownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             RestartInstance(e);
         }
 
-        private void ConnectInstance(object sender, AsyncCompletedEventArgs e)
+        private void OnDownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
             downloadSucceeded = e.Error == null;
 
             try
             {
-                CancelInstance(e);
+                HideProgress(e);
 
                 if (!downloadSucceeded)
                 {
                     if (!e.Cancelled)
                     {
                         ErrorMessage = e.Error.Message;
-                        CustomizeInstance(e.Error);
+                        ShowError(e.Error);
                     }
                     return;
                 }
@@ -169,7 +169,7 @@ namespace Ralmero.Listeners
             }
             catch (Exception exception)
             {
-                CustomizeInstance(exception);
+                ShowError(exception);
             }
         }
 

@@ -62,7 +62,7 @@ namespace Ralmero.Listeners
    partial class BroadcasterSystemListener : XtraUserControl, ValObjectObject, ClassParameter
    {
        readonly WatcherClientCandidate _DefinitionEvent;
-       readonly List<ParserProducer> repositoryEvent = new List<ParserProducer>();
+       readonly List<ParserProducer> m_Records = new List<ParserProducer>();
        readonly List<PropertyImporter> stubEvent;
        readonly ComposerConfigurationDispatcher _CandidateEvent;
        System.ComponentModel.IContainer components;
@@ -154,7 +154,7 @@ namespace Ralmero.Listeners
        {
            InitializeComponent();
            TestMapper();
-           PrepareMapper();
+           AttachPopupMenu();
 
            return null;
        }
@@ -229,7 +229,7 @@ namespace Ralmero.Listeners
        /// Crea una nueva lista serializada
        /// </summary>
        /// <returns>Retorna la lista serializada con el registro seleccionado</returns>
-       internal ListSerializer SortMapper()
+       internal ListSerializer FocusedRecord()
        {
            ListSerializer IndexSchema = new ListSerializer();
            IndexSchema.ReponseIdItem = valueEvent.GetRowCellValue(valueEvent.FocusedRowHandle, m_PageEvent.FieldName).ToTextTrim();
@@ -240,12 +240,12 @@ namespace Ralmero.Listeners
        /// Metodo para la reimpresión el cfdi
        /// </summary>
        /// <param name="Refresh">Parámetro que indica si se recargan los datos de catálogo de configuración</param>
-       internal void ReadMapper(bool Refresh)
+       internal void Reprint(bool Refresh)
        {
-           ListSerializer IndexSchema = SortMapper();
+           ListSerializer IndexSchema = FocusedRecord();
            IndexSchema.SetUndefinedCode();
 
-           ParserProducer TraceDetail = ListMapper(IndexSchema.ReponseIdItem.ToInt());
+           ParserProducer TraceDetail = FindRecord(IndexSchema.ReponseIdItem.ToInt());
 
            if (Refresh)
                RefreshData();
@@ -257,7 +257,7 @@ namespace Ralmero.Listeners
        /// </summary>
        /// <param name="idTmp">ID del registro que se quiere obtener</param>
        /// <returns>Retorna el registro del CFDI de la base de datos</returns>
-       ParserProducer ListMapper(int idTmp)
+       ParserProducer FindRecord(int idTmp)
        {
            ParserProducer cfdi = null;
            int c = 0;
@@ -267,7 +267,7 @@ namespace Ralmero.Listeners
                if (c > 0)
                    System.Threading.Thread.Sleep(250);
 
-               cfdi = repositoryEvent.Find(x => x.ReponseTollCode == idTmp);
+               cfdi = m_Records.Find(x => x.ReponseTollCode == idTmp);
                c++;
 
            } while (cfdi == null && c < 20);
@@ -278,7 +278,7 @@ namespace Ralmero.Listeners
        /// <summary>
        /// Asigna el menú contextual de la vista
        /// </summary>
-       void PrepareMapper()
+       void AttachPopupMenu()
        {
            valueEvent.PopupMenuShowing += FindMapper;
        }

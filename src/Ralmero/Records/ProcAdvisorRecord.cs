@@ -14,24 +14,24 @@ namespace Ralmero.Records
         int _tableId;
         IReadOnlyList<string> _rutas;
 
-        internal int PostState() => _count;
-        private void ReflectState(int valor) => _count = valor;
+        internal int Count() => _count;
+        private void SetCount(int valor) => _count = valor;
 
-        internal int CompareState() => _trn;
-        private void UpdateState(int valor) => _trn = valor;
+        internal int Trn() => _trn;
+        private void SetTrn(int valor) => _trn = valor;
 
-        internal int CallState() => _tableId;
-        private void CountState(int valor) => _tableId = valor;
+        internal int TableId() => _tableId;
+        private void SetTableId(int valor) => _tableId = valor;
 
-        internal IReadOnlyList<string> DisableState() => _rutas;
-        private void InstantiateState(IReadOnlyList<string> valor) => _rutas = valor;
+        internal IReadOnlyList<string> Rutas() => _rutas;
+        private void SetRutas(IReadOnlyList<string> valor) => _rutas = valor;
 
-        internal void PopState(int count, int trn, int tableId, IEnumerable<string> rutas)
+        internal void Fill(int count, int trn, int tableId, IEnumerable<string> rutas)
         {
-            ReflectState(count);
-            UpdateState(trn);
-            CountState(tableId);
-            InstantiateState(rutas == null ? null : new List<string>(rutas));
+            SetCount(count);
+            SetTrn(trn);
+            SetTableId(tableId);
+            SetRutas(rutas == null ? null : new List<string>(rutas));
         }
 
         internal void PatchState()
