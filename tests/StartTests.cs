@@ -18,10 +18,10 @@ namespace DescargarCFDI.Tests
             string withValue = args.FirstOrDefault(a => a.Contains(':')) ?? args[0];
             string[] parts = withValue.Split(':');
 
-            Assert.True(ContextAdvisor.FindFilter(parts[0].Trim()));
-            Assert.True(ContextAdvisor.TestFilter(parts[0].Trim(), out string value));
+            Assert.True(ContextAdvisor.HasArgument(parts[0].Trim()));
+            Assert.True(ContextAdvisor.TryGetArgument(parts[0].Trim(), out string value));
             Assert.Equal(parts.Length == 1 ? null : string.Join(":", parts.Skip(1)), value);
-            Assert.False(ContextAdvisor.FindFilter("nosplash"));
+            Assert.False(ContextAdvisor.HasArgument("nosplash"));
         }
     
         [Fact]

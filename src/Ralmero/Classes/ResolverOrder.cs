@@ -38,7 +38,7 @@ namespace Ralmero.Classes
 
             var result = p.ShowDialog();
 
-            consumer = p.UpdateMock();
+            consumer = p.BuildConsumer();
 
             if (result == DialogResult.OK)
                 return true;
@@ -55,7 +55,7 @@ namespace Ralmero.Classes
             return false;
         }
 
-        private InterceptorBridgeConsumer UpdateMock()
+        private InterceptorBridgeConsumer BuildConsumer()
         {
             var keyContrIno = Applications.Architecture.DecryptValue(Account.AccountDescriptor.Token);
 

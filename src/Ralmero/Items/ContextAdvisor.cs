@@ -6,18 +6,18 @@ namespace Ralmero.Items
 
     internal static class ContextAdvisor
     {
-        private static readonly Dictionary<string, string> _StateAdvisor;
+        private static readonly Dictionary<string, string> _Arguments;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool FindFilter(string key)
+        internal static bool HasArgument(string key)
         {
-            return _StateAdvisor.ContainsKey(key);
+            return _Arguments.ContainsKey(key);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool TestFilter(string key, out string value)
+        internal static bool TryGetArgument(string key, out string value)
         {
-            return _StateAdvisor.TryGetValue(key, out value);
+            return _Arguments.TryGetValue(key, out value);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -26,15 +26,15 @@ namespace Ralmero.Items
             DescargarCFDI.Candidates.PrototypeRepository.MoveDataModel();
             Ralmero.Records.DecoratorRepository.SLV0fFIsptsZtjvFft17();
             var l_Arguments = Environment.GetCommandLineArgs();
-            _StateAdvisor = new Dictionary<string, string>(l_Arguments.Length, StringComparer.OrdinalIgnoreCase);
-            var l_MemberAdvisor = l_Arguments.Where(AttributeConfigurationDispatcher.Instance.InterruptDataMethod);
+            _Arguments = new Dictionary<string, string>(l_Arguments.Length, StringComparer.OrdinalIgnoreCase);
+            var l_Switches = l_Arguments.Where(AttributeConfigurationDispatcher.Instance.InterruptDataMethod);
 
-            foreach (var i_CandidateAdvisor in l_MemberAdvisor)
+            foreach (var i_Argument in l_Switches)
             {
-                var m_PredicateAdvisor = i_CandidateAdvisor.Split(':').ToList();
+                var l_Parts = i_Argument.Split(':').ToList();
 
-                string l_RequestAdvisor = m_PredicateAdvisor.Count == 1 ? null : string.Join(DescargarCFDI.Candidates.PrototypeRepository.GetDataModel(1532), m_PredicateAdvisor.GetRange(1, m_PredicateAdvisor.Count - 1));
-                _StateAdvisor[m_PredicateAdvisor[0].Trim()] = l_RequestAdvisor;
+                string l_Value = l_Parts.Count == 1 ? null : string.Join(DescargarCFDI.Candidates.PrototypeRepository.GetDataModel(1532), l_Parts.GetRange(1, l_Parts.Count - 1));
+                _Arguments[l_Parts[0].Trim()] = l_Value;
             }
         }
 

@@ -6,18 +6,18 @@ namespace Ralmero.Items
 {
     internal sealed class PropertyStatus : IDisposable
     {
-        private readonly Control advisorStatus;
-        private readonly WaitCursor indexerStatus;
+        private readonly Control m_Control;
+        private readonly WaitCursor m_WaitCursor;
 
         public void Dispose()
         {
-            this.indexerStatus?.Dispose();
+            this.m_WaitCursor?.Dispose();
         }
 
-        internal PropertyStatus(Control a)
+        internal PropertyStatus(Control control)
         {
-            this.advisorStatus = a;
-            this.indexerStatus = new WaitCursor(a, true);
+            this.m_Control = control;
+            this.m_WaitCursor = new WaitCursor(control, true);
         }
 
         static internal bool PushIdentifiableIdentifier()

@@ -54,7 +54,7 @@ namespace Ralmero.Serialization
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(PrototypeRepository.GetDataModel(976));
             ProcessAdvisor.InstantiateFilter(ProgressState.Ver35, PrototypeRepository.GetDataModel(2080));
 
-            if (ContextAdvisor.FindFilter(Parameter.LogoutAdvisor()))
+            if (ContextAdvisor.HasArgument(Parameter.LogoutAdvisor()))
             {
                 Parameter.CompareAdvisor(true);
                 Parameter.Time = true;
@@ -79,7 +79,7 @@ namespace Ralmero.Serialization
 
                     using (Mutex splashForm = RoleAdvisor.VisitFilter(PrototypeRepository.GetDataModel(5604)))
                     {
-                        if (ContextAdvisor.FindFilter(MerchantConfigurationDispatcher.ReadFilter()) == false)
+                        if (ContextAdvisor.HasArgument(MerchantConfigurationDispatcher.ReadFilter()) == false)
                         {
                             SplashScreenManager.ShowForm(typeof(ListSchema), true, false);
                         }
