@@ -53,8 +53,8 @@ namespace DescargarCFDI.Tests
         {
             using (TagPoolWriter dialogo = DownloadParameters(new SoftTokenAdd { RechazaErrPag = true, RechazaDemasPag = true }))
             {
-                CheckEdit complementos = Field<CheckEdit>(dialogo, "m_HelperOrder");
-                CheckEdit cargos = Field<CheckEdit>(dialogo, "interceptorOrder");
+                CheckEdit complementos = Field<CheckEdit>(dialogo, "m_ValidaComplementos");
+                CheckEdit cargos = Field<CheckEdit>(dialogo, "m_ValidaCargos");
                 Assert.True(cargos.Enabled);
 
                 complementos.Checked = true;
@@ -75,7 +75,7 @@ namespace DescargarCFDI.Tests
                 Field<DateEdit>(dialogo, "_InvocationOrder").DateTime = new DateTime(2024, 6, 30);
                 Assert.False(validacion.Validate());
 
-                Field<PopupContainerEdit>(dialogo, "m_ValOrder").EditValue = Path.GetTempPath();
+                Field<PopupContainerEdit>(dialogo, "m_Carpeta").EditValue = Path.GetTempPath();
                 Assert.True(validacion.Validate());
             }
         }

@@ -16,27 +16,27 @@ namespace DescargarCFDI.Writers
         {
             m_MappingOrder = new LayoutControl { Dock = DockStyle.Fill };
             m_ReponseOrder = new LayoutControlGroup();
-            m_ValOrder = new PopupContainerEdit();
+            m_Carpeta = new PopupContainerEdit();
             m_InterpreterOrder = new ComboBoxEdit();
             _AttributeOrder = new DateEdit();
             _InvocationOrder = new DateEdit();
             m_ProxyOrder = new CheckedComboBoxEdit();
             _DecoratorOrder = new ButtonEdit();
             exporterOrder = new ButtonEdit();
-            m_HelperOrder = new CheckEdit { Text = "Validar complementos de pago" };
-            interceptorOrder = new CheckEdit { Text = "Validar cargos" };
+            m_ValidaComplementos = new CheckEdit { Text = "Validar complementos de pago" };
+            m_ValidaCargos = new CheckEdit { Text = "Validar cargos" };
             _ValueOrder = new LabelControl();
-            m_ObserverOrder = new SimpleButton { Text = "Aceptar", DialogResult = DialogResult.OK };
-            m_ExpressionOrder = new SimpleButton { Text = "Cancelar", DialogResult = DialogResult.Cancel };
+            m_Aceptar = new SimpleButton { Text = "Aceptar", DialogResult = DialogResult.OK };
+            m_Cancelar = new SimpleButton { Text = "Cancelar", DialogResult = DialogResult.Cancel };
             _CustomerOrder = new DXValidationProvider();
             ReasonOrder = new ConditionValidationRule { ConditionOperator = ConditionOperator.IsNotBlank, ErrorText = "Dato requerido" };
             CorreaOrder = new ConditionValidationRule { ConditionOperator = ConditionOperator.IsNotBlank, ErrorText = "Dato requerido" };
             CgeOrder = new ConditionValidationRule { ConditionOperator = ConditionOperator.IsNotBlank, ErrorText = "Dato requerido" };
-            m_ValOrder.EditValueChanged += ManageMock;
-            m_HelperOrder.CheckedChanged += InstantiateMock;
-            interceptorOrder.CheckedChanged += DisableMock;
+            m_Carpeta.EditValueChanged += CarpetaChanged;
+            m_ValidaComplementos.CheckedChanged += ValidaComplementosChanged;
+            m_ValidaCargos.CheckedChanged += ValidaCargosChanged;
             var y = 0;
-            foreach (var c in new Control[] { m_ValOrder, m_InterpreterOrder, _AttributeOrder, _InvocationOrder, m_ProxyOrder, _DecoratorOrder, exporterOrder, m_HelperOrder, interceptorOrder, _ValueOrder, m_ObserverOrder, m_ExpressionOrder })
+            foreach (var c in new Control[] { m_Carpeta, m_InterpreterOrder, _AttributeOrder, _InvocationOrder, m_ProxyOrder, _DecoratorOrder, exporterOrder, m_ValidaComplementos, m_ValidaCargos, _ValueOrder, m_Aceptar, m_Cancelar })
             {
                 m_ReponseOrder.Items.Add(new LayoutControlItem { Control = c, TextVisible = false, Location = new Point(0, y), Size = new Size(400, 28) });
                 y += 28;
@@ -44,8 +44,8 @@ namespace DescargarCFDI.Writers
             m_ReponseOrder.Size = new Size(420, y + 40);
             m_MappingOrder.Root.Items.Add(m_ReponseOrder);
             Controls.Add(m_MappingOrder);
-            AcceptButton = m_ObserverOrder;
-            CancelButton = m_ExpressionOrder;
+            AcceptButton = m_Aceptar;
+            CancelButton = m_Cancelar;
             ClientSize = new Size(440, y + 60);
         }
 

@@ -25,9 +25,9 @@ namespace DescargarCFDI.Writers
         private LayoutControlGroup _TokenOrder;
         private LayoutControlItem m_QueueOrder;
         private LayoutControlItem mockOrder;
-        private SimpleButton m_ObserverOrder;
+        private SimpleButton m_Aceptar;
         private LayoutControlItem readerOrder;
-        private SimpleButton m_ExpressionOrder;
+        private SimpleButton m_Cancelar;
         private LayoutControlItem codeOrder;
         private EmptySpaceItem _RuleOrder;
         private LayoutControlItem listenerOrder;
@@ -57,15 +57,15 @@ namespace DescargarCFDI.Writers
         private BarDockControl m_RefOrder;
         private BarDockControl _ProccesorOrder;
         private EmptySpaceItem m_TokenizerOrder;
-        protected PopupContainerEdit m_ValOrder;
+        protected PopupContainerEdit m_Carpeta;
         protected ComboBoxEdit m_InterpreterOrder;
         protected DateEdit _AttributeOrder;
         protected DateEdit _InvocationOrder;
         protected CheckedComboBoxEdit m_ProxyOrder;
         protected ButtonEdit _DecoratorOrder;
         protected ButtonEdit exporterOrder;
-        protected CheckEdit m_HelperOrder;
-        protected CheckEdit interceptorOrder;
+        protected CheckEdit m_ValidaComplementos;
+        protected CheckEdit m_ValidaCargos;
         protected LayoutControlItem m_ParserOrder;
         protected LayoutControlItem statusOrder;
         protected LayoutControlItem m_RecordOrder;
@@ -113,7 +113,7 @@ namespace DescargarCFDI.Writers
             #endregion
 
             _CustomerOrder.ValidationMode = ValidationMode.Manual;
-            _CustomerOrder.SetValidationRule(m_ValOrder, ReasonOrder);
+            _CustomerOrder.SetValidationRule(m_Carpeta, ReasonOrder);
             _CustomerOrder.SetValidationRule(_AttributeOrder, CorreaOrder);
             _CustomerOrder.SetValidationRule(_InvocationOrder, CgeOrder);
 
@@ -123,10 +123,10 @@ namespace DescargarCFDI.Writers
 
             var qRechazaErrPag = !(Account.AccountDescriptor is SoftTokenAdd adAdicionalesCta) || adAdicionalesCta.RechazaErrPag;
             var qRechazaDemasPag = Account.AccountDescriptor is SoftTokenAdd adAdicionalesCta2 && adAdicionalesCta2.RechazaDemasPag;
-            m_HelperOrder.Enabled = qRechazaErrPag;
-            m_HelperOrder.Checked = m_HelperOrder.Enabled && (Account.ConfigurationDescriptor.ValidaComplementos ?? false);
-            interceptorOrder.Enabled = !m_HelperOrder.Checked && qRechazaDemasPag;
-            interceptorOrder.Checked = interceptorOrder.Enabled && (Account.ConfigurationDescriptor.ValidaCargos ?? false);
+            m_ValidaComplementos.Enabled = qRechazaErrPag;
+            m_ValidaComplementos.Checked = m_ValidaComplementos.Enabled && (Account.ConfigurationDescriptor.ValidaComplementos ?? false);
+            m_ValidaCargos.Enabled = !m_ValidaComplementos.Checked && qRechazaDemasPag;
+            m_ValidaCargos.Checked = m_ValidaCargos.Enabled && (Account.ConfigurationDescriptor.ValidaCargos ?? false);
 
             Account.AccountDescriptor.SetObjectObject(this);
         }
@@ -169,26 +169,26 @@ namespace DescargarCFDI.Writers
             return true;
         }
 
-        private void ManageMock(object sender, EventArgs e)
+        private void CarpetaChanged(object sender, EventArgs e)
         {
-            if (m_ValOrder.Properties.Buttons.Count > 1 &&
-                !Account.StatusDescriptor.InitialProcess && m_ValOrder.Properties.Buttons[1].Visible)
-                m_ValOrder.Properties.Buttons[1].Visible = m_ValOrder.Text.Length > 0;
+            if (m_Carpeta.Properties.Buttons.Count > 1 &&
+                !Account.StatusDescriptor.InitialProcess && m_Carpeta.Properties.Buttons[1].Visible)
+                m_Carpeta.Properties.Buttons[1].Visible = m_Carpeta.Text.Length > 0;
         }
 
-        private void DisableMock(object sender, EventArgs e)
+        private void ValidaCargosChanged(object sender, EventArgs e)
         {
-            if (interceptorOrder.Enabled && Account.ConfigurationDescriptor.ValidaCargos is { } qValCargos && qValCargos != interceptorOrder.Checked)
+            if (m_ValidaCargos.Enabled && Account.ConfigurationDescriptor.ValidaCargos is { } qValCargos && qValCargos != m_ValidaCargos.Checked)
                 AssetIdentifiableMap();
         }
 
-        private void InstantiateMock(object sender, EventArgs e)
+        private void ValidaComplementosChanged(object sender, EventArgs e)
         {
             var qRechazaErrPag = !(Account.AccountDescriptor is SoftTokenAdd adAdicionalesCta) || adAdicionalesCta.RechazaErrPag;
 
-            var qCr = m_HelperOrder.Checked;
+            var qCr = m_ValidaComplementos.Checked;
             _DecoratorOrder.Enabled = qCr || !qRechazaErrPag;
-            interceptorOrder.Enabled = !qCr;
+            m_ValidaCargos.Enabled = !qCr;
 
             if (Account.ConfigurationDescriptor.ValidaComplementos is { } qValComplementos && qValComplementos != qCr)
                 AssetIdentifiableMap();
