@@ -112,7 +112,7 @@ namespace DescargarCFDI.Tests
             {
                 using (var pantalla = new StrategyManagerStub())
                 {
-                    pantalla.ResolveMapper(new ManagerClientSpec { FilesToAdd = new[] { timbrado, sinTimbre } });
+                    pantalla.ImportFiles(new ManagerClientSpec { FilesToAdd = new[] { timbrado, sinTimbre } });
                 }
 
                 Assert.Equal(1L, Convert.ToInt64(DescargarCfdiDbTools.QueryDataModel("SELECT COUNT(*) FROM " + Classtag.DefinitionSetter + " WHERE Uuid = @p0 AND Archivo = @p1", uuid, timbrado)));

@@ -16,7 +16,7 @@ namespace Ralmero.Stubs
             m_FacadeAnnotation = new BandedGridColumn();
             m_FacadeAnnotation.FieldName = "Id";
             factoryAnnotation.Columns.Add(m_FacadeAnnotation);
-            factoryAnnotation.PopupMenuShowing += ConnectMapper;
+            factoryAnnotation.PopupMenuShowing += OnPopupMenuShowing;
             _InstanceAnnotation.MainView = factoryAnnotation;
             _InstanceAnnotation.Dock = DockStyle.Fill;
             Controls.Add(_InstanceAnnotation);

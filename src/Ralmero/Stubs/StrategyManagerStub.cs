@@ -217,7 +217,7 @@ namespace Ralmero.Stubs
                 {
                     NotificationListener.StatusRequest r = NotificationListener.StatusRequest.Filter(desSpec);
                     _ContextAnnotation.Classcentre(r, "Iniciando búsqueda del Archivo");
-                    ResolveMapper(desSpec);
+                    ImportFiles(desSpec);
                 }
 
                 return null;
@@ -228,7 +228,7 @@ namespace Ralmero.Stubs
         /// Método para iniciar la búsqueda de los archivos y la importación de los mismos a la base de datos
         /// </summary>
         /// <param name="p">Variable que contiene las especificaciónes de la búsqueda del CFDI</param>
-        internal void ResolveMapper(ManagerClientSpec p)
+        internal void ImportFiles(ManagerClientSpec p)
         {
             using (CanvasSplashScreenManager spash = new CanvasSplashScreenManager(typeof(WaitFormFile), true, true, DevExpress.XtraSplashScreen.ParentFormState.Locked))
             {
@@ -251,7 +251,7 @@ namespace Ralmero.Stubs
         /// Obtiene el identificador del registro seleccionado
         /// </summary>
         /// <returns>Retorna la lista serializada con el registro seleccionado</returns>
-        internal ListSerializer VisitMapper()
+        internal ListSerializer FocusedRecord()
         {
             ListSerializer s = new ListSerializer();
             s.ReponseIdItem = factoryAnnotation.GetRowCellValue(factoryAnnotation.FocusedRowHandle, m_FacadeAnnotation.FieldName).ToTextTrim();
@@ -263,7 +263,7 @@ namespace Ralmero.Stubs
         /// Genera el crear
         /// </summary>
         /// <param name="Refresh"></param>
-        internal void CreateMapper(bool Refresh)
+        internal void RefreshCfdi(bool Refresh)
         {
             ListSerializer IndexSchema = new ListSerializer();
             IndexSchema.ReponseIdItem = factoryAnnotation.GetRowCellValue(factoryAnnotation.FocusedRowHandle, m_FacadeAnnotation.FieldName).ToTextTrim();
@@ -275,7 +275,7 @@ namespace Ralmero.Stubs
 
             if (s != null)
             {
-                ResetMapper();
+                ReloadCfdi();
                 return;
             }
         }
@@ -283,7 +283,7 @@ namespace Ralmero.Stubs
         /// <summary>
         /// Método que realiza la descarga o el reenvío por correo del archivo seleccionado
         /// </summary>
-        internal void PublishMapper()
+        internal void DownloadOrSend()
         {
             ListSerializer schema = new ListSerializer();
             schema.ReponseIdItem = factoryAnnotation.GetRowCellValue(factoryAnnotation.FocusedRowHandle, m_FacadeAnnotation.FieldName).ToTextTrim();
@@ -304,7 +304,7 @@ namespace Ralmero.Stubs
                 return;
         }
 
-        void ResetMapper()
+        void ReloadCfdi()
         {
         }
 
@@ -315,7 +315,7 @@ namespace Ralmero.Stubs
         /// <summary>
         /// Elimina un dato de CFDI
         /// </summary>
-        void DeleteMapper()
+        void DeleteCfdi()
         {
             FirmattributeShapeSerializer schema = new FirmattributeShapeSerializer();
             schema.Accesosolicitud(factoryAnnotation.GetRowCellValue(factoryAnnotation.FocusedRowHandle, m_FacadeAnnotation.FieldName).ToTextTrim());
@@ -324,7 +324,7 @@ namespace Ralmero.Stubs
             if (XtraMessageBox.Show("¿Desea eliminar el registro?.", "Facturación electrónica", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
-            ResetMapper();
+            ReloadCfdi();
         }
 
         /// <summary>
@@ -332,22 +332,22 @@ namespace Ralmero.Stubs
         /// </summary>
         /// <param name="sender">Instancia del objeto que hará la llamada a este método</param>
         /// <param name="e">Parámetros del objeto PopupMenuShowingEventArgs</param>
-        void ConnectMapper(object sender, PopupMenuShowingEventArgs e)
+        void OnPopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             if (e.MenuType != GridMenuType.Row && e.MenuType != GridMenuType.User)
                 return;
 
             GridViewMenu menuContext = new GridViewMenu(factoryAnnotation);
             menuContext.MenuCaption = "Opciones de descarga del registro";
-            menuContext.Items.Add(new DXMenuItem("Personalizar reimpresión de CFDI", (p, pe) => PublishMapper()));
-            menuContext.Items.Add(new DXMenuItem("Refrescar archivo CFDI", (p, pe) => CreateMapper(true)));
-            menuContext.Items.Add(new DXMenuItem("Recargar CFDI", (p, pe) => ResetMapper()));
-            menuContext.Items.Add(new DXMenuItem("Seleccionar Columnas", (p, pe) => RestartMapper(sender, null)));
-            menuContext.Items.Add(new DXMenuItem("Eliminar CFDI", (p, pe) => DeleteMapper()));
+            menuContext.Items.Add(new DXMenuItem("Personalizar reimpresión de CFDI", (p, pe) => DownloadOrSend()));
+            menuContext.Items.Add(new DXMenuItem("Refrescar archivo CFDI", (p, pe) => RefreshCfdi(true)));
+            menuContext.Items.Add(new DXMenuItem("Recargar CFDI", (p, pe) => ReloadCfdi()));
+            menuContext.Items.Add(new DXMenuItem("Seleccionar Columnas", (p, pe) => SelectColumns(sender, null)));
+            menuContext.Items.Add(new DXMenuItem("Eliminar CFDI", (p, pe) => DeleteCfdi()));
             e.Menu = menuContext;
         }
 
-        void RestartMapper(object sender, RowCellStyleEventArgs e)
+        void SelectColumns(object sender, RowCellStyleEventArgs e)
         {
             if ((sender as GridView) == null)
                 return;
