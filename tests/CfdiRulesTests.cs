@@ -31,7 +31,7 @@ namespace DescargarCFDI.Tests
             var conRetencion = new RecordContainerObject();
             conRetencion.Detalles.Add(Recibo(100m, 10m, 1m));
             conRetencion.Detalles.Add(Recibo(null, 5m, 2m));
-            conRetencion.InitUtils();
+            conRetencion.Totalizar();
 
             Assert.Equal(2, conRetencion.NumeroRecibos);
             Assert.Equal(100m, conRetencion.RetencionIsr);
@@ -39,7 +39,7 @@ namespace DescargarCFDI.Tests
 
             var sinRetencion = new RecordContainerObject();
             sinRetencion.Detalles.Add(Recibo(null, 10m, 7m));
-            sinRetencion.InitUtils();
+            sinRetencion.Totalizar();
 
             Assert.Null(sinRetencion.RetencionIsr);
             Assert.Equal(7m, sinRetencion.SubsidioAlEmpleo);
@@ -54,9 +54,9 @@ namespace DescargarCFDI.Tests
         [Fact]
         public void SatStatusQuery_MapsTheSatTextsAndBuildsTheValidationUrl()
         {
-            Assert.Equal(StatusCancelacion.NoCancelable, Call("SortDescriptor", "No cancelable"));
-            Assert.Equal(StatusCancelacion.CancelableSinAceptacion, Call("SortDescriptor", "Cancelable sin aceptación"));
-            Assert.Equal(StatusProcesoCancelacion.PlazoVencido, Call("FlushDescriptor", "Plazo vencido"));
+            Assert.Equal(StatusCancelacion.NoCancelable, Call("ToStatusCancelacion", "No cancelable"));
+            Assert.Equal(StatusCancelacion.CancelableSinAceptacion, Call("ToStatusCancelacion", "Cancelable sin aceptación"));
+            Assert.Equal(StatusProcesoCancelacion.PlazoVencido, Call("ToStatusProcesoCancelacion", "Plazo vencido"));
             Assert.Equal(
                 "https://consultaqr.facturaelectronica.sat.gob.mx/ConsultaCFDIService.svc?re=EKU9003173C9&rr=XAXX010101000&tt=1210.00&id=6F1E2D3C",
                 Call("RestartDescriptor", "EKU9003173C9", "XAXX010101000", "6F1E2D3C", 1210.00m));
@@ -80,12 +80,12 @@ namespace DescargarCFDI.Tests
             Nomina.Data nomina = cfdi.Emision.Complemento.Buscar<Nomina.Data>();
             var recibo = new IndexerTokenWrapper(cfdi, nomina);
 
-            IdentifierObjectAuth percepcion = new IdentifierObjectAuth().LoginAdapter(1, recibo, nomina.Percepciones[0]);
+            IdentifierObjectAuth percepcion = new IdentifierObjectAuth().CargarPercepcion(1, recibo, nomina.Percepciones[0]);
             Assert.Equal("Sueldos (Incluye ingresos señalados en la fracción I del artículo 94 de LISR)", percepcion.RegimenEmpleadoDescripcion);
             Assert.Equal("Sueldos, Salarios  Rayas y Jornales", percepcion.SatDescripcion);
-            Assert.Equal("ISR", new IdentifierObjectAuth().CheckAdapter(1, recibo, nomina.Deducciones[0]).SatDescripcion);
-            Assert.Equal("Subsidio para el empleo (efectivamente entregado al trabajador).", new IdentifierObjectAuth().ConnectAdapter(1, recibo, nomina.OtrosPagos[0]).SatDescripcion);
-            Assert.Equal("P99", new IdentifierObjectAuth().LoginAdapter(2, recibo, nomina.Percepciones[1]).SatDescripcion);
+            Assert.Equal("ISR", new IdentifierObjectAuth().CargarDeduccion(1, recibo, nomina.Deducciones[0]).SatDescripcion);
+            Assert.Equal("Subsidio para el empleo (efectivamente entregado al trabajador).", new IdentifierObjectAuth().CargarOtroPago(1, recibo, nomina.OtrosPagos[0]).SatDescripcion);
+            Assert.Equal("P99", new IdentifierObjectAuth().CargarPercepcion(2, recibo, nomina.Percepciones[1]).SatDescripcion);
 
             var constancia = new ParameterAdvisorSerializer(new Retenciones.Constancia { Files = new Retenciones.Files { Impuesto = new Retenciones.Impuestos { Isr = new Retenciones.ImpuestoRetenido { TipoPago = "03" } } } });
             Assert.Equal("Pago definitivo ISR", constancia.IsrTipoPagoDescripcion);
@@ -105,8 +105,8 @@ namespace DescargarCFDI.Tests
         [Fact]
         public void TotalsCheck_GivesNullWhenLinesTaxesAndTotalAgreeAndTheDifferenceOtherwise()
         {
-            Assert.Null(WrapperStatus.ConnectList(ElectronicDocument.LoadFromString(Factura("954.00")).Emision));
-            Assert.Equal(-46.00m, WrapperStatus.ConnectList(ElectronicDocument.LoadFromString(Factura("1000.00")).Emision));
+            Assert.Null(WrapperStatus.DiferenciaTotal(ElectronicDocument.LoadFromString(Factura("954.00")).Emision));
+            Assert.Equal(-46.00m, WrapperStatus.DiferenciaTotal(ElectronicDocument.LoadFromString(Factura("1000.00")).Emision));
         }
     }
 }

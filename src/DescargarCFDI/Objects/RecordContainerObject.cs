@@ -40,7 +40,7 @@ namespace DescargarCFDI.Objects
             return this;
         }
 
-        internal void InitUtils()
+        internal void Totalizar()
         {
             this.NumeroRecibos = this.Detalles.Count;
             this.RetencionIsr = (this.NumeroRecibos > 0) ? this.SetupUtils() : this.RetencionIsr;

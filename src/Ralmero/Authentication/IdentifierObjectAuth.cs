@@ -72,7 +72,7 @@ namespace Ralmero.Authentication
 
         #region Mensajes
 
-        internal IdentifierObjectAuth LoginAdapter(int numero, IndexerTokenWrapper recibo, Percepcion percepcion)
+        internal IdentifierObjectAuth CargarPercepcion(int numero, IndexerTokenWrapper recibo, Percepcion percepcion)
         {
             this.RegimenEmpleado = recibo.RegimenEmpleado;
             this.RegimenEmpleadoDescripcion = CatalogoFunciones.GetDescripcionRegimen(recibo.RegimenEmpleado);
@@ -88,7 +88,7 @@ namespace Ralmero.Authentication
             return this;
         }
 
-        internal IdentifierObjectAuth CheckAdapter(int numero, IndexerTokenWrapper recibo, Deduccion deduccion)
+        internal IdentifierObjectAuth CargarDeduccion(int numero, IndexerTokenWrapper recibo, Deduccion deduccion)
         {
             this.RegimenEmpleado = recibo.RegimenEmpleado;
             this.RegimenEmpleadoDescripcion = CatalogoFunciones.GetDescripcionRegimen(recibo.RegimenEmpleado);
@@ -104,7 +104,7 @@ namespace Ralmero.Authentication
             return this;
         }
 
-        internal IdentifierObjectAuth ConnectAdapter(int numero, IndexerTokenWrapper recibo, OtroPago otroPago)
+        internal IdentifierObjectAuth CargarOtroPago(int numero, IndexerTokenWrapper recibo, OtroPago otroPago)
         {
             this.RegimenEmpleado = recibo.RegimenEmpleado;
             this.RegimenEmpleadoDescripcion = CatalogoFunciones.GetDescripcionRegimen(recibo.RegimenEmpleado);

@@ -6,7 +6,7 @@ namespace Ralmero.Common
 {
     internal static class WrapperStatus
     {
-        internal static decimal? ConnectList(Data a)
+        internal static decimal? DiferenciaTotal(Data a)
         {
             decimal descuento = a.Detalles!.Sum(o => o.Descuento ?? 0);
             decimal subTotal = a.Detalles!.Sum(o => o.Importe ?? 0);

@@ -97,13 +97,13 @@ namespace Ralmero.Properties
         }
 
 
-        private StatusCancelacion SortDescriptor(string status)
+        private StatusCancelacion ToStatusCancelacion(string status)
         {
             return _ValStub[status];
         }
 
 
-        private StatusProcesoCancelacion FlushDescriptor(string status)
+        private StatusProcesoCancelacion ToStatusProcesoCancelacion(string status)
         {
             return m_AnnotationStub[status];
         }
