@@ -10,6 +10,7 @@ internal sealed class ExceptionEventFilter : global::Ralmero.Common.PrototypeSpe
     {
         this.m_ErrorMessage = errorMessage;
         this.m_CheckIfIsEmpty = checkIfIsEmpty;
+        this.ErrorText = errorMessage;
     }
 
     public override bool Validate(global::System.Windows.Forms.Control control, object value)
