@@ -81,6 +81,22 @@ namespace DescargarCFDI.Tests
         }
 
         [Fact]
+        public void ComboKeyRule_AcceptsAnEntryOfTheListOnceNormalizedAndRejectsAnother()
+        {
+            using (var combo = new ComboBoxEdit())
+            {
+                combo.Properties.Items.Add("AB0C");
+                var regla = new DescargarCFDI.Objects.AttrObjectObject();
+
+                combo.EditValue = " ab c ";
+                Assert.True(regla.Validate(combo, combo.EditValue));
+
+                combo.EditValue = "XYZ";
+                Assert.False(regla.Validate(combo, combo.EditValue));
+            }
+        }
+
+        [Fact]
         public void ImportedCfdiGrid_RowMenuOffersTheFiveDownloadOptions()
         {
             using (var pantalla = new StrategyManagerStub())

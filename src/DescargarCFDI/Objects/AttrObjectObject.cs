@@ -9,7 +9,7 @@ internal sealed class AttrObjectObject : global::Ralmero.Common.PrototypeSpecifi
             return global::DescargarCFDI.Objects.AttrObjectObject.NewIdentifiableImporter();
         value = ((global::DevExpress.XtraEditors.ComboBoxEdit)control).Text;
         value = global::DorraTix.Tools.StringUtil.Keyword((string)value, new global::System.Func<string, string>(global::DescargarCFDI.Objects.AttrObjectObject.RoleDefinition.Instance.ForgotDataResolver));
-        return global::DescargarCFDI.Objects.AttrObjectObject.AddIdentifiableImporter();
+        return ((global::DevExpress.XtraEditors.ComboBoxEdit)control).Properties.Items.Contains(value);
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
