@@ -89,6 +89,10 @@ namespace DescargarCFDI.Tests
 
             var constancia = new ParameterAdvisorSerializer(new Retenciones.Constancia { Files = new Retenciones.Files { Impuesto = new Retenciones.Impuestos { Isr = new Retenciones.ImpuestoRetenido { TipoPago = "03" } } } });
             Assert.Equal("Pago definitivo ISR", constancia.IsrTipoPagoDescripcion);
+
+            var leida = new ParameterAdvisorSerializer(new Retenciones.Constancia { Files = new Retenciones.Files { Metadata = new Retenciones.Metadata { ClaveRetenc = "14", DescripcClaveRetenc = "Dividendos", Cfdi = new Retenciones.CfdiMetadata() }, Datos = new Retenciones.Datos() } });
+            Assert.True(leida.SetSchema());
+            Assert.Equal("14", leida.ClaveRetencion);
         }
 
         private static string Factura(string total) =>

@@ -26,7 +26,7 @@ namespace Ralmero.Serialization
 
         public TimeSpan? HoraEmision { get; private set; }
 
-        public String ClaveRetencion { get; }
+        public String ClaveRetencion { get; private set; }
 
         public String DescripcionClaveRetencion { get; private set; }
 
@@ -431,6 +431,7 @@ namespace Ralmero.Serialization
                 Version = metadata.Cfdi.Version;
                 FechaEmision = metadata.Cfdi.Fecha;
                 HoraEmision = metadata.Cfdi.Fecha?.TimeOfDay;
+                ClaveRetencion = metadata.ClaveRetenc;
                 DescripcionClaveRetencion = metadata.DescripcClaveRetenc;
                 DescripcionRetencion = metadata.DescripcionRetesion;
 

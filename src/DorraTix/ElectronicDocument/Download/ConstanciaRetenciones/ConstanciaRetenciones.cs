@@ -68,6 +68,7 @@ namespace DorraTix.ElectronicDocument.Download.ConstanciaRetenciones.Data
         public int Status { get; set; }
         public string FileReference { get; set; }
         public CfdiMetadata Cfdi { get; set; }
+        public string ClaveRetenc { get; set; }
         public string DescripcClaveRetenc { get; set; }
         public string DescripcionRetesion { get; set; }
         public int? MesIni { get; set; }
