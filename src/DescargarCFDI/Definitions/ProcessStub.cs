@@ -22,7 +22,7 @@ namespace DescargarCFDI.Definitions {
         #region Private Fields
         private List<Data> m_PageStub;
         private static readonly ProcessStub m_QueueStub = new ProcessStub();
-        private readonly ValueTaskDef m_WatcherStub;
+        private readonly ValueTaskDef m_WatcherStub = new ValueTaskDef();
         private GeneralSetCommandType accountStub;
         #endregion
         #region Internal Constructors
