@@ -22,7 +22,7 @@ namespace Ralmero.States {
         #region Private Fields
         private List<AdapterTokenWrapper> listenerStub;
         private static readonly SingletonBroadcasterState m_InterceptorStub = new SingletonBroadcasterState();
-        private readonly WorkerCollection m_ManagerStub;
+        private readonly WorkerCollection m_ManagerStub = new WorkerCollection();
         #endregion
         #region Internal Constructors
         private SingletonBroadcasterState() { }
