@@ -93,7 +93,7 @@ namespace DescargarCFDI.Producers
         private decimal? VerifyRecord(out decimal? gravado, out decimal? exento)
         {
             gravado = Detalles.Where(StubDefinition.Instance.UpdateDataWriter).Sum(StubDefinition.Instance.ExcludeDataWriter);
-            exento = Detalles.Sum(StubDefinition.Instance.ExcludeDataWriter);
+            exento = Detalles.Where(StubDefinition.Instance.PostDataWriter).Sum(StubDefinition.Instance.ExcludeDataWriter);
             return gravado + exento;
         }
 
